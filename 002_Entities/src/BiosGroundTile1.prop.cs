@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Zendetix.Paragon.Graphics;
+
+namespace Entities__
+{
+	namespace Surfaces__
+	{
+		namespace BIOS__
+		{
+			public class BiosGroundTile1Prop_
+			{
+				public static Dictionary<string, Object> GetMetadata(Engine engine)
+				{
+					Dictionary<string, Object> metadata = new Dictionary<string, Object>();
+					// Values are boxed as object, so readers must cast SunEnabled back to bool and
+					// the sun values back to Color.
+					metadata.Add("SunEnabled", true);
+					metadata.Add("SunDirect", new Microsoft.Xna.Framework.Color(191, 191, 191, 255));
+					// In 0 to 1 terms the ambient is about 0.30, 0.20 and 0.10, a warm tint.
+					// SunDirect is about 0.75 grey.
+					metadata.Add("SunAmbient", new Microsoft.Xna.Framework.Color(76, 51, 26, 255));
+					
+					return metadata;
+				}
+				
+				/// <summary>
+				/// Appends to the list it is given and does not clear it, so calling it twice adds
+				/// a duplicate entry.
+				/// </summary>
+				public static void PopulateMaterials(ExtendedList<PropMaterial> collection, Engine engine)
+				{
+					PropMaterial propMaterial = new PropMaterial();
+					propMaterial.Material = engine.GetEntity<Material>("Materials.BiosCavern.CaveWall");
+					propMaterial.Diffuse = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+					propMaterial.Emissive = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+					collection.Add(propMaterial);
+				}
+				
+				public static Prop GetEntity(Engine engine)
+				{
+					Prop result = new Prop(engine);
+					result.CollisionModel = null;
+					// The key must match the model class path, including its Model suffix.
+					result.Model = engine.GetEntity<Model>("Surfaces.BIOS.BiosGroundTile1Model");
+					result.Animation = null;
+					result.Usage = PropUsage.Static;
+					result.Mapping = PropMapping.All;
+					PopulateMaterials(result.Materials, engine);
+					return result;
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Utilities;
+using Zendetix.Paragon.Abstractions;
+using Zendetix.PipelineData;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Entities__.Cinematics__.Intro__
+{
+	/// <summary>
+	/// A class containing functions for working with texture.
+	/// </summary>
+	public class Taskbar_
+	{
+		/// <summary>
+		/// Gets the meta data for this resource.
+		/// </summary>
+		/// <returns>The meta data for this resource.</returns>
+		public static Dictionary<String, Object> GetMetadata(Engine engine)
+		{
+			// This is the source image for TaskbarBorder. It is a straight channel copy with
+			// premultiplied alpha, uncompressed and without mipmaps.
+			return new Dictionary<String, Object>{
+				{ "Source", @"Cinematics\Intro\Taskbar.png" },
+				{ "Importer", "TextureImporter" },
+				{ "Processor", "TextureChannelsProcessor" },
+				{ "ProcessorParameters_RedChannelSource", @"Cinematics\Intro\Taskbar.png" },
+				{ "ProcessorParameters_GreenChannelSource", @"Cinematics\Intro\Taskbar.png" },
+				{ "ProcessorParameters_BlueChannelSource", @"Cinematics\Intro\Taskbar.png" },
+				{ "ProcessorParameters_AlphaChannelSource", @"Cinematics\Intro\Taskbar.png" },
+				{ "ProcessorParameters_RedChannelSourceChannel", "Red" },
+				{ "ProcessorParameters_GreenChannelSourceChannel", "Green" },
+				{ "ProcessorParameters_BlueChannelSourceChannel", "Blue" },
+				{ "ProcessorParameters_AlphaChannelSourceChannel", "Alpha" },
+				{ "ProcessorParameters_UseAlphaChannel", "True" },
+				{ "ProcessorParameters_GenerateMipmaps", "False" },
+				{ "ProcessorParameters_PremultiplyAlpha", "True" },
+				{ "ProcessorParameters_TextureFormat", "Color" },
+			};
+		}
+		
+		/// <summary>
+		/// Gets an instance of this resource.
+		/// </summary>
+		/// <returns>An instance of this resource.</returns>
+		public static Texture2D GetEntity(Engine engine)
+		{
+			// The asset name is the source path without ".png". It is shared through the
+			// ContentManager cache.
+			return engine.Content.Load<Texture2D>(@"Cinematics\Intro\Taskbar");
+		}
+	}
+}

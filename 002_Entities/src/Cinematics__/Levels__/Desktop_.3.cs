@@ -1,0 +1,708 @@
+// Paragon
+using Microsoft.Xna.Framework;
+using Zendetix.Paragon;
+
+// Zendetix AV
+using Zendetix.AntiVirus;
+using Zendetix.AntiVirus.Interactives;
+
+namespace Entities__.Cinematics__.Levels__
+{
+	/// <summary>
+	/// Each marker method writes a camera's offsets, and the matching PopulateNodes method fills
+	/// that marker's cable path. Node lists are relative to their own start, so every list begins
+	/// at (0, 0, 0).
+	/// </summary>
+	public class Desktop_
+	{
+		#region Marker 1
+		
+		/// <summary>
+		/// Sets the camera pose for marker 10. RotationOffset and Rotation are given the same
+		/// value, so a change to one should be mirrored in the other.
+		/// </summary>
+		public static void PopulateMarker10(
+			Zendetix.AntiVirus.Interactives.CableMarker obj,
+			Zendetix.Paragon.Engine engine)
+		{
+			Zendetix.AntiVirus.Interactives.CableMarker camera = obj;
+
+			// Configure
+
+			camera.PositionOffset = new Vector3(57.90052f, 1.854239f, -1f);
+			// This is close to a 180° turn about Y. The 2.185569E-08 part is float rounding noise
+			// next to zero, not an intended tilt.
+			camera.RotationOffset = new Quaternion(0f, 1f, 2.185569E-08f, 0f);
+			camera.Rotation = new Quaternion(0f, 1f, 2.185569E-08f, 0f);
+		}
+		#endregion
+
+		#region Marker 1 (Spawns)
+		
+		/// <summary>
+		/// Nodes are appended in path order, so reordering the Add calls reshapes the cable. The
+		/// path stays in the z = 0 plane and runs from the origin out to x ≈ 57.
+		/// </summary>
+		public static void PopulateNodes11(
+			ExtendedList<Zendetix.AntiVirus.Interactives.CableNode> collection,
+			Zendetix.Paragon.Engine engine)
+		{
+			// Node entities
+
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(0f, 0f, 0f)));
+			// Each step between neighbours is about 2 units long. Here, from (0, 0) to (-0.73,
+			// -1.87), the length is about 2.0. Keep new points near that spacing so the path stays
+			// even.
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-0.7317047f, -1.87076f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-1.0112f, -3.89703f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-1.077599f, -5.950069f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-0.227005f, -7.8034f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(1.708397f, -8.345029f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(3.750999f, -7.69446f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(5.462097f, -6.610029f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(7.438698f, -6.28698f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(9.463295f, -6.82276f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(11.3882f, -7.490389f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(13.39685f, -7.81918f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(15.40887f, -7.716478f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(17.55445f, -7.47831f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(19.577f, -7.337429f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(21.68954f, -7.41239f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(23.75848f, -7.781569f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(26.00467f, -8.084729f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(28.27057f, -8.227299f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(30.62137f, -8.178879f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(32.77838f, -8.193009f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(34.86734f, -8.17491f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(36.9212f, -8.061409f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(39.34405f, -7.887178f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(41.5479f, -7.616619f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(43.8641f, -7.601049f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(46.13811f, -7.71188f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(48.70609f, -7.919069f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(50.86793f, -8.091239f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(53.14157f, -8.294959f, 0f)));
+			// The path runs flat along y ≈ -8 up to this point, then turns and climbs back up in y
+			// to its last node.
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(55.27509f, -8.398939f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(56.65126f, -6.892368f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(56.5674f, -4.876699f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(56.63379f, -2.802738f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(56.77758f, -0.74893f, 0f)));
+			// This last node is (57.46289, 1.207771, 0). Marker 10's offset is (57.90052,
+			// 1.854239, -1), so the path ends near that offset with z raised by 1.
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(57.46289f, 1.207771f, 0f)));
+		}
+		/// <summary>
+		/// This pose is a near-identity rotation. -2.185569E-08 is rounding noise, and w = 1 means
+		/// no turn.
+		/// </summary>
+		public static void PopulateMarker11(
+			Zendetix.AntiVirus.Interactives.CableMarker obj,
+			Zendetix.Paragon.Engine engine)
+		{
+			Zendetix.AntiVirus.Interactives.CableMarker camera = obj;
+
+			// Configure
+
+			camera.PositionOffset = new Vector3(-69.63689f, 0.7411766f, -1f);
+			// Both rotations are kept equal, as in the other markers.
+			camera.RotationOffset = new Quaternion(-2.185569E-08f, 0f, 0f, 1f);
+			camera.Rotation = new Quaternion(-2.185569E-08f, 0f, 0f, 1f);
+		}
+		#endregion
+
+		#region Marker 2 (Spawns)
+		
+		/// <summary>
+		/// Mirrors the previous path in x: it heads from the origin toward x ≈ -69, staying in the
+		/// z = 0 plane.
+		/// </summary>
+		public static void PopulateNodes12(
+			ExtendedList<Zendetix.AntiVirus.Interactives.CableNode> collection,
+			Zendetix.Paragon.Engine engine)
+		{
+			// Node entities
+
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(0f, 0f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(0.2871962f, -0.9790306f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(0.2727356f, -2.00902f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(0.3109207f, -3.091311f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(0.6597395f, -5.067841f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-0.4555521f, -6.732471f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-2.36958f, -7.356061f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-4.71558f, -7.32855f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-6.625851f, -6.552021f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-8.80478f, -6.345241f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-10.88614f, -6.203691f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-13.25412f, -6.158171f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-15.30424f, -6.402881f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-17.42083f, -6.617221f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-19.45442f, -6.711511f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-21.46657f, -6.63059f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-23.57562f, -6.58141f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-25.89299f, -6.277791f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-28.04931f, -5.801991f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-30.13495f, -5.185431f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-32.20399f, -4.687531f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-34.3972f, -4.11109f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-36.48767f, -3.679211f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-38.49239f, -3.674391f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-40.6467f, -4.096481f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-42.63988f, -5.123571f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-44.62465f, -6.21826f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-46.64779f, -6.532431f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-48.60094f, -7.22782f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-50.91401f, -7.487111f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-53.07352f, -7.321301f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-55.27227f, -7.084531f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-57.51167f, -6.77373f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-59.60006f, -6.485551f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-61.59565f, -6.312211f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-63.71647f, -6.17857f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-65.59126f, -5.48106f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-67.00043f, -3.87323f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-68.0662f, -2.15707f, 0f)));
+			// The end is (-69.04385, -0.3204002, 0), close to marker 11's offset (-69.63689,
+			// 0.7411766, -1) on x, and z is again higher by 1.
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-69.04385f, -0.3204002f, 0f)));
+		}
+		/// <summary>
+		/// The quaternion has unit length, since 0.0086² + 0.1607² + 0.0014² + 0.9870² ≈ 1. It is
+		/// mostly a turn about Y of about 2·acos(0.98696) ≈ 18.5°. If you edit it, renormalise it
+		/// so the length stays 1.
+		/// </summary>
+		public static void PopulateMarker12(
+			Zendetix.AntiVirus.Interactives.CableMarker obj,
+			Zendetix.Paragon.Engine engine)
+		{
+			Zendetix.AntiVirus.Interactives.CableMarker camera = obj;
+
+			// Configure
+
+			camera.PositionOffset = new Vector3(28.47988f, 1.907349E-06f, 7.080635f);
+			camera.RotationOffset = new Quaternion(-0.008613059f, 0.1607365f, 0.001402726f, 0.9869588f);
+			camera.Rotation = new Quaternion(-0.008613059f, 0.1607365f, 0.001402726f, 0.9869588f);
+		}
+		#endregion
+
+		#region Marker 3 (Spawns)
+		
+		/// <summary>
+		/// This path lies in the y = 0 plane, unlike the earlier ones, and winds in x and z. The
+		/// -7.629395E-06 values on y are float noise standing in for 0.
+		/// </summary>
+		public static void PopulateNodes13(
+			ExtendedList<Zendetix.AntiVirus.Interactives.CableNode> collection,
+			Zendetix.Paragon.Engine engine)
+		{
+			// Node entities
+
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(0f, 0f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-2.521698f, 0f, -1.6576f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-4.727295f, 0f, -3.772797f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-6.491791f, 0f, -6.339699f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-7.909302f, 0f, -9.069099f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-9.493195f, 0f, -11.6265f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-11.01199f, 0f, -14.24969f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-12.66f, 0f, -16.8391f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-14.60809f, 0f, -19.2508f)));
+			// This is the turning point of the loop: the path stops moving in -z and comes back in
+			// +z.
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-17.75099f, -7.629395E-06f, -19.08089f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-20.14569f, 0f, -16.89809f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-20.9213f, 0f, -13.6849f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-20.5538f, 0f, -10.3341f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-19.20039f, 0f, -7.516998f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-18.3958f, 0f, -4.549698f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-18.96899f, 0f, -1.261497f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-20.41629f, 0f, 1.771797f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-19.85539f, 0f, 5.262398f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-18.0985f, 0f, 7.779106f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-15.7484f, 0f, 9.716896f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-13.3228f, 0f, 12.236f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-11.50079f, 0f, 14.9771f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-10.3989f, 0f, 18.03161f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-8.024292f, 0f, 19.93011f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-4.762894f, 0f, 20.9524f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-1.328003f, 0f, 20.49511f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(1.615601f, 0f, 19.5875f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(4.845001f, 0f, 17.9466f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(7.583107f, 0f, 16.4717f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(10.74461f, 0f, 15.5033f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(14.21481f, 0f, 15.4786f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(17.3747f, -7.629395E-06f, 14.9613f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(19.88741f, -7.629395E-06f, 12.67741f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(22.4812f, 0f, 10.74f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(25.15771f,  -7.629395E-06f, 9.222801f)));
+			// This end, (28.4799, 0, 8.080696), matches marker 12's offset (28.47988, ~0,
+			// 7.080635) on x and y, with z higher by exactly 1.
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(28.4799f, 0f, 8.080696f)));
+		}
+		/// <summary>
+		/// Unlike the other markers, only RotationOffset is written here. Rotation keeps whatever
+		/// value it already had.
+		/// </summary>
+		public static void PopulateMarker13(
+			Zendetix.AntiVirus.Interactives.CableMarker obj,
+			Zendetix.Paragon.Engine engine)
+		{
+			Zendetix.AntiVirus.Interactives.CableMarker camera = obj;
+
+			// Configure
+
+			camera.PositionOffset = new Vector3(7.358116f, -14.62072f, -1f);
+			camera.RotationOffset = new Quaternion(0f, 0f, 0f, 0f);
+		}
+		#endregion
+
+		#region Marker 4 (Spawns)
+		
+		/// <summary>
+		/// A short path in the z = 0 plane. It drops straight down on y first, then bends toward
+		/// +x.
+		/// </summary>
+		public static void PopulateNodes14(
+			ExtendedList<Zendetix.AntiVirus.Interactives.CableNode> collection,
+			Zendetix.Paragon.Engine engine)
+		{
+			// Node entities
+
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(0f, 0f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(0f, -2.08585f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(0f, -4.090099f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(1.07328f, -5.831989f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(2.8554f, -6.989468f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(4.684731f, -7.930538f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(6.315056f, -9.123871f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(7.271072f, -10.94531f, 0f)));
+			// Ends at (7.384995, -13.01435, 0), near marker 13's offset (7.358116, -14.62072, -1)
+			// in x.
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(7.384995f, -13.01435f, 0f)));
+		}
+		/// <summary>
+		/// Both values are about 180° about Y. 4.371139E-08 is float rounding noise next to 0.
+		/// </summary>
+		public static void PopulateMarker14(
+			Zendetix.AntiVirus.Interactives.CableMarker obj,
+			Zendetix.Paragon.Engine engine)
+		{
+			Zendetix.AntiVirus.Interactives.CableMarker camera = obj;
+
+			// Configure
+
+			camera.PositionOffset = new Vector3(13.16996f, 17.69879f, 1.324796f);
+			camera.RotationOffset = new Quaternion(0f, 1f, 4.371139E-08f, 0f);
+			camera.Rotation = new Quaternion(0f, 1f, 4.371139E-08f, 0f);
+		}
+		#endregion
+
+		#region Marker 5 (Spawns)
+		
+		/// <summary>
+		/// The first two steps lift the path in z, from 0 to 2.034527 and then to 2.324794. After
+		/// that it runs level at z ≈ 2.3248 while it climbs in y.
+		/// </summary>
+		public static void PopulateNodes15(
+			ExtendedList<Zendetix.AntiVirus.Interactives.CableNode> collection,
+			Zendetix.Paragon.Engine engine)
+		{
+			// Node entities
+
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(0f, 0f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(0f, 0f, 2.034527f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(0f, 2.008208f, 2.324794f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-0.9411163f, 3.785458f, 2.324794f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-1.693581f, 5.679627f, 2.324794f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-2.115341f, 7.703941f, 2.324794f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(-0.6340408f, 9.074568f, 2.324794f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(1.306404f, 9.773414f, 2.324794f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(3.37941f, 10.19815f, 2.324794f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(5.333626f, 11.07975f, 2.324796f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(7.312454f, 11.68968f, 2.324794f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(9.007454f, 12.76803f, 2.324794f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(10.5814f, 14.09346f, 2.324796f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(12.07043f, 15.51354f, 2.324796f)));
+			// Ends at (12.99762, 17.3179, 2.324796). That is near marker 14's offset (13.16996,
+			// 17.69879, 1.324796), and z is higher by exactly 1.
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(12.99762f, 17.3179f, 2.324796f)));
+		}
+		/// <summary>
+		/// A near-identity rotation. The -2.185569E-08 component is rounding noise.
+		/// </summary>
+		public static void PopulateMarker15(
+			Zendetix.AntiVirus.Interactives.CableMarker obj,
+			Zendetix.Paragon.Engine engine)
+		{
+			Zendetix.AntiVirus.Interactives.CableMarker camera = obj;
+
+			// Configure
+
+			camera.PositionOffset = new Vector3(15.77142f, 1.081555f, 3.785915f);
+			camera.RotationOffset = new Quaternion(-2.185569E-08f, 0f, 0f, 1f);
+			camera.Rotation = new Quaternion(-2.185569E-08f, 0f, 0f, 1f);
+		}
+		#endregion
+
+		#region Marker 6 (Spawns)
+		
+		/// <summary>
+		/// This path is three-dimensional. It leaves the z = 0 plane early, steps up in z near x ≈
+		/// 13.5–15.8, and finishes with a straight run along +y at x = 15.77141.
+		/// </summary>
+		public static void PopulateNodes16(
+			ExtendedList<Zendetix.AntiVirus.Interactives.CableNode> collection,
+			Zendetix.Paragon.Engine engine)
+		{
+			// Node entities
+
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(0f, 0f, 0f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(0.1764984f, -2.02557f, 0.02082825f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(1.37381f, -3.668621f, 0.1998901f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(1.702499f, -5.70735f, 0.1998901f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(3.1642f, -7.10247f, 0.1998901f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(5.149307f, -7.459721f, 0.1998901f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(7.206696f, -7.499889f, 0.1998901f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(8.701508f, -8.83147f, 0.1998901f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(10.4295f, -10.06107f, 0.1998901f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(12.4527f, -10.16054f, 0.1998901f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(13.57071f, -10.09023f, 1.863792f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(14.041f, -10.09023f, 3.891197f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(15.77141f, -9.00391f, 4.06929f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(15.77141f, -6.944441f, 4.06929f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(15.77141f, -5.05191f, 4.785912f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(15.77141f, -3.022329f, 4.785912f)));
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(15.77141f, -0.92449f, 4.785912f)));
+			// Ends at (15.77141, 1.08156, 4.785912). That is marker 15's offset (15.77142,
+			// 1.081555, 3.785915) with z raised by 1, so moving that marker means moving this
+			// point too.
+			collection.Add(new
+				Zendetix.AntiVirus.Interactives.CableNode(
+					new Vector3(15.77141f, 1.08156f, 4.785912f)));
+		}
+		/// <summary>
+		/// The quaternion is close to unit length, since 0.7072329² + 0.7069806² ≈ 1. It is a 180°
+		/// turn (w = 0) about an axis halfway between +Y and -Z.
+		/// </summary>
+		public static void PopulateMarker16(
+			Zendetix.AntiVirus.Interactives.CableMarker obj,
+			Zendetix.Paragon.Engine engine)
+		{
+			Zendetix.AntiVirus.Interactives.CableMarker camera = obj;
+
+			// Configure
+
+			camera.PositionOffset = new Vector3(-13.96547f, 0f, -54.5874f);
+			camera.RotationOffset = new Quaternion(0f, 0.7072329f, -0.7069806f, 0f);
+			camera.Rotation = new Quaternion(0f, 0.7072329f, -0.7069806f, 0f);
+		}
+		#endregion
+
+	}
+}

@@ -1,0 +1,6 @@
+namespace Entities__.Cinematics__.Levels__
+{
+    public partial class Inbox_
+    {
+    }
+}

@@ -1,0 +1,80 @@
+using System.Collections.Generic;
+using Zendetix;
+using Zendetix.Collections;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.GamerServices;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Media;
+using Zendetix.Collections;
+using Zendetix.AntiVirus;
+using Zendetix.AntiVirus.Effects;
+using Zendetix.AntiVirus.Enemies;
+using Zendetix.AntiVirus.Progression;
+using Zendetix.Graphics;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Paragon.Input;
+using Zendetix.Paragon.Physics;
+using Zendetix.Paragon.Sound;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+
+namespace Entities__.Cinematics__
+{
+    /// <summary>
+    /// Builds the oracle system bot for cinematics. It shares the weapon, death effect, behaviour
+    /// and radius of the other cinematic bots, but uses a different prop and speed.
+    /// </summary>
+    public class OracleSystemBotBehavior_
+    {
+		/// <summary>
+		/// Returns an empty dictionary because this entity defines no viewport settings.
+		/// </summary>
+		public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine) {
+			Dictionary<string, object> entityMetadata = new Dictionary<string, object>();
+			return entityMetadata;
+		}
+
+		/// <summary>
+		/// Populates a collection of EnemyWeapons with the default weapons for this class, so they can be recreated at runtime.
+		/// </summary>
+		public static void PopulateWeapons(Zendetix.Paragon.ExtendedList<Zendetix.AntiVirus.Enemies.EnemyWeapon> collection, Zendetix.Paragon.Engine engine) {
+			// The weapon is constructed with the same engine as the enemy that will hold it.
+			Zendetix.AntiVirus.Enemies.EnemyWeapon defaultEnemyWeapon = new Zendetix.AntiVirus.Enemies.EnemyWeapon(engine);
+			defaultEnemyWeapon.WeaponCategory = "Enemies";
+			// This must match a weapon definition under the "Enemies" category, or the bot has no
+			// usable weapon.
+			defaultEnemyWeapon.WeaponName = "TrainingBotWeaponSystem";
+			// A zero offset means shots originate at the bot's origin.
+			defaultEnemyWeapon.Offset = new Microsoft.Xna.Framework.Vector3(0.0f, 0.0f, 0.0f);
+			defaultEnemyWeapon.Name = "SlowShooterSystem";
+			
+			
+			collection.Add(defaultEnemyWeapon);
+		}
+
+		/// <summary>
+		/// This bot uses a player hull-readout prop instead of an enemy citizen prop.
+		/// </summary>
+		public static Zendetix.AntiVirus.Enemies.Enemy GetEntity(Zendetix.Paragon.Engine engine) {
+			Zendetix.AntiVirus.Enemies.Enemy target = new Zendetix.AntiVirus.Enemies.Enemy(engine);
+			// Asset paths resolve only when this method runs, so a renamed asset fails here and
+			// not at build time.
+			target.Prop = engine.GetEntity<Zendetix.Paragon.Graphics.Prop>("Players.HullReadout.Basic.BReadout1");
+			target.DeathEffect = engine.GetEntity<Zendetix.AntiVirus.Effects.EffectGroup>("Effects.Enemies.MOBABasicBotDeath");
+			// At 10, this bot is faster than the warden bot at 3. The loader and welder bots keep
+			// the default speed.
+			target.MaxSpeed = 10.0f;
+			// A zero HealthReward means the player gains no health for destroying it.
+			target.HealthReward = 0.0f;
+			target.BoundingRadius = 0.64f;
+			target.Behavior = engine.GetEntity<Zendetix.AntiVirus.Enemies.Behavior>("Design.Behaviors.Multiplayer.MOBABot");
+			// Weapons are attached last, once the enemy's other properties are set.
+			PopulateWeapons(target.Weapons, engine);
+			return target;
+		}
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Zendetix.Paragon.Graphics;
+
+namespace Entities__
+{
+	namespace Surfaces__
+	{
+		namespace BIOS__
+		{
+			public class CrystalTileAModel_
+			{
+				/// <summary>
+				/// A single mesh shared by the CrystalTileA green, cyan and base props. Changing it
+				/// changes all three.
+				/// </summary>
+				public static Dictionary<string, Object> GetMetadata(Engine engine)
+				{
+					Dictionary<string, Object> metadata = new Dictionary<string, Object>();
+					// The asset loaded below is CrystalTileAModel, while the source file is
+					// CrystalTileA.fbx.
+					metadata.Add("Source", "Surfaces\\BIOS\\CrystalTileA.fbx");
+					metadata.Add("Importer", "FbxImporter");
+					metadata.Add("Processor", "MeshProcessor");
+					// The string 0.01 scales a 100-unit source mesh down to 1 unit. The light
+					// heights of about 0.876 are given in these scaled units.
+					metadata.Add("ProcessorParameters_Scale", "0.01");
+					metadata.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+					
+					return metadata;
+				}
+				
+				/// <summary>
+				/// Loads through the content manager with a backslash path and no extension.
+				/// </summary>
+				public static Microsoft.Xna.Framework.Graphics.Model GetEntity(Engine engine)
+				{
+					return engine.Content.Load<Microsoft.Xna.Framework.Graphics.Model>("Surfaces\\BIOS\\CrystalTileAModel");
+				}
+			}
+		}
+	}
+}

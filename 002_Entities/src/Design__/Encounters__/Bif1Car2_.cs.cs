@@ -1,0 +1,106 @@
+namespace Entities__.Design__.Encounters__
+{
+	using System;
+	using System.Collections.Generic;
+	using Microsoft.Xna.Framework;
+	using Zendetix;
+	using Zendetix.Collections;
+	using Zendetix.AntiVirus;
+	using Zendetix.AntiVirus.Enemies;
+	using Zendetix.AntiVirus.Interactives;
+	using Zendetix.Audio;
+	using Zendetix.Particles;
+	using Zendetix.Primitives;
+	using Zendetix.Video;
+	using Zendetix.Debug;
+	using Zendetix.Parallel;
+	using Zendetix.Resources;
+	
+	/// <summary>
+	/// Encounter with one tier of three active enemies: one Bifurcator and two Carriers, each given
+	/// a fixed entity identifier.
+	/// </summary>
+	public class Bif1Car2_
+	{
+		/// <summary>
+		/// Returns a new empty metadata dictionary on every call.
+		/// </summary>
+		public static System.Collections.Generic.Dictionary<System.String, object> GetMetadata(Zendetix.Paragon.Engine engine)
+		{
+			var result = new System.Collections.Generic.Dictionary<System.String, System.Object>();
+			return result;
+		}
+		
+		/// <summary>
+		/// Adds a single tier. Its spawned enemy list is never filled here.
+		/// </summary>
+		public static void PopulateTiers(Zendetix.Paragon.ExtendedList<Zendetix.AntiVirus.Interactives.PresetEncounterTier> collection, Zendetix.Paragon.Engine engine)
+		{
+			{
+				var entity = new Zendetix.AntiVirus.Interactives.PresetEncounterTier();
+				entity.Tags.Name = "PresetEncounterTier 1";
+				PopulateActiveEnemies(entity.ActiveEnemies, engine);
+				collection.Add(entity);
+			}
+		}
+		
+		public static void PopulateActiveEnemies(Zendetix.Paragon.ExtendedList<Zendetix.AntiVirus.Enemies.EnemySpawn> collection, Zendetix.Paragon.Engine engine)
+		{
+			{
+				var entity = new Zendetix.AntiVirus.Enemies.EnemySpawn();
+				entity.Tags.Name = "Bif1";
+				entity.Position = new Microsoft.Xna.Framework.Vector3(0f, 0f, 0f);
+				entity.Rotation = new Microsoft.Xna.Framework.Quaternion(0f, 0f, 0f, 1f);
+				entity.Team = Zendetix.AntiVirus.Interactives.Teams.None;
+				// Each spawn gets a fixed identifier. Bif1's ends in 1259, while the two Carriers
+				// end in 1261 and 1260.
+				entity.EntityIdentifier = new Zendetix.Paragon.EntityId(634915741572901259UL);
+				entity.Velocity = new Microsoft.Xna.Framework.Vector3(0f, 0f, 0f);
+				entity.Scale = 1f;
+				entity.Enabled = true;
+				entity.Enemy = engine.GetEntity<Zendetix.AntiVirus.Enemies.Enemy>("Enemies.Bifurcator.BifurcatorEnemy");
+				collection.Add(entity);
+			}
+			{
+				var entity = new Zendetix.AntiVirus.Enemies.EnemySpawn();
+				entity.Tags.Name = "Car1";
+				entity.Position = new Microsoft.Xna.Framework.Vector3(0f, 0f, 0f);
+				entity.Rotation = new Microsoft.Xna.Framework.Quaternion(0f, 0f, 0f, 1f);
+				entity.Team = Zendetix.AntiVirus.Interactives.Teams.None;
+				entity.EntityIdentifier = new Zendetix.Paragon.EntityId(634915741572921261UL);
+				entity.Velocity = new Microsoft.Xna.Framework.Vector3(0f, 0f, 0f);
+				entity.Scale = 1f;
+				entity.Enabled = true;
+				entity.Enemy = engine.GetEntity<Zendetix.AntiVirus.Enemies.Enemy>("Enemies.Carrier.CarrierBot");
+				collection.Add(entity);
+			}
+			{
+				var entity = new Zendetix.AntiVirus.Enemies.EnemySpawn();
+				entity.Tags.Name = "Car2";
+				entity.Position = new Microsoft.Xna.Framework.Vector3(0f, 0f, 0f);
+				entity.Rotation = new Microsoft.Xna.Framework.Quaternion(0f, 0f, 0f, 1f);
+				entity.Team = Zendetix.AntiVirus.Interactives.Teams.None;
+				// Car2's identifier is one less than Car1's, so the identifier order runs opposite
+				// to the order in which the spawns are added.
+				entity.EntityIdentifier = new Zendetix.Paragon.EntityId(634915741572921260UL);
+				entity.Velocity = new Microsoft.Xna.Framework.Vector3(0f, 0f, 0f);
+				entity.Scale = 1f;
+				entity.Enabled = true;
+				entity.Enemy = engine.GetEntity<Zendetix.AntiVirus.Enemies.Enemy>("Enemies.Carrier.CarrierBot");
+				collection.Add(entity);
+			}
+		}
+
+		/// <summary>
+		/// Sets both creep node counts to zero, then fills the tiers.
+		/// </summary>
+		public static Zendetix.AntiVirus.Interactives.PresetEncounter GetEntity(Zendetix.Paragon.Engine engine)
+		{
+			var result = new Zendetix.AntiVirus.Interactives.PresetEncounter();
+			result.LiveCreepNodeCount = 0;
+			result.CreepNodeCount = 0;
+			PopulateTiers(result.Tiers, engine);
+			return result;
+		}
+	}
+}

@@ -1,0 +1,88 @@
+using System.Collections.Generic;
+using System.Linq.Expressions;
+using Zendetix.Paragon;
+using Microsoft.Xna.Framework;
+using Zendetix.Paragon.Content;
+namespace Entities__.Design__.Encounters__
+{
+    /// <summary>
+    /// One wave of a bifurcator, a carrier and an infiltrator. Tum2 matches LiveCreepNodeCount = 2.
+    /// Each kind appears once, so every name ends in 1.
+    /// </summary>
+    public class Tum2Bif1Car1Inf1_
+    {
+        /// <summary>
+        /// Returns a new empty dictionary on every call. The engine argument plays no part.
+        /// </summary>
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            var metadata = new Dictionary<string, object>();
+
+            return metadata;
+        }
+        /// <summary>
+        /// Appends one tier holding the whole wave. Existing entries in collection are kept.
+        /// </summary>
+        public static void PopulateTiers(Zendetix.Paragon.ExtendedList<Zendetix.AntiVirus.Interactives.PresetEncounterTier> collection, Engine engine)
+        {
+            var Paragon_PresetEncounterTier_1 = new Zendetix.AntiVirus.Interactives.PresetEncounterTier();
+            Paragon_PresetEncounterTier_1.Tags.Name = "PresetEncounterTier 1";
+            PopulateActiveEnemies(Paragon_PresetEncounterTier_1.ActiveEnemies, engine);
+            collection.Add(Paragon_PresetEncounterTier_1);
+        }
+        /// <summary>
+        /// Order is Bif1, Car1, Inf1, the same order as in the class name.
+        /// </summary>
+        public static void PopulateActiveEnemies(Zendetix.Paragon.ExtendedList<Zendetix.AntiVirus.Enemies.EnemySpawn> collection, Engine engine)
+        {
+            var Paragon_EnemySpawn_1 = new Zendetix.AntiVirus.Enemies.EnemySpawn();
+            ((Zendetix.AntiVirus.Enemies.EnemyType)Paragon_EnemySpawn_1).Tags.Name = "Bif1";
+            Paragon_EnemySpawn_1.Position = new Microsoft.Xna.Framework.Vector3(0, 0, 0);
+            // Identity rotation: the xyz part is zero and w is 1.
+            Paragon_EnemySpawn_1.Rotation = new Microsoft.Xna.Framework.Quaternion(0, 0, 0, 1);
+            // Uses the zero value of Teams, the same for all three spawns.
+            Paragon_EnemySpawn_1.Team = default(Zendetix.AntiVirus.Interactives.Teams);
+            Paragon_EnemySpawn_1.EntityIdentifier = new Zendetix.Paragon.EntityId(634925991215761379UL);
+            Paragon_EnemySpawn_1.Velocity = new Microsoft.Xna.Framework.Vector3(0, 0, 0);
+            Paragon_EnemySpawn_1.Scale = 1;
+            ((Zendetix.AntiVirus.Enemies.EnemyType)Paragon_EnemySpawn_1).Enabled = true;
+            ((Zendetix.AntiVirus.Enemies.EnemyType)Paragon_EnemySpawn_1).Enemy = engine.GetEntity<Zendetix.AntiVirus.Enemies.Enemy>("Enemies.Bifurcator.BifurcatorEnemy");
+            collection.Add(Paragon_EnemySpawn_1);
+            var Paragon_EnemySpawn_2 = new Zendetix.AntiVirus.Enemies.EnemySpawn();
+            ((Zendetix.AntiVirus.Enemies.EnemyType)Paragon_EnemySpawn_2).Tags.Name = "Car1";
+            Paragon_EnemySpawn_2.Position = new Microsoft.Xna.Framework.Vector3(0, 0, 0);
+            Paragon_EnemySpawn_2.Rotation = new Microsoft.Xna.Framework.Quaternion(0, 0, 0, 1);
+            Paragon_EnemySpawn_2.Team = default(Zendetix.AntiVirus.Interactives.Teams);
+            // Car1 and Inf1 differ only in the last digits of their identifiers, and Bif1 differs
+            // from both. All three stay distinct.
+            Paragon_EnemySpawn_2.EntityIdentifier = new Zendetix.Paragon.EntityId(634925991215771380UL);
+            Paragon_EnemySpawn_2.Velocity = new Microsoft.Xna.Framework.Vector3(0, 0, 0);
+            Paragon_EnemySpawn_2.Scale = 1;
+            ((Zendetix.AntiVirus.Enemies.EnemyType)Paragon_EnemySpawn_2).Enabled = true;
+            ((Zendetix.AntiVirus.Enemies.EnemyType)Paragon_EnemySpawn_2).Enemy = engine.GetEntity<Zendetix.AntiVirus.Enemies.Enemy>("Enemies.Carrier.CarrierBot");
+            collection.Add(Paragon_EnemySpawn_2);
+            var Paragon_EnemySpawn_3 = new Zendetix.AntiVirus.Enemies.EnemySpawn();
+            ((Zendetix.AntiVirus.Enemies.EnemyType)Paragon_EnemySpawn_3).Tags.Name = "Inf1";
+            Paragon_EnemySpawn_3.Position = new Microsoft.Xna.Framework.Vector3(0, 0, 0);
+            Paragon_EnemySpawn_3.Rotation = new Microsoft.Xna.Framework.Quaternion(0, 0, 0, 1);
+            Paragon_EnemySpawn_3.Team = default(Zendetix.AntiVirus.Interactives.Teams);
+            Paragon_EnemySpawn_3.EntityIdentifier = new Zendetix.Paragon.EntityId(634925991215771379UL);
+            Paragon_EnemySpawn_3.Velocity = new Microsoft.Xna.Framework.Vector3(0, 0, 0);
+            Paragon_EnemySpawn_3.Scale = 1;
+            ((Zendetix.AntiVirus.Enemies.EnemyType)Paragon_EnemySpawn_3).Enabled = true;
+            ((Zendetix.AntiVirus.Enemies.EnemyType)Paragon_EnemySpawn_3).Enemy = engine.GetEntity<Zendetix.AntiVirus.Enemies.Enemy>("Enemies.Infiltrator.Enemy");
+            collection.Add(Paragon_EnemySpawn_3);
+        }
+        public static Zendetix.AntiVirus.Interactives.PresetEncounter GetEntity(Engine engine)
+        {
+            var entity = new Zendetix.AntiVirus.Interactives.PresetEncounter();
+            // Two live creep nodes for a three-enemy wave, so this count does not follow the enemy
+            // count. CreepNodeCount is 0.
+            entity.LiveCreepNodeCount = 2;
+            entity.CreepNodeCount = 0;
+            PopulateTiers(entity.Tiers, engine);
+
+            return entity;
+        }
+    }
+}

@@ -1,0 +1,104 @@
+namespace Entities__.Design__.Encounters__
+{
+  using System.Collections.Generic;
+  using Zendetix.AntiVirus;
+  using Zendetix.AntiVirus.Enemies;
+  using Zendetix.AntiVirus.Environment;
+  using Zendetix.AntiVirus.Interactives;
+  using Zendetix.AntiVirus.UI;
+  using Zendetix.Paragon;
+  using Zendetix.Paragon.Content.Animations;
+  using Zendetix.Paragon.Content.Audio;
+  using Zendetix.Paragon.Content.Graphics;
+  using Zendetix.Paragon.Entities;
+  using Zendetix.Paragon.Entities.Collisions;
+  using Zendetix.Paragon.Scripts.Actions;
+  using Zendetix.Paragon.Scripts.Conditions;
+  using Zendetix.Paragon.UI;
+  using Microsoft.Xna.Framework.Graphics;
+  using my = Entities.Generation.Code.CSharp;
+  using static Zendetix.Paragon.Scripts.Actions.ActionExtensions;
+  using static Zendetix.Paragon.Scripts.Conditions.ConditionExtensions;
+
+  public class Tum2Obs2_
+  {
+    /// <summary>
+    /// A new, empty dictionary each call, so adding keys affects only the caller's copy.
+    /// </summary>
+    public static Dictionary<string, object> GetMetadata(Engine engine)
+    {
+      Dictionary<string, object> metadata = new Dictionary<string, object>();
+      return metadata;
+    }
+
+    /// <summary>
+    /// Appends one tier and does not clear the collection first, so a second call adds a second
+    /// identical tier.
+    /// </summary>
+    public static void PopulateTiers(ExtendedList<PresetEncounterTier> collection,
+      Engine engine)
+    {
+      PresetEncounterTier child1 = new PresetEncounterTier();
+      child1.Tags.Name = "PresetEncounterTier 1";
+      PopulateActiveEnemies(child1.ActiveEnemies, engine);
+      collection.Add(child1);
+    }
+
+    /// <summary>
+    /// Adds two observer spawns that differ only in name and id. Both sit at the origin with
+    /// identity rotation, zero velocity, scale 1 and team 0.
+    /// </summary>
+    public static void PopulateActiveEnemies(ExtendedList<EnemySpawn> collection, Engine engine)
+    {
+      //===============================================================
+      //Appending child entity with id 634897588787815221
+      EnemySpawn child1 = new EnemySpawn();
+      child1.Tags.Name = "Obs1";
+      child1.Position = new Microsoft.Xna.Framework.Vector3(0,0,0);
+      child1.Rotation = new Microsoft.Xna.Framework.Quaternion(0,0,0,1);
+      child1.Team = (Teams)0;
+      // The same id is used for Obs1 in Tum2Loa2Obs1 and Tum2Obs1War1.
+      child1.EntityIdentifier = new EntityId(634897588787815221);
+      child1.Velocity = new Microsoft.Xna.Framework.Vector3(0,0,0);
+      child1.Scale = 1;
+      child1.Enabled = true;
+      child1.Enemy = engine.GetEntity<Enemy>
+        ("Enemies.Citizens.ObserverCorruptedBot");
+      collection.Add(child1);
+      //===============================================================
+      
+      //===============================================================
+      //Appending child entity with id 634897588787815220
+      child1 = new EnemySpawn();
+      child1.Tags.Name = "Obs2";
+      child1.Position = new Microsoft.Xna.Framework.Vector3(0,0,0);
+      child1.Rotation = new Microsoft.Xna.Framework.Quaternion(0,0,0,1);
+      child1.Team = (Teams)0;
+      // The same id is used for Loa1 in Tum2Loa2Obs1. It must differ from the Obs1 id in this
+      // list.
+      child1.EntityIdentifier = new EntityId(634897588787815220);
+      child1.Velocity = new Microsoft.Xna.Framework.Vector3(0,0,0);
+      child1.Scale = 1;
+      child1.Enabled = true;
+      // The same key is used as for Obs1, so both spawns resolve the same enemy definition.
+      child1.Enemy = engine.GetEntity<Enemy>
+        ("Enemies.Citizens.ObserverCorruptedBot");
+      collection.Add(child1);
+      //===============================================================
+    }
+
+    /// <summary>
+    /// Two live creep nodes and a zero CreepNodeCount, then one tier with two observers.
+    /// </summary>
+    public static PresetEncounter GetEntity(Engine engine)
+    {
+      PresetEncounter entity = new PresetEncounter();
+  
+      entity.LiveCreepNodeCount = 2;
+      entity.CreepNodeCount = 0;
+      
+      PopulateTiers(entity.Tiers, engine);
+      return entity;
+    }
+  }
+}

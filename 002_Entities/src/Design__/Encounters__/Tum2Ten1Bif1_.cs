@@ -1,0 +1,84 @@
+using System.Collections.Generic;
+using System.ComponentModel.Design.Serialization;
+using System.ComponentModel.Design;
+using Microsoft.Xna.Framework;
+using Zendetix.Collections;
+using Zendetix.Collections.Generic;
+using Zendetix.Framework;
+using Zendetix.Paragon;
+
+using Zendetix.Paragon.Units;
+
+using Zendetix.AntiVirus.Interactives;
+
+using Zendetix.AntiVirus.Enemies;
+
+namespace Entities__.Design__.Encounters__
+{
+	/// <summary>
+	/// Builds a one-off preset encounter with one tier of two Red-team enemies spawned at the
+	/// origin, at rest, unscaled and unrotated.
+	/// </summary>
+	public class Tum2Ten1Bif1_
+	{
+		/// <summary>
+		/// Always returns a new, empty dictionary.
+		/// </summary>
+		public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)
+		{
+			System.Collections.Generic.Dictionary<string, object> p_ExtraData = new System.Collections.Generic.Dictionary<string, object>();
+			return p_ExtraData;
+		}
+		/// <summary>
+		/// Adds exactly one tier; calling it again appends another.
+		/// </summary>
+		public static void PopulateTiers(Zendetix.Paragon.ExtendedList<Zendetix.AntiVirus.Interactives.PresetEncounterTier> collection, Zendetix.Paragon.Engine engine)
+		{
+			Zendetix.AntiVirus.Interactives.PresetEncounterTier entity = default(Zendetix.AntiVirus.Interactives.PresetEncounterTier);
+			entity = new Zendetix.AntiVirus.Interactives.PresetEncounterTier();
+			entity.Tags.Name = "PresetEncounterTier 1";
+			PopulateActiveEnemies(entity.ActiveEnemies, engine);
+			collection.Add(entity);
+		}
+		public static void PopulateActiveEnemies(Zendetix.Paragon.ExtendedList<Zendetix.AntiVirus.Enemies.EnemySpawn> collection, Zendetix.Paragon.Engine engine)
+		{
+			Zendetix.AntiVirus.Enemies.EnemySpawn entity = default(Zendetix.AntiVirus.Enemies.EnemySpawn);
+			entity = new Zendetix.AntiVirus.Enemies.EnemySpawn();
+			entity.Tags.Name = "Bif1";
+			entity.Position = new Vector3((float)0, (float)0, (float)0);
+			entity.Rotation = new Quaternion((float)0, (float)0, (float)0, (float)1);
+			entity.Team = Zendetix.AntiVirus.Interactives.Teams.Red;
+			// The same identifier pair also appears in the Carrier and Infiltrator encounters;
+			// within this list the two values still differ.
+			entity.EntityIdentifier = new Zendetix.Paragon.EntityId(634922347105820430ul);
+			entity.Velocity = new Vector3((float)0, (float)0, (float)0);
+			entity.Scale = (float)1;
+			entity.Enabled = true;
+			// The Bifurcator key ends in BifurcatorEnemy rather than Enemy; the lookup string must
+			// match it exactly.
+			entity.Enemy = engine.GetEntity<Zendetix.AntiVirus.Enemies.Enemy>("Enemies.Bifurcator.BifurcatorEnemy");
+			collection.Add(entity);
+			entity = new Zendetix.AntiVirus.Enemies.EnemySpawn();
+			entity.Tags.Name = "Ten1";
+			entity.Position = new Vector3((float)0, (float)0, (float)0);
+			entity.Rotation = new Quaternion((float)0, (float)0, (float)0, (float)1);
+			entity.Team = Zendetix.AntiVirus.Interactives.Teams.Red;
+			entity.EntityIdentifier = new Zendetix.Paragon.EntityId(634922347105820429ul);
+			entity.Velocity = new Vector3((float)0, (float)0, (float)0);
+			entity.Scale = (float)1;
+			entity.Enabled = true;
+			entity.Enemy = engine.GetEntity<Zendetix.AntiVirus.Enemies.Enemy>("Enemies.Tender.Enemy");
+			collection.Add(entity);
+		}
+		public static Zendetix.AntiVirus.Interactives.PresetEncounter GetEntity(Zendetix.Paragon.Engine engine)
+		{
+			var entity = new Zendetix.AntiVirus.Interactives.PresetEncounter();
+			// Two live creep nodes with a total count of zero, the same as the other encounters
+			// here.
+			entity.LiveCreepNodeCount = 2;
+			entity.CreepNodeCount = 0;
+			PopulateTiers(entity.Tiers, engine);
+			return entity;
+		}
+	}
+}

@@ -1,0 +1,98 @@
+using System.Collections.Generic;
+
+using Zendetix.AntiVirus.Achievements;
+using Zendetix.AntiVirus.Enemies;
+using Zendetix.AntiVirus.Interactives;
+using Zendetix.AntiVirus.Items;
+using Zendetix.AntiVirus.NonPlayerCharacters;
+using Zendetix.AntiVirus.Production;
+using Zendetix.AntiVirus.Spells;
+using Zendetix.Paragon;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Entities__.Design__.Encounters__
+{
+    /// <summary>
+    /// One preset encounter: a single tier holding a warrior and a corrupted welder citizen bot,
+    /// both on team 0.
+    /// </summary>
+    public class Tum2War1Wel1_
+    {
+
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            Dictionary<string, object> __result = new Dictionary<string, object>();
+
+            return __result;
+        }
+
+        /// <summary>
+        /// Appends exactly one tier, so callers always receive a one-tier list; the tier name is a
+        /// label only.
+        /// </summary>
+        public static void PopulateTiers(ExtendedList<PresetEncounterTier> collection, Engine engine)
+        {
+            PresetEncounterTier __element;
+
+            __element = new PresetEncounterTier();
+            __element.Tags.Name = "PresetEncounterTier 1";
+            PopulateActiveEnemies(__element.ActiveEnemies, engine);
+
+            collection.Add(__element);
+        }
+
+        public static void PopulateActiveEnemies(ExtendedList<EnemySpawn> collection, Engine engine)
+        {
+            EnemySpawn __element;
+
+            __element = new EnemySpawn();
+            __element.Tags.Name = "War1";
+            __element.Position = new Vector3(0, 0, 0);
+            // Identity quaternion (0, 0, 0, 1), meaning no rotation; all zeros would not be a
+            // valid rotation.
+            __element.Rotation = new Quaternion(0, 0, 0, 1);
+            __element.Team = (Zendetix.AntiVirus.Interactives.Teams)0;
+            // The two identifiers here differ in a middle digit, not the last one, so compare
+            // whole values when checking for duplicates.
+            __element.EntityIdentifier = new EntityId(634923545618141181ul);
+            __element.Velocity = new Vector3(0, 0, 0);
+            __element.Scale = 1f;
+            __element.Enabled = true;
+            __element.Enemy = engine.GetEntity<Zendetix.AntiVirus.Enemies.Enemy>("Enemies.Warrior.Enemy");
+
+            collection.Add(__element);
+
+            __element = new EnemySpawn();
+            __element.Tags.Name = "Wel1";
+            __element.Position = new Vector3(0, 0, 0);
+            __element.Rotation = new Quaternion(0, 0, 0, 1);
+            __element.Team = (Zendetix.AntiVirus.Interactives.Teams)0;
+            __element.EntityIdentifier = new EntityId(634923545618151181ul);
+            __element.Velocity = new Vector3(0, 0, 0);
+            __element.Scale = 1f;
+            __element.Enabled = true;
+            // Citizen enemies live under the Citizens path, not under a Name.Enemy path like the
+            // warrior.
+            __element.Enemy = engine.GetEntity<Zendetix.AntiVirus.Enemies.Enemy>("Enemies.Citizens.WelderCorruptedBot");
+
+            collection.Add(__element);
+        }
+
+        /// <summary>
+        /// Builds a fresh encounter on every call, so callers never share tier or spawn lists.
+        /// </summary>
+        public static PresetEncounter GetEntity(Engine engine)
+        {
+            PresetEncounter result = new PresetEncounter();
+            // Same node settings as the other encounters: 2 live creep nodes and 0 creep nodes.
+            result.LiveCreepNodeCount = 2;
+            result.CreepNodeCount = 0;
+
+            PopulateTiers(result.Tiers, engine);
+
+            return result;
+        }
+    }
+}

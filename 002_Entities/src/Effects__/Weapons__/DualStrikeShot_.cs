@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Zendetix.AntiVirus.Effects;
+
+namespace Entities__.Effects__.Weapons__
+{
+    /// <summary>
+    /// Sound-only effect for the "DualStrikeShot" cue. Layer and IsBeam keep their defaults.
+    /// </summary>
+    public class DualStrikeShot_
+    {
+        public static Dictionary<string, Object> GetMetadata(Engine engine)
+        {
+            Dictionary<string, Object> metadata = new Dictionary<string, object>(); 
+            return metadata;
+        }
+        
+        public static void PopulateEffects(ExtendedList<EffectBase> collection, Engine engine)
+        {
+            
+            AudioEffect audioeffect = new AudioEffect(engine);
+            audioeffect.CueName = "DualStrikeShot";
+            collection.Add(audioeffect);
+        }
+        
+        public static EffectGroup GetEntity(Engine engine)
+        {
+            EffectGroup group = new EffectGroup();
+            PopulateEffects(group.Effects, engine);
+            return group;
+        }
+    }
+}

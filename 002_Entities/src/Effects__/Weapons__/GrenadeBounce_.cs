@@ -1,0 +1,39 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Zendetix.AntiVirus.Effects;
+
+namespace Entities__.Effects__.Weapons__
+{
+    /// <summary>
+    /// Bounce sound that reuses the "RifleImpact" cue.
+    /// </summary>
+    public class GrenadeBounce_
+    {
+        public static Dictionary<string, Object> GetMetadata(Engine engine)
+        {
+            Dictionary<string, Object> metadata = new Dictionary<string, object>(); 
+            return metadata;
+        }
+        
+        /// <summary>
+        /// Adds one audio effect with a null layer.
+        /// </summary>
+        public static void PopulateEffects(ExtendedList<EffectBase> collection, Engine engine)
+        {
+            
+            AudioEffect audioeffect = new AudioEffect(engine);
+            audioeffect.Layer = (string)null;
+            audioeffect.CueName = "RifleImpact";
+            collection.Add(audioeffect);
+        }
+        
+        public static EffectGroup GetEntity(Engine engine)
+        {
+            EffectGroup group = new EffectGroup();
+            PopulateEffects(group.Effects, engine);
+            return group;
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Effects;
+using Zendetix.Paragon;
+
+namespace Entities__.Effects__.Weapons__
+{
+	/// <summary>
+	/// Sound played on a knife attack, using the KnifeLunge cue.
+	/// </summary>
+	public class KnifeShot_
+	{
+		public static Dictionary<string, object> GetMetadata(Engine engine)
+		{
+			var metadata = new Dictionary<string, object>();
+
+			return metadata;
+		}
+
+		public static void PopulateEffects(ExtendedList<EffectBase> collection, Engine engine)
+		{
+			collection.Add(new AudioEffect(engine)
+			{
+				CueName = "KnifeLunge"
+			});
+		}
+
+		public static EffectGroup GetEntity(Engine engine)
+		{
+			var instance = new EffectGroup();
+			PopulateEffects(instance.Effects, engine);
+			return instance;
+		}
+	}
+}

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Effects;
+using Zendetix.Paragon;
+
+namespace Entities__.Effects__.Weapons__
+{
+	/// <summary>
+	/// Sound played on a loader shot, using the Servo cue. Layer and IsBeam are set explicitly.
+	/// </summary>
+	public class LoaderShot_
+	{
+		public static Dictionary<string, object> GetMetadata(Engine engine)
+		{
+			var metadata = new Dictionary<string, object>();
+
+			return metadata;
+		}
+
+		public static void PopulateEffects(ExtendedList<EffectBase> collection, Engine engine)
+		{
+			collection.Add(new AudioEffect(engine)
+			{
+				CueName = "Servo",
+				Layer = null,
+				IsBeam = false
+			});
+		}
+
+		public static EffectGroup GetEntity(Engine engine)
+		{
+			var instance = new EffectGroup();
+			PopulateEffects(instance.Effects, engine);
+			return instance;
+		}
+	}
+}

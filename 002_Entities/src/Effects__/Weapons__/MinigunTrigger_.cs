@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Effects;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Microsoft.Xna.Framework;
+
+namespace Entities__.Effects__.Weapons__
+{
+	/// <summary>
+	/// Played when the minigun trigger is pulled. The particles are added before the sound, so the
+	/// group holds them in that order.
+	/// </summary>
+	public class MinigunTrigger_
+	{
+		public static Dictionary<string, object> GetMetadata(Engine engine)
+		{
+			var metadata = new Dictionary<string, object>();
+
+			return metadata;
+		}
+
+		public static void PopulateEffects(ExtendedList<EffectBase> collection, Engine engine)
+		{
+			collection.Add(new ParticleEffect(engine)
+			{
+				ParticleSystem = engine.GetEntity<ParticleSystem>("ParticleSystems.Weapons.MinigunTrigger"),
+				Rotation = new Quaternion(0f, 0f, 0f, 1f)
+			});
+
+			collection.Add(new AudioEffect(engine)
+			{
+				CueName = "MinigunTrigger"
+			});
+		}
+
+		public static EffectGroup GetEntity(Engine engine)
+		{
+			var instance = new EffectGroup();
+			PopulateEffects(instance.Effects, engine);
+			return instance;
+		}
+	}
+}

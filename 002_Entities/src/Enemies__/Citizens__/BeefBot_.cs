@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.GamerServices;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Media;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+
+namespace Entities__.Enemies__.Citizens__
+{
+    /// <summary>
+    /// Model entity. Its metadata source is BeefBoy.fbx, yet the loaded asset name is BeefBot.
+    /// </summary>
+    public class BeefBot_
+    {
+        public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)
+        {
+            System.Collections.Generic.Dictionary<string, object> ReturnDictionary = new System.Collections.Generic.Dictionary<string, object>();
+            ReturnDictionary.Add("Source", "Enemies\\Citizens\\BeefBoy.fbx");
+            ReturnDictionary.Add("Importer", "FbxImporter");
+            ReturnDictionary.Add("Processor", "MeshProcessor");
+            // The scale is given as a string. 0.01 shrinks the source units by 100.
+            ReturnDictionary.Add("ProcessorParameters_Scale", "0.01");
+            ReturnDictionary.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+            return ReturnDictionary;
+        }
+        
+        /// <summary>
+        /// Loads by content path with backslashes, unlike the dotted entity names used elsewhere.
+        /// </summary>
+        public static Microsoft.Xna.Framework.Graphics.Model GetEntity(Zendetix.Paragon.Engine engine)
+        {
+            return engine.Content.Load<Microsoft.Xna.Framework.Graphics.Model>("Enemies\\Citizens\\BeefBot");
+        }
+    }
+}

@@ -1,0 +1,42 @@
+namespace Entities__.Enemies__.Citizens__
+{
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+
+/// <summary>
+///Partial containing the programmatic-instantiation for the Model Entity.
+///</summary>
+    
+    
+public class BoundingBoxBeefBoySmall_
+{
+        
+    /// <summary>
+    ///Method from which metadata is retrieved to be used in design-time.
+    ///</summary>
+    public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)
+    {
+        // Dictionary.Add throws if a key repeats.
+        System.Collections.Generic.Dictionary<string, object> metadata = new System.Collections.Generic.Dictionary<string, object>();
+        metadata.Add("Source", "Enemies\\Citizens\\BoundingBoxBeefBoySmall.fbx");
+        metadata.Add("Importer", "FbxImporter");
+        metadata.Add("Processor", "MeshProcessor");
+        // The "0.01" string scales source units down by 100 times.
+        metadata.Add("ProcessorParameters_Scale", "0.01");
+        metadata.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+        return metadata;
+    }
+    
+    /// <summary>
+    ///Method that create a Model instance and populates its properties and subcollections.
+    ///</summary>
+    public static Microsoft.Xna.Framework.Graphics.Model GetEntity(Zendetix.Paragon.Engine engine)
+    {
+        // The cast fails if engine.Content is not a ContentManager. The asset path has no ".fbx"
+        // extension.
+        return ((Microsoft.Xna.Framework.Content.ContentManager)(engine.Content)).Load<Microsoft.Xna.Framework.Graphics.Model>("Enemies\\Citizens\\BoundingBoxBeefBoySmall");
+    }
+}
+}

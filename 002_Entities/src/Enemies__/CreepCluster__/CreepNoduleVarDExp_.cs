@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.Content;
+using Zendetix.Paragon.Graphics;
+
+namespace Entities__.Enemies__.CreepCluster__
+{
+	/// <summary>
+	/// Mesh for the exploding variant D, taken from the D Exp001 source.
+	/// </summary>
+	public class CreepNoduleVarDExp_
+	{
+		public static Dictionary<string, object> GetMetadata(Engine engine)
+		{
+			Dictionary<string, object> dictionary = new Dictionary<string, object>();
+			dictionary.Add("Source", @"Enemies\CreepCluster\CreepNoduleVarDExp001.fbx");
+			dictionary.Add("Importer", @"FbxImporter");
+			dictionary.Add("Processor", @"MeshProcessor");
+			// Must match the skeleton scale of 0.02.
+			dictionary.Add("ProcessorParameters_Scale", @"0.02");
+			dictionary.Add("ProcessorParameters_GenerateBinormalsTangents", @"Auto");
+			return dictionary;
+		}
+
+		public static Microsoft.Xna.Framework.Graphics.Model GetEntity(Engine engine)
+		{
+			Microsoft.Xna.Framework.Graphics.Model entity = engine.Content.Load<Microsoft.Xna.Framework.Graphics.Model>(@"Enemies\CreepCluster\CreepNoduleVarDExp");
+			return entity;
+		}
+	}
+}

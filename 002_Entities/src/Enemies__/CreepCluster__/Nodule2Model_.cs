@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Net;
+using Microsoft.Xna.Framework.Media;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Collision;
+using Zendetix.Paragon.Event;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Paragon.Input;
+using Zendetix.Paragon.Items;
+using Zendetix.Paragon.Physics;
+using Zendetix.Paragon.Serialization;
+
+namespace Entities__.Enemies__.CreepCluster__
+{
+    /// <summary>
+    /// A static nodule mesh, imported the same way as Nodule1 with a scale of 0.01.
+    /// </summary>
+    public class Nodule2Model_
+    {
+
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            Dictionary<string, object> result = new Dictionary<string, object>();
+            result.Add("Source", "Enemies\\CreepCluster\\Nodule2.fbx");
+            result.Add("Importer", "FbxImporter");
+            result.Add("Processor", "MeshProcessor");
+            // The 0.01 scale matches the other static nodules, so they stay the same size as each
+            // other.
+            result.Add("ProcessorParameters_Scale", "0.01");
+            result.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+            return result;
+        }
+
+        public static Model GetEntity(Engine engine)
+        {
+            // The content name has a "Model" suffix that the source FBX name does not have.
+            return engine.Content.Load<Model>("Enemies\\CreepCluster\\Nodule2Model");
+        }
+
+    }
+}

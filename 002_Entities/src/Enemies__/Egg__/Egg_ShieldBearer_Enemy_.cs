@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Content;
+using Zendetix.Paragon.Parsing;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Paragon.Gameplay;
+using Zendetix.AntiVirus;
+using Zendetix.AntiVirus.Commands;
+using Zendetix.AntiVirus.Challenges;
+using Zendetix.AntiVirus.Containers;
+using Zendetix.AntiVirus.Components;
+using Zendetix.AntiVirus.Interactives;
+using Zendetix.AntiVirus.Constructors;
+using Zendetix.AntiVirus.Enemies;
+using Zendetix.AntiVirus.Effects;
+using Zendetix.AntiVirus.Weapons;
+
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using System;
+namespace Entities__.Enemies__.Egg__ {
+	/// <summary>
+	/// Enemy definition for the ShieldBearer egg. It does not set Scale, so it keeps the Enemy
+	/// default, while the other eggs set it explicitly.
+	/// </summary>
+	public class Egg_ShieldBearer_Enemy_ {
+		public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine) {
+			System.Collections.Generic.Dictionary<string, object> result = new System.Collections.Generic.Dictionary<string, object>();
+			return result;
+		}
+
+		public static void PopulateAnimationBindings(Zendetix.Paragon.ExtendedList<Zendetix.Paragon.Graphics.AnimationBinding> collection, Zendetix.Paragon.Engine engine) {
+			AnimationCue __animationCue;
+			AnimationBinding __animationBinding;
+			
+			// The TimeSpan of -10000000 ticks equals minus one second. This cue is the same as in
+			// the other egg enemies.
+			__animationCue = new AnimationCue("Hatching", "Hatch", new TimeSpan(-10000000), false);
+			__animationBinding = new AnimationBinding(__animationCue);
+			// The clip and keyframe names must match "Birth" and "Hatch" in EggAnimation.
+			__animationBinding.ClipName = "Birth";
+			__animationBinding.KeyframeName = "Hatch";
+			collection.Add(__animationBinding);
+		}
+
+		public static Zendetix.AntiVirus.Enemies.Enemy GetEntity(Zendetix.Paragon.Engine engine) {
+			Zendetix.AntiVirus.Enemies.Enemy __enemy;
+
+			__enemy = new Zendetix.AntiVirus.Enemies.Enemy(engine);
+			__enemy.Title = "Egg";
+			__enemy.Prop = engine.GetEntity<Prop>("Enemies.Egg.EggProp");
+			__enemy.DeathEffect = engine.GetEntity<Zendetix.AntiVirus.Effects.EffectGroup>("Effects.Enemies.EggDeath");
+			__enemy.ChallengeScale = 4f;
+			__enemy.Mass = 100000f;
+			__enemy.IndirectDamageFraction = 0.8f;
+			// Zero speed and zero turn speed keep the egg stationary.
+			__enemy.MaxSpeed = 0f;
+			__enemy.TurnSpeed = 0f;
+			__enemy.MaxHealth = 80f;
+			__enemy.HealthReward = 0f;
+			__enemy.CycleReward = 25f;
+			// The bounding radius of 3.2 and the offset of 1.8 are the same as the Warrior egg,
+			// which sets Scale 0.75.
+			__enemy.BoundingRadius = 3.2f;
+			__enemy.BoundingOffset = new Microsoft.Xna.Framework.Vector3(0f, 1.8f, 0f);
+			__enemy.AvoidSpawnOverlap = false;
+			__enemy.HitReaction = 0.05f;
+			// Pairs this enemy with the ShieldBearer-spawning behaviour.
+			__enemy.Behavior = engine.GetEntity<Behavior>("Enemies.Egg.Egg_ShieldBearer_Behavior");
+			
+			PopulateAnimationBindings(__enemy.AnimationBindings, engine);
+
+			return __enemy;
+		}
+	}
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Graphics;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Content;
+using Entities__.Enemies__.OSDefender__;
+namespace Entities__.Enemies__.Oracle__
+{
+  /// <summary>
+  /// Skeleton from OracleEye.fbx; OracleEyeAnimation uses it.
+  /// </summary>
+  public class OracleEyeSkeleton_
+  {
+    public static Dictionary<string, object> GetMetadata(Engine engine)
+    {
+      var metaDictionary = new Dictionary<string, object> ();
+      metaDictionary.Add("Importer", "FbxImporter");
+      metaDictionary.Add("Processor", "SkeletonProcessor");
+      metaDictionary.Add("Source", "Enemies\\Oracle\\OracleEye.fbx");
+      metaDictionary.Add("ProcessorParameters_Scale", "0.01");
+      return metaDictionary;
+    }
+    public static Skeleton GetEntity(Engine engine)
+    {
+      // Loaded under its built asset name.
+      return engine.Content.Load<Skeleton>("Enemies\\Oracle\\OracleEyeSkeleton");
+    }
+  }
+}

@@ -1,0 +1,48 @@
+namespace Entities__.Enemies__.PetrifiedCreep__
+{
+	using System.Collections.Generic;
+	using Zendetix.Paragon;
+	using Microsoft.Xna.Framework;
+	using Microsoft.Xna.Framework.Graphics;
+	using Zendetix.Paragon.Graphics;
+	
+	/// <summary>
+	/// Prop for sliver XL; unlike the other slivers it sets no Alpha.
+	/// </summary>
+	public class WebSliver1XLProp_
+	{
+		
+		public static Dictionary<string, object> GetMetadata(Engine engine)
+		{
+			Dictionary<string,object> metadata = new Dictionary<string,object>();
+			metadata.Add("SunEnabled", true);
+			metadata.Add("SunDirect", new Color(191, 191, 191, 255));
+			metadata.Add("SunAmbient", new Color(76, 51, 26, 255));
+			return metadata;
+		}
+		
+		public static void PopulateMaterials(ExtendedList<PropMaterial> collection, Engine engine)
+		{
+			PropMaterial material = new PropMaterial();
+			material.Material = engine.GetEntity<Material>("Materials.Creep.CreepMaterial");
+			material.Diffuse = new Color(33, 33, 33, 255);
+			material.Emissive = new Color(76, 15, 187, 255);
+			// Alpha is not set, so the blend uses the PropMaterial's default alpha rather than
+			// 0.82.
+			material.Blended = true;
+			collection.Add(material);
+		}
+		
+		public static Prop GetEntity(Engine engine)
+		{
+			Prop entity = new Prop(engine);
+			entity.CollisionModel = null;
+			entity.Model = engine.GetEntity<Model>("Enemies.PetrifiedCreep.WebSliver1XLModel");
+			entity.Animation = null;
+			entity.Usage = PropUsage.Dynamic;
+			entity.Mapping = PropMapping.Smooth;
+			PopulateMaterials(entity.Materials, engine);
+			return entity;
+		}
+	}
+}

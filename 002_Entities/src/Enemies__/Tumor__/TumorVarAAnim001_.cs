@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Entities__.Enemies__.Tumor__
+{
+    /// <summary>
+    /// Mesh of the alive tumor, imported from TumorVarAAnim001.fbx.
+    /// </summary>
+    public class TumorVarAAnim001_
+    {
+        public static Dictionary<string, Object> GetMetadata(Engine engine)
+        {
+            Dictionary<string, Object> dictionary = new Dictionary<string, Object>();
+            dictionary.Add("Source", "Enemies\\Tumor\\TumorVarAAnim001.fbx");
+            dictionary.Add("Importer", "FbxImporter");
+            dictionary.Add("Processor", "MeshProcessor");
+            // Uses the same 0.01 scale as its skeleton, so bones and mesh stay aligned.
+            dictionary.Add("ProcessorParameters_Scale", "0.01");
+            dictionary.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+            return dictionary;
+        }
+
+        public static Model GetEntity(Engine engine)
+        {
+            Model item = engine.Content.Load<Model>("Enemies\\Tumor\\TumorVarAAnim001");
+            return item;
+        }
+    }
+}

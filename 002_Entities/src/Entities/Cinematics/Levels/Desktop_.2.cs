@@ -1,0 +1,14 @@
+using Zendetix.Paragon.Content;
+using Zendetix.Paragon;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework;
+
+namespace Entities.Cinematics.Levels
+{
+    /// <summary>
+    /// Empty type with no members; it carries no data or behaviour.
+    /// </summary>
+    public class Desktop_
+    {
+    }
+}

@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.AntiVirus.Interactives;
+using AntiVirus = Zendetix.AntiVirus;
+
+namespace Entities.Design.Encounters
+{
+    /// <summary>
+    /// Preset encounter with one tier of three team 0 enemies.
+    /// </summary>
+    public class War1Sld1Ten1
+    {
+        /// <summary>
+        /// No metadata entries are added.
+        /// </summary>
+        public static Dictionary<string, Object> GetMetadata(Engine engine)
+        {
+            Dictionary<string, Object> objectDictionary = new Dictionary<string, Object>();
+
+            return objectDictionary;
+        }
+
+        public static void PopulateTiers(ExtendedList<PresetEncounterTier> collection, Engine engine)
+        {
+            AntiVirus.Interactives.PresetEncounterTier EncounterTier1 = new AntiVirus.Interactives.PresetEncounterTier();
+            EncounterTier1.Tags.Name = @"PresetEncounterTier 1";
+
+            // The enemy list is filled before the tier is added to the collection.
+            PopulateActiveEnemies(EncounterTier1.ActiveEnemies, engine);
+            
+            collection.Add(EncounterTier1);
+
+        }
+
+        public static void PopulateActiveEnemies(ExtendedList<AntiVirus.Enemies.EnemySpawn> collection, Engine engine)
+        {
+            AntiVirus.Enemies.EnemySpawn EnemyType = new AntiVirus.Enemies.EnemySpawn();
+            EnemyType.Tags.Name = @"War1";
+            EnemyType.Position = new Microsoft.Xna.Framework.Vector3(0f, 0f, 0f);
+            EnemyType.Rotation = new Microsoft.Xna.Framework.Quaternion(0f, 0f, 0f, 1f);
+            EnemyType.Team = AntiVirus.Interactives.Teams.Teams_0;
+            // The three identifiers are not in call order: Sld1 is one above Ten1, and War1 is
+            // 10000 below Ten1.
+            EnemyType.EntityIdentifier = new EntityId(634903540065082068UL);
+            EnemyType.Velocity = new Microsoft.Xna.Framework.Vector3(0f, 0f, 0f);
+            EnemyType.Scale = 1f;
+            EnemyType.Enabled = true;
+            EnemyType.Enemy = engine.GetEntity<AntiVirus.Enemies.Enemy>("Enemies.Warrior.Enemy");
+            collection.Add(EnemyType);
+
+
+            EnemyType = new AntiVirus.Enemies.EnemySpawn();
+            EnemyType.Tags.Name = @"Sld1";
+            EnemyType.Position = new Microsoft.Xna.Framework.Vector3(0f, 0f, 0f);
+            EnemyType.Rotation = new Microsoft.Xna.Framework.Quaternion(0f, 0f, 0f, 1f);
+            EnemyType.Team = AntiVirus.Interactives.Teams.Teams_0;
+            EnemyType.EntityIdentifier = new EntityId(634903540065092069UL);
+            EnemyType.Velocity = new Microsoft.Xna.Framework.Vector3(0f, 0f, 0f);
+            EnemyType.Scale = 1f;
+            EnemyType.Enabled = true;
+            EnemyType.Enemy = engine.GetEntity<AntiVirus.Enemies.Enemy>("Enemies.ShieldBearer.Enemy");
+            collection.Add(EnemyType);
+
+
+            EnemyType = new AntiVirus.Enemies.EnemySpawn();
+            EnemyType.Tags.Name = @"Ten1";
+            EnemyType.Position = new Microsoft.Xna.Framework.Vector3(0f, 0f, 0f);
+            EnemyType.Rotation = new Microsoft.Xna.Framework.Quaternion(0f, 0f, 0f, 1f);
+            EnemyType.Team = AntiVirus.Interactives.Teams.Teams_0;
+            EnemyType.EntityIdentifier = new EntityId(634903540065092068UL);
+            EnemyType.Velocity = new Microsoft.Xna.Framework.Vector3(0f, 0f, 0f);
+            EnemyType.Scale = 1f;
+            EnemyType.Enabled = true;
+            // Each of the three spawns resolves a different engine key.
+            EnemyType.Enemy = engine.GetEntity<AntiVirus.Enemies.Enemy>("Enemies.Tender.Enemy");
+            collection.Add(EnemyType);
+
+
+        }
+
+        /// <summary>
+        /// Both node counts stay zero here.
+        /// </summary>
+        public static AntiVirus.Interactives.PresetEncounter GetEntity(Engine engine)
+        {
+            AntiVirus.Interactives.PresetEncounter e = new AntiVirus.Interactives.PresetEncounter();
+            e.LiveCreepNodeCount = 0;
+            e.CreepNodeCount = 0;
+            PopulateTiers(e.Tiers, engine);
+            return e;
+
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Audio;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Zendetix.AntiVirus.Effects;
+
+namespace Entities.Enemies.Warrior.Weapon
+{
+    /// <summary>
+    /// Defines an effect group made of the spit sound cue and the fire particles.
+    /// </summary>
+    public class BruiserShotEffect_
+    {
+        public static Dictionary<String, Object> GetMetadata(Engine engine)
+        {
+            Dictionary<String, Object> metadata = new Dictionary<String, Object>();
+
+            return metadata;
+        }
+
+        public static void PopulateEffects(ExtendedList<EffectBase> collection, Engine engine)
+        {
+            AudioEffect effect0 = new AudioEffect(engine);
+            effect0.CueName = "BruiserSpit";
+            collection.Add(effect0);
+
+            ParticleEffect effect1 = new ParticleEffect(engine);
+            // Refers to the particle system defined in FireParticles_, found by its dotted entity
+            // name.
+            effect1.ParticleSystem = engine.GetEntity<Zendetix.Paragon.Graphics.ParticleSystem>("Enemies.Warrior.Weapon.FireParticles");
+            // This is the identity quaternion, so no extra rotation is applied.
+            effect1.Rotation = new Quaternion(0.0f, 0.0f, 0.0f, 1.0f);
+            collection.Add(effect1);
+
+        }
+
+        public static Zendetix.AntiVirus.Effects.EffectGroup GetEntity(Engine engine)
+        {
+            // Each call builds a new group and fills its own effect list.
+            Zendetix.AntiVirus.Effects.EffectGroup entity = new Zendetix.AntiVirus.Effects.EffectGroup();
+            PopulateEffects(entity.Effects, engine);
+            return entity;
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using Zendetix.Paragon;
+using Zendetix.Paragon.Gameplay;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Paragon.Sound;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using System.Collections.Generic;
+
+namespace Entities.Props.ControlPanel
+{
+    /// <summary>
+    /// Describes how the small pipe mesh is imported and loads the built asset.
+    /// </summary>
+    public class CPPipeSmallModel_
+    {
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            Dictionary<string, object> metadata = new Dictionary<string, object>();
+
+            metadata.Add("Source", "Props\\ControlPanel\\CPPipeSmall.fbx");
+            metadata.Add("Importer", "FbxImporter");
+            metadata.Add("Processor", "MeshProcessor");
+            // The scale is given as the text "0.01", so 100 source units become 1.
+            metadata.Add("ProcessorParameters_Scale", "0.01");
+            metadata.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+
+            return metadata;
+        }
+
+        public static Model GetEntity(Zendetix.Paragon.Engine engine)
+        {
+            // The content name adds the Model suffix to the fbx base name.
+            Model model = engine.Content.Load<Model>("Props\\ControlPanel\\CPPipeSmallModel");
+
+            return model;
+        }
+    }
+}

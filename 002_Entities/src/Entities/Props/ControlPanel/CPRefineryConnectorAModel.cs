@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+using Zendetix.Paragon.Graphics;
+
+namespace Entities.Props.ControlPanel
+{
+    /// <summary>
+    /// Import settings for connector A; a 0.01 scale means 100 source units come out as 1 unit.
+    /// </summary>
+    public class CPRefineryConnectorAModel
+    {
+        public static Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)
+        {
+            Dictionary<string, object> metadata = new Dictionary<string, object>();
+
+            metadata.Add("Source", @"Props\ControlPanel\CPRefineryConnectorA.fbx");
+            metadata.Add("Importer", "FbxImporter");
+            metadata.Add("Processor", "MeshProcessor");
+            metadata.Add("ProcessorParameters_Scale", "0.01");
+            metadata.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+            return metadata;
+        }
+        
+        /// <summary>
+        /// Loads the processed content asset by its built name rather than the fbx path.
+        /// </summary>
+        public static Microsoft.Xna.Framework.Graphics.Model GetEntity(Zendetix.Paragon.Engine engine)
+        {
+            Microsoft.Xna.Framework.Graphics.Model res = engine.Content.Load<Microsoft.Xna.Framework.Graphics.Model>(@"Props\ControlPanel\CPRefineryConnectorAModel");
+            return res;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Audio;
+using Zendetix;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+
+#pragma warning disable 1591
+
+namespace Entities.Props.ControlPanel
+{
+    /// <summary>
+    /// Import settings for the horizontal scanner mesh.
+    /// </summary>
+    public class FidelityInspectionHorizontalScannerModel
+    {
+        public static Dictionary<System.String, System.Object> GetMetadata(Zendetix.Paragon.Engine engine)
+        {
+            var dictionary = new Dictionary<string, object>();
+            dictionary.Add("Source", "Props\\ControlPanel\\FidelityInspectionHorizontalScanner.fbx");
+            dictionary.Add("Importer", "FbxImporter");
+            dictionary.Add("Processor", "MeshProcessor");
+            dictionary.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+            // A string value; 0.01 divides source units by 100.
+            dictionary.Add("ProcessorParameters_Scale", "0.01");
+            return dictionary;
+        }
+        
+        public static Microsoft.Xna.Framework.Graphics.Model GetEntity(Zendetix.Paragon.Engine engine)
+        {
+            // Asset name with backslashes and no extension; it must match the built content name.
+            return engine.Content.Load<Microsoft.Xna.Framework.Graphics.Model>(@"Props\ControlPanel\FidelityInspectionHorizontalScannerModel");
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using Zendetix.AntiVirus.Interactives;
+using Zendetix.AntiVirus.Missions;
+using Zendetix.Paragon;
+using Zendetix.Paragon.AI;
+using Zendetix.Paragon.Collections;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Paragon.Messages;
+using System;
+using System.Collections.Generic;
+
+
+namespace Entities.Props.Crates
+{
+	public partial class EnvelopeC
+	{
+		/// <summary>
+		/// Returns an empty dictionary; no lighting keys are given.
+		/// </summary>
+		public static Dictionary<string, Object> GetMetadata(Engine engine)
+		{
+			var dictionary = new Dictionary<string, Object>();
+			return dictionary;
+		}
+		
+		/// <summary>
+		/// A dynamic envelope crate at mass 10, the same value used by all four envelope variants.
+		/// </summary>
+		public static Crate GetEntity (Engine engine)
+		{
+			Crate entity = new Crate();
+			entity.Prop = engine.GetEntity<Prop> ("Props.EmailClient.EnvelopesCProp");
+			entity.IsDynamic = true;
+			entity.Mass = 10F;
+			return entity;
+		}
+	}
+}

@@ -1,0 +1,40 @@
+using Zendetix.AntiVirus.Interactives;
+using Zendetix.AntiVirus.Missions;
+using Zendetix.Paragon;
+using Zendetix.Paragon.AI;
+using Zendetix.Paragon.Collections;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Paragon.Messages;
+using System;
+using System.Collections.Generic;
+
+
+namespace Entities.Props.Crates
+{
+	public partial class PowerModule
+	{
+		/// <summary>
+		/// Returns an empty dictionary; no lighting keys are given.
+		/// </summary>
+		public static Dictionary<string, Object> GetMetadata(Engine engine)
+		{
+			var dictionary = new Dictionary<string, Object>();
+			return dictionary;
+		}
+		
+		/// <summary>
+		/// A crate that reuses a projectile prop as its model, at mass 50.
+		/// </summary>
+		public static Crate GetEntity (Engine engine)
+		{
+			Crate entity = new Crate();
+			// Turns off the preferred position before the prop is assigned; every other crate
+			// leaves this flag at its default.
+			entity.HasPreferedPosition = false;
+			entity.Prop = engine.GetEntity<Prop> ("Weapons.Projectiles.NovaMissile");
+			entity.IsDynamic = true;
+			entity.Mass = 50F;
+			return entity;
+		}
+	}
+}

@@ -1,0 +1,87 @@
+using Microsoft.Xna.Framework;
+
+namespace Entities.Props.Parts.PartsSystem
+{
+	/// <summary>
+	/// A class for the PerkTest_sensor3 prop.
+	/// </summary>
+	public class PerkTest_sensor3Prop
+	{
+		/// <summary>
+		/// Gets the metadata for the PerkTest_sensor3 prop.
+		/// </summary>
+		/// <param name="engine">The engine instance.</param>
+		/// <returns>The metadata dictionary.</returns>
+		public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)
+		{
+			System.Collections.Generic.Dictionary<string, object> metadata = new System.Collections.Generic.Dictionary<string, object>();
+			
+			metadata.Add("SunEnabled", (bool)true);
+			// These sun values match the other parts' props; keep them in step so all parts are
+			// lit alike.
+			metadata.Add("SunDirect", (Color)(new Color(191, 191, 191, 255)));
+			metadata.Add("SunAmbient", (Color)(new Color(76, 51, 26, 255)));
+			
+			return metadata;
+		}
+		
+		/// <summary>
+		/// Populates the materials for the PerkTest_sensor3 prop.
+		/// </summary>
+		/// <param name="collection">The collection to add materials to.</param>
+		/// <param name="engine">The engine instance.</param>
+		public static void PopulateMaterials(Zendetix.Paragon.ExtendedList<Zendetix.Paragon.Graphics.PropMaterial> collection, Zendetix.Paragon.Engine engine)
+		{
+			Zendetix.Paragon.Graphics.PropMaterial material;
+			
+			material = new Zendetix.Paragon.Graphics.PropMaterial();
+			// Slot 0 is Lava; the order of entries decides which mesh part gets which material
+			// under indexed mapping.
+			material.Material = engine.GetEntity<Zendetix.Paragon.Graphics.Material>("Materials.Flow.Lava");
+			material.Diffuse = (Color)(new Color(128, 128, 128, 255));
+			material.Emissive = (Color)(new Color(128, 128, 128, 255));
+			collection.Add(material);
+			
+			material = new Zendetix.Paragon.Graphics.PropMaterial();
+			// DarkMetal at diffuse 128 is unscaled mid grey, unlike slot 2, which is darkened to
+			// 56.
+			material.Material = engine.GetEntity<Zendetix.Paragon.Graphics.Material>("Materials.Metal.DarkMetal");
+			material.Diffuse = (Color)(new Color(128, 128, 128, 255));
+			material.Emissive = (Color)(new Color(128, 128, 128, 255));
+			collection.Add(material);
+			
+			material = new Zendetix.Paragon.Graphics.PropMaterial();
+			material.Material = engine.GetEntity<Zendetix.Paragon.Graphics.Material>("Materials.Metal.MetalPanel4");
+			// Diffuse 56 is about 22 percent grey, since 56 / 255 ≈ 0.22.
+			material.Diffuse = (Color)(new Color(56, 56, 56, 255));
+			material.Emissive = (Color)(new Color(128, 128, 128, 255));
+			collection.Add(material);
+		}
+		
+		/// <summary>
+		/// Gets the PerkTest_sensor3 prop entity.
+		/// </summary>
+		/// <param name="engine">The engine instance.</param>
+		/// <returns>The PerkTest_sensor3 prop entity.</returns>
+		public static Zendetix.Paragon.Graphics.Prop GetEntity(Zendetix.Paragon.Engine engine)
+		{
+			Zendetix.Paragon.Graphics.Prop value = new Zendetix.Paragon.Graphics.Prop(engine);
+			
+			value.CollisionModel = (Zendetix.Paragon.Entity<Microsoft.Xna.Framework.Graphics.Model>)null;
+			
+			// The key names the PerkTest_sensor3 model class by its full namespace path.
+			value.Model = engine.GetEntity<Microsoft.Xna.Framework.Graphics.Model>("Props.Parts.PartsSystem.PerkTest_sensor3");
+			
+			value.Animation = (Zendetix.Paragon.Entity<Zendetix.Paragon.Graphics.Animation>)null;
+			
+			value.Usage = Zendetix.Paragon.Graphics.PropUsage.Default;
+			
+			// Indexed mapping pairs the three materials with mesh parts by position.
+			value.Mapping = Zendetix.Paragon.Graphics.PropMapping.Indexed;
+			
+			PopulateMaterials(value.Materials, engine);
+			
+			return value;
+		}
+	}
+}

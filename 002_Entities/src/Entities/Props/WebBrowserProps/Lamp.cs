@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using Zendetix;
+using Zendetix.Collections;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Extensions;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Entities.Props.WebBrowserProps
+{
+    /// <summary>
+    /// Provides a way to programatically construct the Model "Lamp"
+    /// </summary>
+    public class Lamp
+    {
+        /// <summary>
+        /// Import settings for the Lamp mesh; a duplicate key throws at Add.
+        /// </summary>
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            Dictionary<string, object> dictionary = new Dictionary<string, object>();
+            // Sets importer type.
+            dictionary.Add("Importer", @"FbxImporter");
+            // Sets path of this asset.
+            dictionary.Add("Source", @"Props\WebBrowserProps\Lamp.fbx");
+            // Sets the type of content processor to use for this object.
+            dictionary.Add("Processor", @"MeshProcessor");
+            // Determines whether or not tangent and blinormal data for normal mapping is computed while importing.
+            dictionary.Add("ProcessorParameters_GenerateBinormalsTangents", @"Auto");
+            // Uniformly scales mesh vertices.
+            dictionary.Add("ProcessorParameters_Scale", @"0.01");
+            // Scale 0.01 converts 164 source units to the 1.64 world units used for the lamp's
+            // light height.
+            return dictionary;
+        }
+        /// <summary>
+        /// The path must stay in step with Source, without the extension.
+        /// </summary>
+        public static Model GetEntity(Engine engine)
+        {
+            return engine.Content.Load<Microsoft.Xna.Framework.Graphics.Model>(@"Props\WebBrowserProps\Lamp");
+        }
+    }
+}

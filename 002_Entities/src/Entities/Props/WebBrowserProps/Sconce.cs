@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+using Zendetix;
+using Zendetix.Collections;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Extensions;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Entities.Props.WebBrowserProps
+{
+    /// <summary>
+    /// Provides a way to programatically construct the Model "Sconce"
+    /// </summary>
+    public class Sconce
+    {
+        /// <summary>
+        /// Import settings for the Sconce mesh.
+        /// </summary>
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            Dictionary<string, object> dictionary = new Dictionary<string, object>();
+            // Sets importer type.
+            dictionary.Add("Importer", @"FbxImporter");
+            // Sets path of this asset.
+            dictionary.Add("Source", @"Props\WebBrowserProps\Sconce.fbx");
+            // Sets the type of content processor to use for this object.
+            dictionary.Add("Processor", @"MeshProcessor");
+            // Determines whether or not tangent and blinormal data for normal mapping is computed while importing.
+            dictionary.Add("ProcessorParameters_GenerateBinormalsTangents", @"Auto");
+            // Uniformly scales mesh vertices.
+            dictionary.Add("ProcessorParameters_Scale", @"0.01");
+            // Scale 0.01 means 100 source units become 1 world unit.
+            return dictionary;
+        }
+        /// <summary>
+        /// The path must stay matched to Source without the extension.
+        /// </summary>
+        public static Model GetEntity(Engine engine)
+        {
+            return engine.Content.Load<Microsoft.Xna.Framework.Graphics.Model>(@"Props\WebBrowserProps\Sconce");
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+using Zendetix;
+using Zendetix.Collections;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Extensions;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Entities.Props.WebBrowserProps
+{
+    /// <summary>
+    /// Provides a way to programatically construct the Model "Sconce_Right"
+    /// </summary>
+    public class Sconce_Right
+    {
+        /// <summary>
+        /// Import settings for Sconce_Right, a separate source file from Sconce.
+        /// </summary>
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            Dictionary<string, object> dictionary = new Dictionary<string, object>();
+            // Sets importer type.
+            dictionary.Add("Importer", @"FbxImporter");
+            // Sets path of this asset.
+            dictionary.Add("Source", @"Props\WebBrowserProps\Sconce_Right.fbx");
+            // Sets the type of content processor to use for this object.
+            dictionary.Add("Processor", @"MeshProcessor");
+            // Determines whether or not tangent and blinormal data for normal mapping is computed while importing.
+            dictionary.Add("ProcessorParameters_GenerateBinormalsTangents", @"Auto");
+            // Uniformly scales mesh vertices.
+            dictionary.Add("ProcessorParameters_Scale", @"0.01");
+            // The same 0.01 scale as Sconce, so the two stay the same size.
+            return dictionary;
+        }
+        /// <summary>
+        /// Loads the Sconce_Right content; the path must match Source without ".fbx".
+        /// </summary>
+        public static Model GetEntity(Engine engine)
+        {
+            return engine.Content.Load<Microsoft.Xna.Framework.Graphics.Model>(@"Props\WebBrowserProps\Sconce_Right");
+        }
+    }
+}

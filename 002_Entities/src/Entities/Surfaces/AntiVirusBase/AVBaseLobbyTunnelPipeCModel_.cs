@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Content;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+
+namespace Entities.Surfaces.AntiVirusBase
+{
+	/// <summary>
+	/// Build settings for the pipe C model, with the same importer, processor and 0.01 scale as the
+	/// others.
+	/// </summary>
+	public class AVBaseLobbyTunnelPipeCModel_
+	{
+		public static Dictionary<string, object> GetMetadata(Engine engine)
+		{
+			var metadata = new Dictionary<string, object>();
+			metadata.Add("Source", "Surfaces\\AntiVirusBase\\AVBaseLobbyTunnelPipeC.fbx");
+			metadata.Add("Importer", "FbxImporter");
+			metadata.Add("Processor", "MeshProcessor");
+			metadata.Add("ProcessorParameters_Scale", "0.01");
+			metadata.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+			return metadata;
+		}
+		
+		/// <summary>
+		/// Loads the compiled pipe C model from the engine's content manager.
+		/// </summary>
+		public static Microsoft.Xna.Framework.Graphics.Model GetEntity(Engine engine)
+		{
+			return engine.Content.Load<Microsoft.Xna.Framework.Graphics.Model>("Surfaces\\AntiVirusBase\\AVBaseLobbyTunnelPipeCModel");
+		}
+	}
+}

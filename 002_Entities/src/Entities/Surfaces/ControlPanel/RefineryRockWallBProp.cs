@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Content;
+namespace Entities.Surfaces.ControlPanel
+{
+    /// <summary>
+    /// Rock wall B scenery piece with one rock material and no markers.
+    /// </summary>
+    public class RefineryRockWallBProp
+    {
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            Dictionary<string, object> result = new Dictionary<string, object>();
+            // Sun settings are shared across the folder.
+            result.Add("SunEnabled", true);
+            result.Add("SunDirect", new Microsoft.Xna.Framework.Color(191, 191, 191, 255));
+            result.Add("SunAmbient", new Microsoft.Xna.Framework.Color(128, 128, 128, 255));
+            return result;
+        }
+        /// <summary>
+        /// A single rock slot with neutral 128 grey tints.
+        /// </summary>
+        public static void PopulateMaterials(ExtendedList<PropMaterial> collection, Engine engine)
+        {
+            PropMaterial material_1 = new PropMaterial();
+            material_1.Material = engine.GetEntity<Material>("Materials.Stone.SampleRock");
+            material_1.Diffuse = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            material_1.Emissive = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            collection.Add(material_1);
+        }
+        /// <summary>
+        /// Static, with no collision model, so the piece has no physical blocking from here.
+        /// </summary>
+        public static Prop GetEntity(Engine engine)
+        {
+            Prop result = new Prop(engine);
+            result.CollisionModel = null;
+            result.Model = engine.GetEntity<Model>(@"Surfaces.ControlPanel.RefineryRockWallBModel");
+            result.Animation = null;
+            result.Usage = PropUsage.Static;
+            result.Mapping = PropMapping.Nearest;
+            PopulateMaterials(result.Materials, engine);
+            return result;
+        }
+    }
+}

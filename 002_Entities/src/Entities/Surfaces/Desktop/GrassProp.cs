@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework;
+
+namespace Entities.Surfaces.Desktop
+{
+	public class GrassProp
+	{
+		public static Dictionary<string, object> GetMetadata(Engine engine)
+		{
+			Dictionary<string, object> metadata = new Dictionary<string, object>();
+			metadata.Add("SunEnabled", true);
+			metadata.Add("SunDirect", new Color(191, 191, 191, 255));
+			metadata.Add("SunAmbient", new Color(76, 51, 26, 255));
+			return metadata;
+		}
+
+		public static void PopulateMaterials(ExtendedList<PropMaterial> collection, Engine engine) 
+		{
+			PropMaterial material = new PropMaterial();
+			material.Material = engine.GetEntity<Material>("Materials.Terrain.Hills");
+			material.Diffuse = new Color(128, 128, 128, 255);
+			material.Emissive = new Color(128, 128, 128, 255);
+			material.Blended = true;
+			material.Alpha = 0.2f;
+			material.DistortionIntensity = 0.1f;
+			collection.Add(material);
+			material = new PropMaterial();
+			material.Material = engine.GetEntity<Material>("Materials.Terrain.Hills");
+			material.Diffuse = new Color(128, 128, 128, 255);
+			material.Emissive = new Color(128, 128, 128, 255);
+			collection.Add(material);
+		}
+
+
+		public static Prop GetEntity(Engine engine)
+		{
+			Prop entity = new Prop(engine);
+			entity.CollisionModel = null;
+			entity.Model = engine.GetEntity<Model>("Surfaces.Desktop.GrassModel");
+			entity.Animation = null;
+			entity.Usage = PropUsage.Decorative;
+			entity.Mapping = PropMapping.Intersect;
+			PopulateMaterials(entity.Materials, engine);
+			return entity;
+		}
+	}
+}

@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+
+namespace Entities__
+{
+	using Zendetix.Paragon;
+	using Microsoft.Xna.Framework.Graphics;
+	using Microsoft.Xna.Framework.Content;
+
+	namespace Surfaces__
+	{
+		namespace Wormhole__
+		{
+			/// <summary>
+			/// Loads the first floor tile model from built content.
+			/// </summary>
+			public class FlooringAModel_
+			{
+                public static Dictionary<string, object> GetMetadata(Engine engine)
+                {
+                    Dictionary<string, object> metadata = new Dictionary<string, object>();
+                    metadata.Add("Source", "Surfaces\\Wormhole\\FlooringA.fbx");
+                    metadata.Add("Importer", "FbxImporter");
+                    metadata.Add("Processor", "MeshProcessor");
+                    metadata.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+                    // A scale of 0.01 divides source sizes by 100.
+                    metadata.Add("ProcessorParameters_Scale", "0.01");
+                    return metadata;
+                }
+
+                public static Microsoft.Xna.Framework.Graphics.Model GetEntity(Engine engine)
+                {
+                    // The content asset name differs from the source file name by its Model
+                    // suffix.
+                    return engine.Content.Load<Microsoft.Xna.Framework.Graphics.Model>("Surfaces\\Wormhole\\FlooringAModel");
+                }
+            }
+        }
+    }
+}

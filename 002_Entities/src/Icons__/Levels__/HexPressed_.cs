@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Content;
+
+using Zendetix.Paragon;
+using Zendetix.Paragon.Geometry;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Paragon.Physics;
+using Zendetix.Paragon.Tweening;
+using Zendetix.Paragon.Geometry.Colliders;
+
+namespace Entities__.Icons__.Levels__ {
+	/// <summary>
+	/// Import settings and loader for the pressed image of the hex button. The Source path and the
+	/// loaded asset name must name the same image.
+	/// </summary>
+	public class HexPressed_ {
+		public static Dictionary<string, object> GetMetadata(Engine engine) {
+			Dictionary<string, object> metadata = new Dictionary<string, object>();
+			metadata.Add("Source", @"Icons\Levels\HexPressed.png");
+			metadata.Add("Importer", @"TextureImporter");
+			metadata.Add("Processor", @"TextureChannelsProcessor");
+			// All channels come from this same file, each mapped to its own channel below, so the
+			// image passes through with its colours and alpha unchanged.
+			metadata.Add("ProcessorParameters_RedChannelSource", @"Icons\Levels\HexPressed.png");
+			metadata.Add("ProcessorParameters_GreenChannelSource", @"Icons\Levels\HexPressed.png");
+			metadata.Add("ProcessorParameters_BlueChannelSource", @"Icons\Levels\HexPressed.png");
+			metadata.Add("ProcessorParameters_AlphaChannelSource", @"Icons\Levels\HexPressed.png");
+			metadata.Add("ProcessorParameters_RedChannelSourceChannel", @"Red");
+			metadata.Add("ProcessorParameters_GreenChannelSourceChannel", @"Green");
+			metadata.Add("ProcessorParameters_BlueChannelSourceChannel", @"Blue");
+			metadata.Add("ProcessorParameters_AlphaChannelSourceChannel", @"Alpha");
+			metadata.Add("ProcessorParameters_UseAlphaChannel", @"True");
+			// No mipmaps, so the image has only its full-size level.
+			metadata.Add("ProcessorParameters_GenerateMipmaps", @"False");
+			metadata.Add("ProcessorParameters_PremultiplyAlpha", @"True");
+			metadata.Add("ProcessorParameters_TextureFormat", @"Color");
+			return metadata;
+		}
+
+		public static Texture2D GetEntity(Engine engine) {
+			// The asset name is the Source path without ".png"; keep the two in step.
+			return engine.Content.Load<Texture2D>(@"Icons\Levels\HexPressed");
+		}
+	}
+}

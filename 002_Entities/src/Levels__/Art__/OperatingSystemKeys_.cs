@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+using Zendetix;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Objects;
+using Microsoft.Xna.Framework;
+using Zendetix.Metadata;
+
+namespace Entities__.Levels__.Art__
+{
+    public class OperatingSystemKeys_
+    {
+
+
+
+        /// <summary>
+        /// Returns a new empty dictionary on each call, so callers may add entries without
+        /// affecting later lookups.
+        /// </summary>
+        public static Dictionary<string, Object> GetMetadata(Engine engine)
+        {
+
+            Dictionary<string, Object> m = new Dictionary<string, Object>();
+
+
+            return m;
+
+        }
+    }
+}

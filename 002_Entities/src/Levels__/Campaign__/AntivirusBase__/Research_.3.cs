@@ -1,0 +1,6 @@
+namespace Entities__.Levels__.Campaign__.AntivirusBase__
+{
+    public partial class Research_
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using Microsoft.Xna.Framework;
+
+namespace Entities__.Levels__.Campaign__.ControlPanel__
+{
+    /// <summary>
+    /// Holds no state or behaviour; instances carry only their type.
+    /// </summary>
+    public class Refinery_
+    {
+        public Refinery_()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using Zendetix.Paragon;
+using Zendetix.AntiVirus.Interactives;
+
+namespace Entities__.Levels__.Campaign__.EmailClient__
+{
+    public partial class Inbox_
+    {
+    }
+}

@@ -1,0 +1,598 @@
+using Microsoft.Xna.Framework;
+
+using Zendetix.Paragon;
+using Zendetix.AntiVirus.Levels;
+
+namespace Entities__.Levels__.Campaign__.WebBrowser__
+{
+    public partial class Outbound_
+    {
+        /// <summary>
+        /// Appends the 65 points of the first route to the collection in travel order, from (60.4,
+        /// -24.4, 519.5) to (-84.6, 26.2, -143.9). Existing entries are left in place, so the route
+        /// starts at whatever count the collection held before the call. Calling this twice on one
+        /// collection appends the route twice. The engine argument is not read here.
+        /// </summary>
+        public static void PopulatePoints01(ExtendedList<AICuePoint> collection, Zendetix.Paragon.Engine engine)
+        {
+            // This one variable is reused for every point. Each point gets a new AICuePoint before
+            // its fields are set, so writing the next point's values never changes an entry
+            // already added.
+            AICuePoint newPoint;
+
+            // The points are added in the order they are written, so the collection order is the
+            // route order. Inserting, removing or swapping a block moves every later point's
+            // index.
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(60.42862f,-24.42037f,519.5489f);
+            // Every point in both routes uses Radius 1 and InfluenceRange 5. The range is five
+            // times the radius, so each point affects a wider area than the point itself covers.
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            // Consecutive points are usually about 8 to 20 units apart. For the first two, the
+            // offset is (4.04, 2.75, -9.65), which gives sqrt(16.3 + 7.5 + 93.0), about 10.8. That
+            // is more than two influence ranges (10), so these two ranges do not touch.
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(64.4712f,-21.67392f,509.9029f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(67.78557f,-19.61341f,500.5358f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(67.41721f,-17.04378f,491.3429f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(62.62574f,-13.81742f,477.8091f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            // Height climbs from -24.4 at the start to -5.67 here and then holds nearly level for
+            // several points. Points on a flat stretch repeat almost the same Y value.
+            newPoint.Position = new Vector3(57.21342f,-5.668078f,461.3578f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(53.04946f,-5.668079f,445.0534f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(47.4956f,-5.668079f,426.2745f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(46.10912f,-5.668079f,416.286f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(45.3215f,-5.668079f,407.6237f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(45.35403f,-5.668079f,400.7464f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(45.51585f,-5.668076f,391.6295f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(45.42532f,-2.556878f,383.6363f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            // This is the first point of this route with a positive height. From here the route
+            // keeps climbing until it levels off near 26.15.
+            newPoint.Position = new Vector3(45.22028f,0.5217624f,377.4829f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(46.84291f,2.618855f,367.2971f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(49.26622f,2.935584f,359.9156f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(52.67088f,2.935585f,350.1808f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(57.03448f,2.935585f,337.278f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(60.69132f,2.935585f,327.4967f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(64.63218f,2.935585f,318.424f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(69.40582f,2.935585f,310.0374f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(77.72122f,2.935585f,297.1807f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(86.68948f,2.935585f,284.5181f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(92.71904f,2.935585f,275.8913f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(97.46545f,2.895594f,266.1693f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(100.4101f,4.376158f,256.6532f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(101.8831f,5.243631f,246.2545f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(102.5868f,5.707525f,233.7635f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(102.2796f,6.977504f,219.0199f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(99.22906f,8.083647f,206.7023f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(95.43034f,8.812392f,198.8201f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(91.57076f,8.812393f,193.1919f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(87.60685f,8.964396f,188.4538f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(82.03769f,8.964396f,183.2645f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(75.63989f,9.555311f,177.728f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(68.81673f,10.04512f,172.5558f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(64.24632f,10.20078f,168.6135f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(60.3784f,10.20078f,163.5244f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(53.64794f,10.20078f,155.7507f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(46.39357f,10.20078f,146.7574f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(37.35118f,10.20078f,136.1195f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(26.20064f,10.20078f,121.7248f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(20.15215f,10.20078f,114.3775f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(13.06489f,10.20078f,106.3591f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(6.446428f,10.20078f,98.22962f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            // Here X crosses from positive to negative. The route keeps heading toward negative X
+            // and Z until it turns near (-98, 26.2, -112).
+            newPoint.Position = new Vector3(0.3121233f,11.01292f,90.51433f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-6.298892f,12.63863f,81.96618f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-14.96f,15.98776f,67.26626f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-21.54485f,19.33555f,54.23398f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-29.2687f,23.71635f,38.45013f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-35.42347f,25.89779f,26.45435f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-41.3144f,26.04798f,14.98243f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-48.87629f,26.12149f,0.1454077f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-56.62326f,26.23599f,-14.96709f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-68.18295f,26.11346f,-37.73934f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-77.93783f,26.1548f,-56.88809f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-86.77552f,26.1548f,-73.52117f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-94.04704f,26.1548f,-87.95313f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            // The points sit closer together around this turn. This one is about 7.3 units from
+            // the previous point, so at 5 units each their influence ranges overlap here.
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-96.23279f,26.1548f,-94.87526f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-97.39784f,26.1548f,-101.8166f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            // This point has the lowest Z on the route's turn. After it Z keeps falling while X
+            // increases again, so the route bends back toward positive X.
+            newPoint.Position = new Vector3(-98.69673f,26.1548f,-112.3505f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-98.19574f,26.1548f,-121.6958f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-95.55614f,26.1548f,-127.9433f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-90.59835f,26.1548f,-135.434f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-84.60762f,26.1548f,-143.9402f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+        }
+        /// <summary>
+        /// Appends the 42 points of the second route in travel order, from (-110.6, 9.73, 49.8) to
+        /// (170.8, -16.7, 356.5). It follows the same append-only, order-sensitive rules as
+        /// PopulatePoints01 and uses the same radius and range values. The engine argument is not
+        /// read here.
+        /// </summary>
+        public static void PopulatePoints02(ExtendedList<AICuePoint> collection, Zendetix.Paragon.Engine engine)
+        {
+            AICuePoint newPoint;
+
+            // Height stays at about 9.73 for the first 21 points. It then descends to -16.67 and
+            // stays level at that height to the end of the route.
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-110.6005f,9.734029f,49.76918f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-99.59851f,9.734032f,48.94763f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-92.4261f,9.734032f,49.73653f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-86.13926f,9.734032f,51.19978f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-77.85551f,9.734032f,53.13422f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-71.09405f,9.734032f,55.23803f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-63.60678f,9.734032f,57.94864f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-57.83448f,9.734032f,61.52588f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-49.57153f,9.734032f,66.90385f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-35.52797f,9.734032f,75.70391f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-27.69112f,9.734032f,80.50804f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-19.82435f,9.734032f,85.70072f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-12.02838f,9.734032f,91.90714f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(-3.374873f,9.734032f,99.69357f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(3.289134f,9.734032f,106.6857f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(9.246589f,9.734032f,113.9863f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(14.92661f,9.734032f,121.2315f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(22.48765f,9.734032f,129.9641f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(32.39114f,9.734032f,142.2044f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(43.78053f,9.734032f,156.0997f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(52.60439f,9.734032f,167.4231f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            // This is the highest point of the second route. From here Y drops by roughly 2.5 to
+            // 3.6 per point until it settles at -16.67.
+            newPoint.Position = new Vector3(61.34924f,10.52072f,177.888f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(69.98581f,7.749985f,187.3633f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(76.73783f,4.994433f,195.1863f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(81.9502f,2.733324f,202.5374f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(88.231f,0.1302354f,210.3089f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(94.59846f,-2.732502f,218.4125f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(101.6877f,-5.155905f,226.3116f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(111.4207f,-8.411826f,237.6783f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(119.2817f,-12.04286f,248.0788f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(127.2394f,-15.06656f,257.9234f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(133.2993f,-16.67403f,265.6984f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            // This gap is the longest on the second route: an offset of about (15.5, 0, 18.5),
+            // giving roughly 24.1 units. With ranges of 5, the stretch between these two points
+            // lies outside both points' influence.
+            newPoint.Position = new Vector3(148.8336f,-16.67403f,284.1674f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(156.9257f,-16.67403f,292.8958f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(160.9111f,-16.67403f,297.3953f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(163.873f,-16.67403f,303.2698f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(165.3869f,-16.67403f,312.5231f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(166.2355f,-16.67403f,318.8629f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(167.5958f,-16.67403f,329.1624f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(168.9312f,-16.67403f,338.5485f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(169.9312f,-16.67403f,348.3287f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+            // This is the last point of the route. Its distance from the previous point is about
+            // sqrt(0.69 + 66.6), roughly 8.2 units.
+            newPoint = new AICuePoint();
+            newPoint.Position = new Vector3(170.759f,-16.67403f,356.4878f);
+            newPoint.Radius = 1.0f;
+            newPoint.InfluenceRange = 5.0f;
+            collection.Add(newPoint);
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
+
+using Zendetix;
+using Zendetix.Grammar;
+using Zendetix.Collections;
+using Zendetix.Tokenization;
+
+using Paragon;
+using Paragon.Levels;
+using Paragon.Levels.Educational;
+using Paragon.Runtime;
+using Paragon.Runtime.Kismet;
+
+namespace Entities__.Levels__.Campaign__.Wormhole__
+{
+	/// <summary>
+	/// Declares no members, so instances carry no state and inherit only the behaviour of object.
+	/// </summary>
+	public class Depths_
+	{
+	}
+}

@@ -1,0 +1,325 @@
+namespace Entities__.Levels__.Campaign__.Wormhole__
+{
+	using Zendetix.AntiVirus.Interactives;
+	using Zendetix.Paragon;
+	using Microsoft.Xna.Framework;
+
+	public partial class Desktop_
+	{
+		/// <summary>
+		/// Appends the cable's control points in path order, so list order is the route the cable
+		/// follows. Nothing here clears the collection, so calling this twice on the same list
+		/// doubles the route. The engine argument is not read here.
+		/// </summary>
+		public static void PopulateNodes03(ExtendedList<CableNode> collection, Engine engine)
+		{
+			// The route starts at the origin, so every later point is an offset from the cable's
+			// start in the same space.
+			collection.Add(new CableNode(new Vector3(0f, 0f, 0f)
+				));
+			// Neighbouring points are about one unit apart. For example, the step from (-0.93, 0,
+			// 1.36) to (-1.94, 0, 1.75) is √(1.01² + 0.39²) ≈ 1.08. Keep new points at a similar
+			// spacing so the path keeps an even density.
+			collection.Add(new CableNode(new Vector3(-0.9328995f, 0f, 1.3583f)
+				));
+			collection.Add(new CableNode(new Vector3(-1.941803f, 0f, 1.745211f)
+				));
+			collection.Add(new CableNode(new Vector3(-3.0924f, 0f, 1.95953f)
+				));
+			collection.Add(new CableNode(new Vector3(-4.30201f, 0f, 1.98052f)
+				));
+			collection.Add(new CableNode(new Vector3(-5.508133f, 0f, 1.810121f)
+				));
+			collection.Add(new CableNode(new Vector3(-6.530251f, 0f, 1.60461f)
+				));
+			collection.Add(new CableNode(new Vector3(-7.501297f, 0f, 1.29572f)
+				));
+			collection.Add(new CableNode(new Vector3(-8.402122f, 0f, 0.7514305f)
+				));
+			collection.Add(new CableNode(new Vector3(-9.415237f, 0f, 0.8540106f)
+				));
+			collection.Add(new CableNode(new Vector3(-10.46459f, 0f, 1.01039f)
+				));
+			collection.Add(new CableNode(new Vector3(-11.46565f, 0f, 1.30086f)
+				));
+			collection.Add(new CableNode(new Vector3(-12.38895f, 0f, 1.79092f)
+				));
+			collection.Add(new CableNode(new Vector3(-13.22872f, 0f, 2.68799f)
+				));
+			collection.Add(new CableNode(new Vector3(-13.57893f, 0f, 3.70209f)
+				));
+			collection.Add(new CableNode(new Vector3(-13.64019f, 0f, 4.804151f)
+				));
+			collection.Add(new CableNode(new Vector3(-13.46275f, 0f, 5.80747f)
+				));
+			collection.Add(new CableNode(new Vector3(-13.06229f, 0f, 6.784461f)
+				));
+			collection.Add(new CableNode(new Vector3(-12.41829f, 0f, 7.6897f)
+				));
+			collection.Add(new CableNode(new Vector3(-11.50047f, 0f, 8.187951f)
+				));
+			collection.Add(new CableNode(new Vector3(-10.51993f, 0f, 8.394731f)
+				));
+			collection.Add(new CableNode(new Vector3(-9.4142f, 0f, 8.52855f)
+				));
+			collection.Add(new CableNode(new Vector3(-8.380997f, 0f, 8.503541f)
+				));
+			collection.Add(new CableNode(new Vector3(-7.198311f, 0f, 8.308681f)
+				));
+			collection.Add(new CableNode(new Vector3(-6.193848f, 0f, 8.135341f)
+				));
+			collection.Add(new CableNode(new Vector3(-5.155273f, 0f, 7.956111f)
+				));
+			collection.Add(new CableNode(new Vector3(-4.105057f, 0f, 7.835589f)
+				));
+			collection.Add(new CableNode(new Vector3(-3.011803f, 0f, 7.858109f)
+				));
+			collection.Add(new CableNode(new Vector3(-1.958801f, 0f, 7.96013f)
+				));
+			collection.Add(new CableNode(new Vector3(-0.9805984f, 0f, 8.212161f)
+				));
+			collection.Add(new CableNode(new Vector3(-0.06410217f, 0f, 8.674241f)
+				));
+			// Up to this point every point has Y = 0, so the first stretch lies flat. From the
+			// next point on, the cable starts changing height.
+			collection.Add(new CableNode(new Vector3(0.9595032f, 0f, 9.219729f)
+				));
+			collection.Add(new CableNode(new Vector3(1.50729f, 0.1663857f, 10.20685f)
+				));
+			collection.Add(new CableNode(new Vector3(1.291336f, 0.43964f, 11.16807f)
+				));
+			collection.Add(new CableNode(new Vector3(1.291336f, 1.000751f, 11.99822f)
+				));
+			collection.Add(new CableNode(new Vector3(-0.1482887f, 1.355938f, 12.79104f)
+				));
+			collection.Add(new CableNode(new Vector3(-0.1482887f, 1.082928f, 13.75486f)
+				));
+			collection.Add(new CableNode(new Vector3(-0.1482887f, 0.695034f, 14.68286f)
+				));
+			collection.Add(new CableNode(new Vector3(-1.07177f, 0.9214172f, 15.57119f)
+				));
+			// This run holds Y at exactly 0.9214172 on every point, so the cable stays at one
+			// height while it turns. Change the height of all of them together, or the flat
+			// stretch will gain steps.
+			collection.Add(new CableNode(new Vector3(-2.08482f, 0.9214172f, 15.35274f)
+				));
+			collection.Add(new CableNode(new Vector3(-3.118671f, 0.9214172f, 15.21415f)
+				));
+			collection.Add(new CableNode(new Vector3(-4.128365f, 0.9214172f, 15.05905f)
+				));
+			collection.Add(new CableNode(new Vector3(-5.241077f, 0.9214172f, 14.82075f)
+				));
+			collection.Add(new CableNode(new Vector3(-6.276394f, 0.9214172f, 14.5876f)
+				));
+			collection.Add(new CableNode(new Vector3(-7.276386f, 0.9214172f, 14.29776f)
+				));
+			collection.Add(new CableNode(new Vector3(-8.232773f, 0.9214172f, 13.99488f)
+				));
+			collection.Add(new CableNode(new Vector3(-9.27306f, 0.9214172f, 13.57615f)
+				));
+			collection.Add(new CableNode(new Vector3(-10.20967f, 0.9214172f, 13.19818f)
+				));
+			collection.Add(new CableNode(new Vector3(-11.20013f, 0.9214172f, 13.06021f)
+				));
+			collection.Add(new CableNode(new Vector3(-12.21938f, 0.9214172f, 13.27769f)
+				));
+			collection.Add(new CableNode(new Vector3(-12.9699f, 0.9214172f, 13.97169f)
+				));
+			collection.Add(new CableNode(new Vector3(-13.98986f, 0.9214172f, 13.86298f)
+				));
+			collection.Add(new CableNode(new Vector3(-15.01256f, 0.9214172f, 13.43031f)
+				));
+			// The height rises here by about 0.46, to 1.383827. Z stays at 13.28202 for four
+			// points, so this is a straight run along X.
+			collection.Add(new CableNode(new Vector3(-15.895f, 1.383827f, 13.28202f)
+				));
+			collection.Add(new CableNode(new Vector3(-16.89832f, 1.383827f, 13.28202f)
+				));
+			collection.Add(new CableNode(new Vector3(-17.94244f, 1.383827f, 13.28202f)
+				));
+			collection.Add(new CableNode(new Vector3(-18.99992f, 1.383827f, 13.28202f)
+				));
+			collection.Add(new CableNode(new Vector3(-19.90748f, 1.383827f, 12.86092f)
+				));
+			collection.Add(new CableNode(new Vector3(-20.91062f, 1.383827f, 12.51761f)
+				));
+			collection.Add(new CableNode(new Vector3(-22.3676f, 1.383827f, 12.35159f)
+				));
+			// This is a short climb. From the previous point the step is about (-0.81, +0.58,
+			// -0.25), about 1.03 long, so the usual spacing holds even when the height changes.
+			collection.Add(new CableNode(new Vector3(-23.17339f, 1.965704f, 12.09829f)
+				));
+			collection.Add(new CableNode(new Vector3(-24.15294f, 1.965704f, 11.89278f)
+				));
+			collection.Add(new CableNode(new Vector3(-25.84553f, 1.484352f, 11.28885f)
+				));
+			collection.Add(new CableNode(new Vector3(-26.7326f, 1.484352f, 10.81821f)
+				));
+			collection.Add(new CableNode(new Vector3(-28.11138f, 1.484352f, 10.04918f)
+				));
+			collection.Add(new CableNode(new Vector3(-28.37642f, 1.484352f, 9.076704f)
+				));
+			collection.Add(new CableNode(new Vector3(-28.8199f, 0.949749f, 7.450558f)
+				));
+			collection.Add(new CableNode(new Vector3(-29.46672f, 0.949749f, 6.62595f)
+				));
+			collection.Add(new CableNode(new Vector3(-30.22015f, 0.949749f, 5.899648f)
+				));
+			collection.Add(new CableNode(new Vector3(-30.74326f, 0.1673393f, 5.35967f)
+				));
+			// This is a descent with Z held at 5.35967. The step from -31.87 to -33.63 on X,
+			// together with a drop of 0.58, is about 1.85 long, which is close to twice the usual
+			// spacing.
+			collection.Add(new CableNode(new Vector3(-31.86956f, -0.2828751f, 5.35967f)
+				));
+			collection.Add(new CableNode(new Vector3(-33.628f, -0.8613472f, 5.35967f)
+				));
+			collection.Add(new CableNode(new Vector3(-34.3181f, -1.588081f, 5.359671f)
+				));
+			collection.Add(new CableNode(new Vector3(-35.23861f, -1.9837f, 5.359671f)
+				));
+			collection.Add(new CableNode(new Vector3(-36.34357f, -2.300793f, 5.110149f)
+				));
+			collection.Add(new CableNode(new Vector3(-37.3795f, -2.300793f, 5.041755f)
+				));
+			collection.Add(new CableNode(new Vector3(-38.21336f, -2.300793f, 5.612702f)
+				));
+			collection.Add(new CableNode(new Vector3(-38.4051f, -2.892982f, 6.411227f)
+				));
+			collection.Add(new CableNode(new Vector3(-39.26547f, -3.160477f, 6.877306f)
+				));
+			collection.Add(new CableNode(new Vector3(-39.74133f, -3.809502f, 7.564129f)
+				));
+			// Y stays at -3.809502 across this loop. X turns back toward larger values and then
+			// reverses again, so the route doubles back on itself here.
+			collection.Add(new CableNode(new Vector3(-40.6857f, -3.809502f, 7.919024f)
+				));
+			collection.Add(new CableNode(new Vector3(-41.69466f, -3.809502f, 8.02158f)
+				));
+			collection.Add(new CableNode(new Vector3(-42.65737f, -3.809502f, 8.384113f)
+				));
+			collection.Add(new CableNode(new Vector3(-43.29517f, -3.809502f, 9.156519f)
+				));
+			collection.Add(new CableNode(new Vector3(-42.90578f, -3.809502f, 10.15223f)
+				));
+			collection.Add(new CableNode(new Vector3(-42.26353f, -3.809502f, 10.92736f)
+				));
+			collection.Add(new CableNode(new Vector3(-41.63419f, -3.809502f, 11.77975f)
+				));
+			collection.Add(new CableNode(new Vector3(-41.30259f, -3.809502f, 12.72363f)
+				));
+			collection.Add(new CableNode(new Vector3(-41.56313f, -3.809502f, 13.70791f)
+				));
+			collection.Add(new CableNode(new Vector3(-42.04889f, -3.809502f, 14.60603f)
+				));
+			collection.Add(new CableNode(new Vector3(-42.59756f, -3.809502f, 15.44951f)
+				));
+			// This gap is longer than the usual spacing. From the previous point, dx ≈ 1.02 and dz
+			// ≈ 1.43, which gives about 1.76.
+			collection.Add(new CableNode(new Vector3(-43.61624f, -3.851078f, 16.87845f)
+				));
+			collection.Add(new CableNode(new Vector3(-44.52076f, -3.851078f, 17.32754f)
+				));
+			collection.Add(new CableNode(new Vector3(-45.44751f, -3.851078f, 17.78148f)
+				));
+			collection.Add(new CableNode(new Vector3(-46.91319f, -3.851078f, 18.29229f)
+				));
+			collection.Add(new CableNode(new Vector3(-47.94387f, -4.174152f, 18.47579f)
+				));
+			collection.Add(new CableNode(new Vector3(-48.46139f, -3.801022f, 17.66232f)
+				));
+			collection.Add(new CableNode(new Vector3(-49.0457f, -3.801022f, 16.8077f)
+				));
+			collection.Add(new CableNode(new Vector3(-49.64766f, -3.801022f, 15.9647f)
+				));
+			collection.Add(new CableNode(new Vector3(-50.47827f, -3.801022f, 15.3079f)
+				));
+			collection.Add(new CableNode(new Vector3(-51.48437f, -3.801022f, 15.02615f)
+				));
+			collection.Add(new CableNode(new Vector3(-52.5315f, -3.801022f, 14.96191f)
+				));
+			collection.Add(new CableNode(new Vector3(-53.49996f, -3.801022f, 15.35517f)
+				));
+			collection.Add(new CableNode(new Vector3(-54.29836f, -3.801022f, 15.97484f)
+				));
+			collection.Add(new CableNode(new Vector3(-55.3279f, -3.801022f, 16.11279f)
+				));
+			collection.Add(new CableNode(new Vector3(-56.35276f, -3.801022f, 15.88983f)
+				));
+			collection.Add(new CableNode(new Vector3(-57.49553f, -3.801022f, 15.58363f)
+				));
+			collection.Add(new CableNode(new Vector3(-58.55189f, -3.801022f, 15.35337f)
+				));
+			collection.Add(new CableNode(new Vector3(-59.58444f, -3.801022f, 15.45801f)
+				));
+			collection.Add(new CableNode(new Vector3(-60.61841f, -3.801022f, 15.65753f)
+				));
+			collection.Add(new CableNode(new Vector3(-61.69555f, -3.801022f, 16.46231f)
+				));
+			collection.Add(new CableNode(new Vector3(-62.07932f, -3.801022f, 17.39588f)
+				));
+			// The cable drops about 3.8 in height over the next four points, from -3.80 down to
+			// -7.59.
+			collection.Add(new CableNode(new Vector3(-62.80657f, -4.409752f, 18.27471f)
+				));
+			collection.Add(new CableNode(new Vector3(-62.80657f, -5.407444f, 18.56141f)
+				));
+			collection.Add(new CableNode(new Vector3(-63.12567f, -7.054436f, 19.49581f)
+				));
+			collection.Add(new CableNode(new Vector3(-63.78109f, -7.594742f, 20.05661f)
+				));
+			// From here to the end, Y is fixed at -7.594742, so the last stretch is level.
+			collection.Add(new CableNode(new Vector3(-64.53873f, -7.594742f, 20.80821f)
+				));
+			collection.Add(new CableNode(new Vector3(-65.41797f, -7.594742f, 21.30199f)
+				));
+			collection.Add(new CableNode(new Vector3(-66.356f, -7.594742f, 21.70737f)
+				));
+			collection.Add(new CableNode(new Vector3(-67.37549f, -7.594742f, 21.65304f)
+				));
+			collection.Add(new CableNode(new Vector3(-68.26509f, -7.594742f, 21.11381f)
+				));
+			collection.Add(new CableNode(new Vector3(-69.0162f, -7.594742f, 20.39048f)
+				));
+			collection.Add(new CableNode(new Vector3(-69.68424f, -7.594742f, 19.54472f)
+				));
+			collection.Add(new CableNode(new Vector3(-70.5994f, -7.594742f, 19.10631f)
+				));
+			collection.Add(new CableNode(new Vector3(-71.57996f, -7.594742f, 19.50832f)
+				));
+			collection.Add(new CableNode(new Vector3(-72.27399f, -7.594742f, 20.25973f)
+				));
+			collection.Add(new CableNode(new Vector3(-73.19727f, -7.594742f, 20.67197f)
+				));
+			collection.Add(new CableNode(new Vector3(-74.22693f, -7.594742f, 20.83864f)
+				));
+			collection.Add(new CableNode(new Vector3(-75.24246f, -7.594742f, 20.8048f)
+				));
+			collection.Add(new CableNode(new Vector3(-76.28764f, -7.594742f, 20.49821f)
+				));
+			collection.Add(new CableNode(new Vector3(-77.27672f, -7.594742f, 20.20507f)
+				));
+			// The last point ends the route at about x = -78.2. The full path runs from the origin
+			// to here.
+			collection.Add(new CableNode(new Vector3(-78.24461f, -7.594742f, 19.92101f)
+				));
+		}
+
+		/// <summary>
+		/// Places the marker that belongs with this cable by setting fixed offsets on the object
+		/// passed in.
+		/// </summary>
+		public static void PopulateMarker03(CableMarker obj, Engine engine)
+		{
+			var a = obj;
+
+			// This offset is not taken from any point in the node list above. The nodes never
+			// reach z = -40.76, so moving the route does not move the marker.
+			a.PositionOffset = new Vector3(-7.732281f, 0f, -40.75848f)
+				;
+			// XNA's Quaternion constructor takes its components in X, Y, Z, W order.
+			a.RotationOffset = new Quaternion(0f, 0f, 0f, 0f)
+				;
+		}
+	}
+}

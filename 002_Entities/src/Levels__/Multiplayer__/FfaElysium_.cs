@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Entities;
+
+namespace Entities__.Levels__.Multiplayer__
+{
+	public class FfaElysium_
+	{
+		/// <summary>
+		/// Returns a new dictionary on every call, so callers may modify it without affecting
+		/// others.
+		/// </summary>
+		public static Dictionary<string, object> GetMetadata(Engine engine)
+		{
+			return new Dictionary<string, object>()
+			{
+				{"Layers", new List<string>(0)}
+			};
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using Zendetix;
+using Zendetix.Collections;
+using Microsoft.Xna.Framework;
+using Zendetix.Assets;
+using Zendetix.AntiVirus;
+using Zendetix.Entities;
+
+namespace Entities__.Levels__.Test__.Solvono__
+{
+    public partial class RaceTurrets_
+    {
+        /// <summary>
+        /// Takes no arguments and runs no setup of its own.
+        /// </summary>
+        public RaceTurrets_()
+        {
+        }
+    }
+}

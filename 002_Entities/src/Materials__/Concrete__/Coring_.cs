@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Collections;
+using Zendetix.Paragon;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework;
+using Zendetix.Paragon.Graphics;
+namespace Entities__.Materials__.Concrete__
+{
+    /// <summary>
+    /// Coring concrete material with both roughness and smoothness overridden.
+    /// </summary>
+    public class Coring_
+    {
+        /// <summary>
+        /// Returns an empty dictionary, so this entry has no import settings.
+        /// </summary>
+        public static Dictionary<String, Object> GetMetadata(Engine engine)
+        {
+            Dictionary<String, Object> metadata = new Dictionary<String, Object>();
+            return metadata;
+        }
+        
+        public static Material GetEntity(Engine engine)
+        {
+            Material Material_local = new Material();
+            // Texture keys use the "Materials.Concrete.Coring" prefix; a mismatch breaks only this
+            // material.
+            Material_local.DiffuseMap = engine.GetEntity<Microsoft.Xna.Framework.Graphics.Texture2D>("Materials.Concrete.Coring.DiffuseMap");
+            Material_local.SpecularMap = engine.GetEntity<Microsoft.Xna.Framework.Graphics.Texture2D>("Materials.Concrete.Coring.SpecularMap");
+            Material_local.EmissiveMap = engine.GetEntity<Microsoft.Xna.Framework.Graphics.Texture2D>("Materials.Concrete.Coring.EmissiveMap");
+            Material_local.NormalMap = engine.GetEntity<Microsoft.Xna.Framework.Graphics.Texture2D>("Materials.Concrete.Coring.NormalMap");
+            // 128 of 255 per channel is about 0.502, a mid grey with full alpha.
+            Material_local.Emissive = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            Material_local.Diffuse = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            // A low roughness of 0.1f paired with smoothness 0.5f; both are set independently.
+            Material_local.RoughnessOverride = 0.1f;
+            Material_local.SmoothnessOverride = 0.5f;
+            return Material_local;
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Collections;
+using Zendetix.Paragon;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework;
+using Zendetix.Paragon.Graphics;
+namespace Entities__.Materials__.Concrete__
+{
+    /// <summary>
+    /// Offset concrete material with only a roughness override.
+    /// </summary>
+    public class Offset_
+    {
+        /// <summary>
+        /// Returns an empty dictionary, so this entry has no import settings.
+        /// </summary>
+        public static Dictionary<String, Object> GetMetadata(Engine engine)
+        {
+            Dictionary<String, Object> metadata = new Dictionary<String, Object>();
+            return metadata;
+        }
+        
+        public static Material GetEntity(Engine engine)
+        {
+            Material Material_local = new Material();
+            // Keys follow "Materials.Concrete.Offset.<Map>" and must match registered entity
+            // names.
+            Material_local.DiffuseMap = engine.GetEntity<Microsoft.Xna.Framework.Graphics.Texture2D>("Materials.Concrete.Offset.DiffuseMap");
+            Material_local.SpecularMap = engine.GetEntity<Microsoft.Xna.Framework.Graphics.Texture2D>("Materials.Concrete.Offset.SpecularMap");
+            Material_local.EmissiveMap = engine.GetEntity<Microsoft.Xna.Framework.Graphics.Texture2D>("Materials.Concrete.Offset.EmissiveMap");
+            Material_local.NormalMap = engine.GetEntity<Microsoft.Xna.Framework.Graphics.Texture2D>("Materials.Concrete.Offset.NormalMap");
+            // 128 of 255 per channel is about 0.502, a mid grey with full alpha.
+            Material_local.Emissive = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            Material_local.Diffuse = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            // 0.5f matches BlisteredImprinted; smoothness keeps the Material default.
+            Material_local.RoughnessOverride = 0.5f;
+            return Material_local;
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Color = Microsoft.Xna.Framework.Color;
+using Texture2D = Microsoft.Xna.Framework.Graphics.Texture2D;
+
+namespace Entities__.Materials__.StoneTile__
+{
+    /// <summary>
+    /// MarbleTile stone-tile material.
+    /// </summary>
+    public class MarbleTile_
+    {
+        /// <summary>
+        /// Returns a new, empty dictionary on every call. The engine argument is not used.
+        /// </summary>
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            return new Dictionary<string, object>
+            {
+            };
+        }
+
+        /// <summary>
+        /// Builds a fresh Material on each call from "Materials.StoneTile.MarbleTile.*" textures.
+        /// </summary>
+        public static Zendetix.Paragon.Graphics.Material GetEntity(Engine engine)
+        {
+            var entity = new Zendetix.Paragon.Graphics.Material();
+            entity.DiffuseMap = engine.GetEntity<Texture2D>("Materials.StoneTile.MarbleTile.DiffuseMap");
+            entity.SpecularMap = engine.GetEntity<Texture2D>("Materials.StoneTile.MarbleTile.SpecularMap");
+            entity.EmissiveMap = engine.GetEntity<Texture2D>("Materials.StoneTile.MarbleTile.EmissiveMap");
+            entity.NormalMap = engine.GetEntity<Texture2D>("Materials.StoneTile.MarbleTile.NormalMap");
+            // A tiling scale of 0.3.
+            entity.Scale = 0.3f;
+            entity.Emissive = new Color(128, 128, 128, 0xFF);
+            entity.Diffuse = new Color(128, 128, 128, 0xFF);
+            // Overrides roughness only; smoothness keeps its default.
+            entity.RoughnessOverride = 0.1f;
+            return entity;
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Color = Microsoft.Xna.Framework.Color;
+using Texture2D = Microsoft.Xna.Framework.Graphics.Texture2D;
+
+namespace Entities__.Materials__.Tile__
+{
+    /// <summary>
+    /// Team tile D1 material. Unlike A1 to C1, it takes its normal map from the Variation set.
+    /// </summary>
+    public class DiffuseD1Material_
+    {
+        /// <summary>
+        /// Returns a new, empty dictionary on every call. The engine argument is not used.
+        /// </summary>
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            return new Dictionary<string, object>
+            {
+            };
+        }
+
+        /// <summary>
+        /// Builds a fresh Material on each call.
+        /// </summary>
+        public static Zendetix.Paragon.Graphics.Material GetEntity(Engine engine)
+        {
+            var entity = new Zendetix.Paragon.Graphics.Material();
+            entity.DiffuseMap = engine.GetEntity<Texture2D>("Materials.Tile.TeamTiles.DiffuseD1");
+            // The specular slot loads the VariationD diffuse texture, so editing that asset
+            // changes this material too.
+            entity.SpecularMap = engine.GetEntity<Texture2D>("Materials.Tile.VariationD.DiffuseMap");
+            entity.EmissiveMap = engine.GetEntity<Texture2D>("Materials.Tile.VariationD.EmissiveMap");
+            // The normal map comes from VariationD, not TeamTiles.
+            entity.NormalMap = engine.GetEntity<Texture2D>("Materials.Tile.VariationD.NormalMap");
+            entity.Emissive = new Color(128, 128, 128, 0xFF);
+            entity.Diffuse = new Color(128, 128, 128, 0xFF);
+            return entity;
+        }
+    }
+}

@@ -1,0 +1,87 @@
+namespace Entities__.ParticleSystems__.Enemies__
+{
+    using System.Collections.Generic;
+    using Microsoft.Xna.Framework.Graphics;
+    using Microsoft.Xna.Framework;
+    using Zendetix.Paragon;
+    using Zendetix.Paragon.Content;
+    using Zendetix.Paragon.Graphics;
+
+    /// <summary>
+    /// Identical to the Conductor preset except for the purple colour and lower emissive, so any
+    /// shared tuning has to be changed in both files.
+    /// </summary>
+    public class ConductorInfected_
+    {
+		public static Dictionary<string, object> GetMetadata (Engine engine)
+		{
+			var meta = new Dictionary<string, object>();
+			meta["GridSegments"] = 8;
+			meta["GridColor"] = new global::Microsoft.Xna.Framework.Color(255, 255, 255, 255);
+			meta["GridEnabled"] = true;
+			meta["ViewportBackgroundColor"] = new global::Microsoft.Xna.Framework.Color(167, 12, 255, 255);
+			
+			return meta;
+		}
+
+		public static void PopulateEmitters (NamedList<ParticleEmitter> collection, Engine engine)
+		{
+			var item0 = new ParticleEmitter ();
+			item0.Name = "WindEmitter";
+			item0.ParticlesPerSecond = 25;
+			item0.Lifetime = 0.25f;
+			item0.LifetimeRange = 0.1f;
+			item0.Burstable = false;
+			item0.BurstParticles = 0;
+			item0.LoopBurst = false;
+			item0.AllowFilter = false;
+			item0.Scale = 0.15f;
+			item0.ScaleRange = 0.1f;
+			item0.EnableBlended = true;
+			item0.SortOffset = 1f;
+			item0.Mask = engine.GetEntity<Texture2D>("ParticleSystems.Fire.Smoke1");
+			item0.Color = new global::Microsoft.Xna.Framework.Color(224, 80, 255, 80);
+			item0.Diffuse = 0.25f;
+			// Emissive is lowered from 25 so the brighter purple stays at a similar overall
+			// intensity.
+			item0.Emissive = 17.23f;
+			item0.FadeIn = 0.5f;
+			item0.FadeOut = 0.5f;
+			item0.FaceTowardsVelocity = false;
+			item0.VelocityBlur = 20f;
+			item0.EnableGradient = false;
+			item0.Gradient = null;
+			item0.BaseShift = 0f;
+			item0.LifeShift = 1f;
+			item0.LifeLoopShift = 0f;
+			item0.MaskShift = 0f;
+			item0.Noise = null;
+			item0.NoiseShift = 0f;
+			item0.NoiseTimeScale = 0f;
+			item0.EnableDistortion = true;
+			item0.DistortionIntensity = 0.25f;
+			item0.EnableLights = false;
+			item0.LightScale = 3f;
+			item0.EmitterType = EmitterType.Surface;
+			item0.SpawnDistance = 0.1f;
+			item0.MinVelocity = new global::Microsoft.Xna.Framework.Vector3(0f, 0f, 0f);
+			item0.MaxVelocity = new global::Microsoft.Xna.Framework.Vector3(0f, 5f, 0f);
+			item0.GravityStrength = 0f;
+			item0.EnableCollision = false;
+			item0.CollisionElasticity = 1f;
+			item0.EnableAttractor = false;
+			item0.AttractorStrength = 0f;
+			item0.AttractorPosition = new global::Microsoft.Xna.Framework.Vector3(0f, 0f, 0f);
+			collection.Add (item0);
+		}
+
+		public static ParticleSystem GetEntity (Engine engine)
+		{
+			var entity = new ParticleSystem ();
+			
+			PopulateEmitters(entity.Emitters, engine);
+			
+			return entity;
+		}
+    }
+}

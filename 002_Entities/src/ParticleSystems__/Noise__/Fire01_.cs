@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Entities__.ParticleSystems__.Noise__ {
+    /// <summary>
+    /// Import settings for the Fire01 noise texture: no alpha, mipmapped and DXT-compressed.
+    /// </summary>
+    public class Fire01_ {
+        public static Dictionary<string, object> GetMetadata(Engine engine) {
+            Dictionary<string, object> k = new Dictionary<string, object> ();
+            k.Add("Source", "ParticleSystems\\Noise\\Fire01.png");
+            k.Add("Importer", "TextureImporter");
+            k.Add("Processor", "TextureChannelsProcessor");
+            k.Add("ProcessorParameters_RedChannelSource", "ParticleSystems\\Noise\\Fire01.png");
+            k.Add("ProcessorParameters_GreenChannelSource", "ParticleSystems\\Noise\\Fire01.png");
+            k.Add("ProcessorParameters_BlueChannelSource", "ParticleSystems\\Noise\\Fire01.png");
+            k.Add("ProcessorParameters_AlphaChannelSource", "ParticleSystems\\Noise\\Fire01.png");
+            k.Add("ProcessorParameters_RedChannelSourceChannel", "Red");
+            k.Add("ProcessorParameters_GreenChannelSourceChannel", "Green");
+            k.Add("ProcessorParameters_BlueChannelSourceChannel", "Blue");
+            k.Add("ProcessorParameters_AlphaChannelSourceChannel", "Alpha");
+            // All four channels read their matching channel from the same source file. With alpha
+            // unused, the format stays DXT-compressed.
+            k.Add("ProcessorParameters_UseAlphaChannel", "False");
+            k.Add("ProcessorParameters_GenerateMipmaps", "True");
+            k.Add("ProcessorParameters_PremultiplyAlpha", "False");
+            k.Add("ProcessorParameters_TextureFormat", "DxtCompressed");
+            return k;
+        }
+
+        public static Microsoft.Xna.Framework.Graphics.Texture2D GetEntity(Engine engine) {
+            // This path must match Source minus ".png". A shared name with the Masks Fire01 is
+            // fine because the folders differ.
+            return engine.Content.Load<Microsoft.Xna.Framework.Graphics.Texture2D> ("ParticleSystems\\Noise\\Fire01");
+        }
+    }
+}

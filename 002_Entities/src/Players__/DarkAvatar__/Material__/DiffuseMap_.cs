@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+
+using ContentListType = System.Collections.Generic.Dictionary<string, object>;
+
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
+
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Paragon.Components;
+
+namespace Entities__.Players__.DarkAvatar__.Material__
+{
+    /// <summary>
+    /// Base diffuse texture entry, using the same settings as the DAintellect and DAstrength
+    /// diffuse entries.
+    /// </summary>
+    public class DiffuseMap_
+    {
+        /// <summary>
+        /// Each call builds a new dictionary; the engine parameter is not read.
+        /// </summary>
+        public static Dictionary<string,object> GetMetadata( Engine engine )
+        {
+            Dictionary<string,object> metadata = new Dictionary<string,object>();
+            // The source and all four channel sources point at one file, so the channels pass
+            // straight through.
+            metadata.Add("Source", "Players\\DarkAvatar\\Material\\Diffuse.png");
+            metadata.Add("Importer", "TextureImporter");
+            metadata.Add("Processor", "TextureChannelsProcessor");
+            metadata.Add("ProcessorParameters_RedChannelSource", "Players\\DarkAvatar\\Material\\Diffuse.png");
+            metadata.Add("ProcessorParameters_GreenChannelSource", "Players\\DarkAvatar\\Material\\Diffuse.png");
+            metadata.Add("ProcessorParameters_BlueChannelSource", "Players\\DarkAvatar\\Material\\Diffuse.png");
+            metadata.Add("ProcessorParameters_AlphaChannelSource", "Players\\DarkAvatar\\Material\\Diffuse.png");
+            metadata.Add("ProcessorParameters_RedChannelSourceChannel", "Red");
+            metadata.Add("ProcessorParameters_GreenChannelSourceChannel", "Green");
+            metadata.Add("ProcessorParameters_BlueChannelSourceChannel", "Blue");
+            metadata.Add("ProcessorParameters_AlphaChannelSourceChannel", "Alpha");
+            // Alpha is dropped while premultiply stays on, so this diffuse texture has no
+            // transparency.
+            metadata.Add("ProcessorParameters_UseAlphaChannel", "False");
+            metadata.Add("ProcessorParameters_GenerateMipmaps", "True");
+            metadata.Add("ProcessorParameters_PremultiplyAlpha", "True");
+            metadata.Add("ProcessorParameters_TextureFormat", "DxtCompressed");
+            return metadata;
+        }
+
+        public static Texture2D GetEntity( Engine engine )
+        {
+            // The asset name must match the name this entry is built under, or Content.Load throws
+            // for a missing asset.
+            return engine.Content.Load<Texture2D>("Players\\DarkAvatar\\Material\\DiffuseMap");
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Entities__.Players__.HullPerkParts__
+{
+    /// <summary>
+    /// Import settings for the second sensor hull part and its content loader.
+    /// </summary>
+    public class Sensor2Model_
+    {
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            Dictionary<string, object> metadata = new Dictionary<string, object>();
+			metadata.Add("Source",(string)("Players\\HullPerkParts\\Sensor2.fbx"));
+			metadata.Add("Importer",(string)("FbxImporter"));
+			metadata.Add("Processor",(string)("MeshProcessor"));
+			// The same 0.01 scale as the other sensors keeps all parts the same size relative to
+			// each other.
+			metadata.Add("ProcessorParameters_Scale",(string)("0.01"));
+			metadata.Add("ProcessorParameters_GenerateBinormalsTangents",(string)("Auto"));
+            return metadata;
+        }
+        public static Model GetEntity(Engine engine)
+        {
+            // Load path must match the built asset name, not the .fbx source.
+            return engine.Content.Load<Model>("Players\\HullPerkParts\\Sensor2Model");
+    
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Paragon.Presentation;
+
+namespace Entities__.Props__.AntiVirusBase__.DoorJail__
+{
+	/// <summary>
+	/// Import settings and loader for the jail frame mesh, which is also the source of
+	/// FrameSkeleton_.
+	/// </summary>
+	public class FrameModel_
+	{
+		public static Dictionary<string, object> GetMetadata(Engine engine)
+		{
+			Dictionary<string, object> meta = new Dictionary<string, object>();
+			meta.Add("Source", "Props\\AntiVirusBase\\DoorJail\\FrameModel.fbx");
+			meta.Add("Importer", "FbxImporter");
+			meta.Add("Processor", "MeshProcessor");
+			meta.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+			// This scale must stay equal to the FrameSkeleton_ scale.
+			meta.Add("ProcessorParameters_Scale", "0.01");
+			return meta;
+		}
+
+		public static Model GetEntity(Engine engine)
+		{
+			var entity = engine.Content.Load<Model>("Props\\AntiVirusBase\\DoorJail\\FrameModel");
+			return entity;
+		}
+	}
+}

@@ -1,0 +1,55 @@
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Microsoft.Xna.Framework;
+using System;
+using System.Collections.Generic;
+
+namespace Entities__.Props__.AntiVirusBase__
+{
+	/// <summary>
+	/// Base screens prop, which the screens animations name as their prop.
+	/// </summary>
+	public class OracleCoreScreensProp_
+	{
+		public static Dictionary<String, Object> GetMetadata(Zendetix.Paragon.Engine engine)
+		{
+			Dictionary<String, Object> metadata = new Dictionary<String, Object>();
+			metadata.Add("SunEnabled", true);
+			metadata.Add("SunDirect", new Microsoft.Xna.Framework.Color( 191, 191, 191, 255 ));
+			metadata.Add("SunAmbient", new Microsoft.Xna.Framework.Color( 76, 51, 26, 255 ));
+			return metadata;
+		}
+
+		public static void PopulateMaterials(ExtendedList<PropMaterial> collection, Zendetix.Paragon.Engine engine)
+		{
+			PropMaterial item0 = new PropMaterial();
+			item0.Name = null;
+			item0.Material = engine.GetEntity<Material>("Materials.Sky.DefaultBlue");
+			item0.Diffuse = new Microsoft.Xna.Framework.Color( 11, 136, 255, 255 );
+			item0.Emissive = new Microsoft.Xna.Framework.Color( 11, 136, 255, 255 );
+			// Uses a boost of 12, the highest of the variants, to make up for the faint 0.01
+			// alpha.
+			item0.EmissiveBoost = 12f;
+			item0.Blended = true;
+			item0.Alpha = 0.01f;
+			// Distortion is not switched on here, so this intensity may have no visible effect.
+			item0.DistortionIntensity = -1f;
+			item0.Shadow = (Zendetix.Paragon.Graphics.ShadowCondition)1;
+			collection.Add(item0);
+		}
+
+		public static Zendetix.Paragon.Graphics.Prop GetEntity(Zendetix.Paragon.Engine engine)
+		{
+			Zendetix.Paragon.Graphics.Prop item = new Zendetix.Paragon.Graphics.Prop(engine);
+			item.CollisionModel = null;
+			item.Model = engine.GetEntity<Microsoft.Xna.Framework.Graphics.Model>("Props.AntiVirusBase.OracleCoreScreensModel");
+			item.Animation = engine.GetEntity<Zendetix.Paragon.Graphics.Animation>("Props.AntiVirusBase.OracleCoreScreensAnimation");
+			item.Usage = (Zendetix.Paragon.Graphics.PropUsage)0;
+			item.Mapping = (Zendetix.Paragon.Graphics.PropMapping)2;
+			// AllowSight is set on every screens variant, the same as here.
+			item.AllowSight = true;
+			PopulateMaterials(item.Materials, engine);
+			return item;
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework;
+
+namespace Entities__.Props__.BIOS__
+{
+    /// <summary>
+    /// Describes how the CrystalLargeA mesh is imported and loaded through the content pipeline.
+    /// </summary>
+    public class CrystalLargeAModel_
+    {
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            var arguments = new Dictionary<string, object>();
+            arguments.Add("Source", "Props\\BIOS\\CrystalLargeA.fbx");
+            arguments.Add("Importer", "FbxImporter");
+            arguments.Add("Processor", "MeshProcessor");
+            // At a scale of 0.01, a source length of 300 units becomes 3 units.
+            arguments.Add("ProcessorParameters_Scale", "0.01");
+            arguments.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+            return arguments;
+        }
+
+        public static Model GetEntity(Engine engine)
+        {
+            // This name has to match the content built from CrystalLargeA.fbx.
+            return engine.Content.Load<Model>("Props\\BIOS\\CrystalLargeAModel");
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Paragon.Physics;
+using Zendetix.Paragon.Processing;
+using Zendetix.Paragon.Content;
+using Zendetix.Paragon.Geometry;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Entities__.Props__.ControlPanel__
+{
+    public class CPPipe3WaySplitModel_
+    {
+        /// <summary>
+        /// Standard import settings; Scale "0.01" means 100 source units become 1 engine unit.
+        /// </summary>
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            Dictionary<string, object> metadata = new Dictionary<string, object>();
+            metadata.Add("Source", "Props\\ControlPanel\\CPPipe3WaySplit.fbx");
+            metadata.Add("Importer", "FbxImporter");
+            metadata.Add("Processor", "MeshProcessor");
+            metadata.Add("ProcessorParameters_Scale", "0.01");
+            metadata.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+            return metadata;
+        }
+
+        public static Model GetEntity(Engine engine)
+        {
+            // Content key of the built model, without the .fbx extension.
+            return engine.Content.Load<Model>("Props\\ControlPanel\\CPPipe3WaySplitModel");
+        }
+    }
+}

@@ -1,0 +1,42 @@
+namespace Entities__.Props__.ControlPanel__ {
+	using System.Collections.Generic;
+	using Zendetix.Paragon;
+	using Zendetix.Paragon.Content.Pipeline;
+	using Zendetix.Paragon.Content.Reflection;
+	using Zendetix.Paragon.Graphics;
+	using Zendetix.Paragon.Scripting;
+	using Microsoft.Xna.Framework;
+	using Microsoft.Xna.Framework.Audio;
+	using Microsoft.Xna.Framework.Content;
+	using Microsoft.Xna.Framework.GamerServices;
+	using Microsoft.Xna.Framework.Graphics;
+	using Microsoft.Xna.Framework.Input;
+	using Microsoft.Xna.Framework.Media;
+	using Microsoft.Xna.Framework.Storage;
+	using Entities;
+	using GameScripts;
+
+	public class RockBModel_ {
+
+		public static Dictionary<string, object> GetMetadata(Engine engine) {
+			Dictionary<string, object> metadata = new Dictionary<string, object>();
+			// Same import settings as the other rocks. Only the source file differs.
+			metadata.Add("Source", "Props\\ControlPanel\\RockB.fbx");
+			metadata.Add("Importer", "FbxImporter");
+			metadata.Add("Processor", "MeshProcessor");
+			// With a scale of 0.01, 100 source units become 1 world unit.
+			metadata.Add("ProcessorParameters_Scale", "0.01");
+			metadata.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+			return metadata;
+		}
+
+		/// <summary>
+		/// Loaded through the XNA ContentManager by the built asset name.
+		/// </summary>
+		public static Model GetEntity(Engine engine) {
+			return engine.Content.Load<Model>("Props\\ControlPanel\\RockBModel");
+		}
+
+	}
+
+}

@@ -1,0 +1,64 @@
+namespace Entities__.Props__.ControlPanel__ {
+	using System.Collections.Generic;
+	using Zendetix.Paragon;
+	using Zendetix.Paragon.Content.Pipeline;
+	using Zendetix.Paragon.Content.Reflection;
+	using Zendetix.Paragon.Graphics;
+	using Zendetix.Paragon.Scripting;
+	using Microsoft.Xna.Framework;
+	using Microsoft.Xna.Framework.Audio;
+	using Microsoft.Xna.Framework.Content;
+	using Microsoft.Xna.Framework.GamerServices;
+	using Microsoft.Xna.Framework.Graphics;
+	using Microsoft.Xna.Framework.Input;
+	using Microsoft.Xna.Framework.Media;
+	using Microsoft.Xna.Framework.Storage;
+	using Entities;
+	using GameScripts;
+
+	/// <summary>
+	/// Rock variant C. This variant sets an explicit floor contrast.
+	/// </summary>
+	public class RockCProp_ {
+
+		public static Dictionary<string, object> GetMetadata(Engine engine) {
+			Dictionary<string, object> metadata = new Dictionary<string, object>();
+			metadata.Add("SunEnabled", true);
+			metadata.Add("SunDirect", new Color(191, 191, 191, 255));
+			// Ambient 76,51,26 is roughly 0.30/0.20/0.10 brown, with direct light at about 0.75
+			// grey.
+			metadata.Add("SunAmbient", new Color(76, 51, 26, 255));
+			return metadata;
+		}
+
+		public static void PopulateMaterials(ExtendedList<PropMaterial> collection, Engine engine) {
+			PropMaterial propMaterial0 = new PropMaterial();
+			propMaterial0.Name = null;
+			propMaterial0.Material = engine.GetEntity<Material>("Materials.Stone.RockC");
+			propMaterial0.Floor = engine.GetEntity<Material>("Materials.BiosCavern.DesertSilt");
+			// A floor contrast of 1.36 is 36% above the 1.0 used by variant D, which sharpens the
+			// blend toward the silt.
+			propMaterial0.FloorContrast = 1.36f;
+			propMaterial0.Diffuse = new Color(128, 128, 128, 255);
+			propMaterial0.Emissive = new Color(128, 128, 128, 255);
+			collection.Add(propMaterial0);
+		}
+
+		/// <summary>
+		/// Static prop with no collision model.
+		/// </summary>
+		public static Prop GetEntity(Engine engine) {
+			Prop prop = new Prop(engine);
+			prop.CollisionModel = null;
+			prop.Model = engine.GetEntity<Model>("Props.ControlPanel.RockCModel");
+			prop.Animation = null;
+			prop.Usage = PropUsage.Static;
+			// Plain Project mapping, unlike the random-edge mapping used by A and B.
+			prop.Mapping = PropMapping.Project;
+			RockCProp_.PopulateMaterials(prop.Materials, engine);
+			return prop;
+		}
+
+	}
+
+}

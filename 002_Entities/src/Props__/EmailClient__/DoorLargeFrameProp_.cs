@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+
+namespace Entities__.Props__.EmailClient__
+{
+    /// <summary>
+    /// Prop for the large door frame, made from two plain materials and no lights.
+    /// </summary>
+    public class DoorLargeFrameProp_
+    {
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            var metadata = new Dictionary<string, object>();
+
+            metadata.Add("SunEnabled", true);
+            metadata.Add("SunDirect", new Color(191, 191, 191, 255));
+            metadata.Add("SunAmbient", new Color(76, 51, 26, 255));
+
+            return metadata;
+        }
+
+/// <summary>
+/// Materials are added in a fixed order; changing the order may pair them with different parts of
+/// the model.
+/// </summary>
+public static void PopulateMaterials(ExtendedList<PropMaterial> collection, Engine engine)
+{
+{
+var entity = new PropMaterial();
+entity.Material = engine.GetEntity<Material>("Materials.Metal.DarkMetal");
+entity.Diffuse = new Color(128,128,128,255);
+entity.Emissive = new Color(128,128,128,255);
+// Grey 128 is the neutral diffuse and emissive value used throughout these props.
+collection.Add(entity);
+}
+
+{
+var entity = new PropMaterial();
+entity.Material = engine.GetEntity<Material>("Materials.Plastic.WhiteSmoothPlastic");
+entity.Diffuse = new Color(128,128,128,255);
+entity.Emissive = new Color(128,128,128,255);
+collection.Add(entity);
+}
+
+}
+
+public static Prop GetEntity(Engine engine)
+{
+var entity = new Prop(engine);
+entity.CollisionModel = null;
+entity.Model = engine.GetEntity<Model>("Props.EmailClient.DoorLargeFrameModel");
+entity.Animation = null;
+entity.Usage = PropUsage.Normal;
+entity.Mapping = PropMapping.Collision;
+
+PopulateMaterials(entity.Materials, engine);
+return entity;
+
+}}}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+
+namespace Entities__.Props__.EmailClient__
+{
+    /// <summary>
+    /// Import settings and loader for the storage bin track mesh.
+    /// </summary>
+    public class EmailStorageBinsTrackModel_
+    {
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            var metadata = new Dictionary<string, object>();
+
+            metadata.Add("Source", "Props\\EmailClient\\EmailStorageBinsTrack.fbx");
+            metadata.Add("Importer", "FbxImporter");
+            metadata.Add("Processor", "MeshProcessor");
+            // Scale 0.005 matches bins A, so the track and those bins share one size.
+            metadata.Add("ProcessorParameters_Scale", "0.005");
+            metadata.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+
+            return metadata;
+        }
+
+        public static Model GetEntity(Engine engine)
+        {
+            // The path names the compiled asset, not the fbx source listed in the metadata.
+            return engine.Content.Load<Model>("Props\\EmailClient\\EmailStorageBinsTrackModel");
+        }
+    }
+}

@@ -1,0 +1,61 @@
+namespace Entities__.Props__.EmailClient__
+{
+    using Zendetix.Paragon;
+    using Zendetix.Paragon.Graphics;
+    using Microsoft.Xna.Framework;
+    using Microsoft.Xna.Framework.Graphics;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Builder class for the entity PackageLProp in assembly Entities.
+    /// </summary>
+    // dependencies: Materials.Paper.PaperNewTwine, Props.EmailClient.PackageLModel
+    public class PackageLProp_
+    {
+        /// <summary>
+        /// Gets the initial metadata for the entity PackageLProp.
+        /// </summary>
+        /// <param name="engine">The current engine context</param>
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            Dictionary<string, object> metadata = new Dictionary<string, object>();
+            metadata.Add("SunEnabled", true);
+            metadata.Add("SunDirect", new Color(191, 191, 191, 255));
+            metadata.Add("SunAmbient", new Color(128, 128, 128, 255));
+            return metadata;
+        }
+
+        /// <summary>
+        /// Populates materials for PackageLProp.
+        /// </summary>
+        /// <param name="collection">The target collection</param>
+        /// <param name="engine">The current engine context</param>
+        public static void PopulateMaterials(ExtendedList<PropMaterial> collection, Engine engine)
+        {
+            // PackageLProp, Materials.Paper.PaperNewTwine, PackageLModel
+            PropMaterial material = new PropMaterial();
+            // The material is the same as on parcels J and K; only the model differs.
+            material.Material = engine.GetEntity<Material>("Materials.Paper.PaperNewTwine");
+            material.Diffuse = new Color(128, 128, 128, 255);
+            material.Emissive = new Color(128, 128, 128, 255);
+            collection.Add(material);
+        }
+
+        /// <summary>
+        /// Gets the heap instance of the entity class.
+        /// </summary>
+        /// <param name="engine">The current engine context</param>
+        public static Prop GetEntity(Engine engine)
+        {
+            Prop propHeap = new Prop(engine);
+            propHeap.CollisionModel = null;
+            // Only this model reference sets parcel L apart from parcel K.
+            propHeap.Model = engine.GetEntity<Model>("Props.EmailClient.PackageLModel");
+            propHeap.Animation = null;
+            propHeap.Usage = PropUsage.Static;
+            propHeap.Mapping = PropMapping.CuboidX;
+            PopulateMaterials(propHeap.Materials, engine);
+            return propHeap;
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Entities__.Props__.FileSystem__
+{
+	/// <summary>
+	/// No materials.
+	/// </summary>
+	public class CityBuildings2Model_
+	{
+
+		/// <summary>
+		/// Import settings for the buildings2 FBX. The source name is plural, while the other files
+		/// use "building".
+		/// </summary>
+		public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)
+		{
+            System.Collections.Generic.Dictionary<string, object> metadata = new System.Collections.Generic.Dictionary<string, object>();
+            metadata.Add("Source", @"Props\FileSystem\buildings2.fbx");
+            metadata.Add("Importer", "FbxImporter");
+            metadata.Add("Processor", "MeshProcessor");
+            metadata.Add("ProcessorParameters_Scale", "0.01");
+            metadata.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+            return metadata;
+		}
+
+		public static Microsoft.Xna.Framework.Graphics.Model GetEntity(Zendetix.Paragon.Engine engine)
+		{
+            // The content path must match the name resolved by CityBuildings2Prop.
+            return engine.Content.Load<Microsoft.Xna.Framework.Graphics.Model>(@"Props\FileSystem\CityBuildings2Model");
+		}
+
+	}
+
+}

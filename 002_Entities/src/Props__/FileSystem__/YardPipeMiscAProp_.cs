@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using Zendetix;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+namespace Entities__.Props__.FileSystem__
+{
+	/// <summary>
+	/// Sunlit pipe piece with two material slots.
+	/// </summary>
+	public class YardPipeMiscAProp_ : Object
+	{
+		public static Dictionary<string, Object> GetMetadata(Engine engine)
+		{
+			Dictionary<string, Object> meta = new Dictionary<string, Object>();
+			meta.Add("SunEnabled", true);
+			meta.Add("SunDirect", new Color(191, 191, 191, 255));
+			meta.Add("SunAmbient", new Color(76, 51, 26, 255));
+			return meta;
+		}
+		
+		public static void PopulateMaterials(ExtendedList<PropMaterial> collection, Engine engine)
+		{
+			PropMaterial element;
+			element = new PropMaterial();
+			// The first slot is tile; entry order must follow the model's slot order.
+			element.Material = engine.GetEntity<Material>("Materials.Tile.VariationB");
+			element.Diffuse = new Color(128, 128, 128, 255);
+			element.Emissive = new Color(128, 128, 128, 255);
+			collection.Add(element);
+			element = new PropMaterial();
+			// The second slot is plastic, tinted a muted yellow by the diffuse colour 123, 107,
+			// 52.
+			element.Material = engine.GetEntity<Material>("Materials.Plastic.WhiteSmoothPlastic");
+			element.Diffuse = new Color(123, 107, 52, 255);
+			element.Emissive = new Color(128, 128, 128, 255);
+			collection.Add(element);
+		}
+		
+		/// <summary>
+		/// Builds a new prop, without collision or animation.
+		/// </summary>
+		public static Prop GetEntity(Engine engine)
+		{
+			Prop entity = new Prop(engine);
+			entity.CollisionModel = null;
+			entity.Model = engine.GetEntity<Model>("Props.FileSystem.YardPipeMiscAModel");
+			entity.Animation = null;
+			
+			entity.Usage = PropUsage.Unspecified;
+			
+			entity.Mapping = PropMapping.Normal;
+			// Both material entries are appended in slot order.
+			PopulateMaterials(entity.Materials, engine);
+			
+			return entity;
+		}
+	}
+
+}

@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Resources;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Content;
+
+namespace Entities__.Props__.FileSystem__
+{
+    /// <summary>
+    /// Describes how the yard scaffold E mesh is imported and loads the built result from the
+    /// content store.
+    /// </summary>
+    public class YardScaffoldEModel_
+    {
+        /// <summary>
+        /// Gets the extended metadata of the ModelEntity entity as constructed by Zendetix.
+        /// </summary>
+        /// <param name="engine">An instance of Zendetix.Paragon.Engine.</param>
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            var ret = new Dictionary<string, object>();
+
+            ret.Add("Source", (object)"Props\\FileSystem\\YardScaffoldE.fbx");
+            ret.Add("Importer", (object)"FbxImporter");
+            ret.Add("Processor", (object)"MeshProcessor");
+            // Uses the same 0.01 scale as the other scaffold meshes, so 100 source units become 1
+            // engine unit and the parts fit together.
+            ret.Add("ProcessorParameters_Scale", (object)"0.01");
+            ret.Add("ProcessorParameters_GenerateBinormalsTangents", (object)"Auto");
+
+            return ret;
+        }
+
+        /// <summary>
+        /// Gets an instance of ModelEntity as constructed by Zendetix.
+        /// </summary>
+        /// <param name="engine">An instance of Zendetix.Paragon.Engine, used as reference for Entities and Resources.</param>
+        public static Model GetEntity(Engine engine)
+        {
+            // The load path uses backslashes and drops the .fbx extension, naming the built asset
+            // instead of the source file.
+            return ((ContentManager)engine.Content).Load<Microsoft.Xna.Framework.Graphics.Model>("Props\\FileSystem\\YardScaffoldEModel");
+        }
+    }
+}

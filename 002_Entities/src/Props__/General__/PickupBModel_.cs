@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.AntiVirus;
+using Zendetix.Paragon.Graphics;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using System.Xml.Serialization;
+
+namespace Entities__.Props__.General__
+{
+    /// <summary>
+    /// Describes how the PickupB mesh is imported and loads the built model; PickupBProp and
+    /// PickupDamageTEST refer to it through "Props.General.PickupBModel".
+    /// </summary>
+    public class PickupBModel_
+    {
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+			Dictionary<string, object> result = new Dictionary<string, object>();
+    
+			result.Add("Source", "Props\\General\\PickupB.fbx");
+			result.Add("Importer", "FbxImporter");
+			result.Add("Processor", "MeshProcessor");
+			// The 0.01 scale turns 100 source units into 1 world unit, matching the other pickup
+			// models.
+			result.Add("ProcessorParameters_Scale", "0.01");
+			result.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+		
+            return result;
+        }
+
+		public static Model GetEntity(Engine engine)
+		{
+			// Must match the content name produced for this entry, without extension.
+			return engine.Content.Load<Model>("Props\\General\\PickupBModel");
+		}
+		  
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+
+namespace Entities__.Props__.OperatingSystem__
+{
+    /// <summary>
+    /// Import settings for ArchiveKeyD.fbx as a static mesh; its 0.01 scale matches the other keys.
+    /// </summary>
+    public class ArchiveKeyDModel_
+    {
+        
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            Dictionary<string, object> metadata = new Dictionary<string, object>();
+            metadata.Add("Source", @"Props\OperatingSystem\ArchiveKeyD.fbx");
+            metadata.Add("Importer", "FbxImporter");
+            metadata.Add("Processor", "MeshProcessor");
+            metadata.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+            metadata.Add("ProcessorParameters_Scale", "0.01");
+            return metadata;
+        }
+        
+        public static Microsoft.Xna.Framework.Graphics.Model GetEntity(Engine engine)
+        {
+            // The path has to match the asset built from the Source entry above.
+            Microsoft.Xna.Framework.Graphics.Model entity = engine.Content.Load<Microsoft.Xna.Framework.Graphics.Model>(@"Props\OperatingSystem\ArchiveKeyDModel");
+            return entity;
+        }
+    }
+}

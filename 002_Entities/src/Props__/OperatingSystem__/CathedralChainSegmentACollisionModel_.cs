@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+using Zendetix;
+using Zendetix.Paragon.Graphics;
+
+namespace Entities__.Props__.OperatingSystem__
+{	
+	/// <summary> Auto-generated class, do not use. </summary> 
+	public class CathedralChainSegmentACollisionModel_
+	{
+		public static Dictionary<String, Object> GetMetadata(Zendetix.Paragon.Engine engine)
+		{
+			Dictionary<String, Object> a = new Dictionary<String, Object>();
+			// Import settings for the collision mesh of chain segment A; its scale and tangent
+			// settings match the visual mesh, so both line up.
+			a.Add("Source", "Props\\OperatingSystem\\CathedralChainSegmentACollision.fbx");
+			a.Add("Importer", "FbxImporter");
+			a.Add("Processor", "MeshProcessor");
+			a.Add("ProcessorParameters_Scale", "0.01");
+			a.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+			return a;
+		}
+		
+		public static Microsoft.Xna.Framework.Graphics.Model GetEntity(Zendetix.Paragon.Engine engine)
+		{
+			// Loaded by content path; segment A's prop refers to this as its collision model.
+			return engine.Content.Load<Microsoft.Xna.Framework.Graphics.Model>("Props\\OperatingSystem\\CathedralChainSegmentACollisionModel");
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using Zendetix;
+using Zendetix.Paragon.Graphics;
+
+namespace Entities__.Props__.OperatingSystem__
+{	
+	/// <summary> Auto-generated class, do not use. </summary> 
+	public class CathedralChainSegmentBModel_
+	{
+		public static Dictionary<String, Object> GetMetadata(Zendetix.Paragon.Engine engine)
+		{
+			Dictionary<String, Object> a = new Dictionary<String, Object>();
+			// Import settings for chain segment B, scaled to one hundredth.
+			a.Add("Source", "Props\\OperatingSystem\\CathedralChainSegmentB.fbx");
+			a.Add("Importer", "FbxImporter");
+			a.Add("Processor", "MeshProcessor");
+			a.Add("ProcessorParameters_Scale", "0.01");
+			a.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+			return a;
+		}
+		
+		public static Microsoft.Xna.Framework.Graphics.Model GetEntity(Zendetix.Paragon.Engine engine)
+		{
+			// Loaded by content path; segment B's prop uses it by entity name.
+			return engine.Content.Load<Microsoft.Xna.Framework.Graphics.Model>("Props\\OperatingSystem\\CathedralChainSegmentBModel");
+		}
+	}
+}

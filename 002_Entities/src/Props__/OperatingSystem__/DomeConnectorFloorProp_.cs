@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Entities__.Props__.OperatingSystem__
+{
+    
+    
+    /// <summary>
+    /// Floor dome connector: same marble material and sun settings as the ceiling variant.
+    /// </summary>
+    public class DomeConnectorFloorProp_
+    {
+        
+        public static System.Collections.Generic.Dictionary<string, System.Object> GetMetadata(Engine engine)
+        {
+            System.Collections.Generic.Dictionary<string, System.Object> @__ = new System.Collections.Generic.Dictionary<string, System.Object>();
+            @__.Add("SunEnabled", true);
+            @__.Add("SunDirect", new Color(191, 191, 191, 255));
+            @__.Add("SunAmbient", new Color(128, 128, 128, 255));
+            return @__;
+        }
+        
+        public static Prop GetEntity(Engine engine)
+        {
+            Prop _ = new Prop(engine);
+            // Only this model name differs from DomeConnectorCeilingProp_.
+            _.Model = engine.GetEntity<Model>("Props.OperatingSystem.DomeConnectorFloorModel");
+            _.CollisionModel = null;
+            _.Animation = null;
+            _.Usage = PropUsage.GeneralPropUse;
+            _.Mapping = PropMapping.Sampled;
+            // One marble material; a mesh with more slots would get no entries for the extra
+            // slots.
+            PropMaterial _0 = new PropMaterial();
+            _0.Material = engine.GetEntity<Material>("Materials.Stone.WhiteMarble");
+            _0.Diffuse = new Color(128, 128, 128, 255);
+            _.AddMaterial(_0);
+            return _;
+        }
+    }
+}

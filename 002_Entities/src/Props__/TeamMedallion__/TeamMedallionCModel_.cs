@@ -1,0 +1,32 @@
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using System.Collections.Generic;
+
+namespace Entities__.Props__.TeamMedallion__
+{
+    /// <summary>
+    /// Import settings and loader for the medallion C mesh.
+    /// </summary>
+    public class TeamMedallionCModel_
+    {
+        public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)
+        {
+            System.Collections.Generic.Dictionary<string, object> metadata = new System.Collections.Generic.Dictionary<string, object>();
+            metadata.Add("Source", "Props\\TeamMedallion\\TeamMedallionC.fbx");
+            metadata.Add("Importer", "FbxImporter");
+            metadata.Add("Processor", "MeshProcessor");
+            // Scale 0.005, half the skeleton's 0.01.
+            metadata.Add("ProcessorParameters_Scale", "0.005");
+            metadata.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+            return metadata;
+        }
+        public static Microsoft.Xna.Framework.Graphics.Model GetEntity(Zendetix.Paragon.Engine engine)
+        {
+            // The content name carries the Model suffix, like A and B.
+            Microsoft.Xna.Framework.Graphics.Model entity = engine.Content.Load<Microsoft.Xna.Framework.Graphics.Model>("Props\\TeamMedallion\\TeamMedallionCModel");
+            return entity;
+        }
+    }
+}

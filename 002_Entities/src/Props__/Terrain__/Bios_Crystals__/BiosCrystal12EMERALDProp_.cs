@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Entities__.Props__.Terrain__.Bios_Crystals__
+{
+	/// <summary>
+	/// Emerald variant on the BiosCrystal12 model, the counterpart of the BiosCrystal11 emerald
+	/// variant with a lower boost.
+	/// </summary>
+	public class BiosCrystal12EMERALDProp_
+	{
+		public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)
+		{
+			System.Collections.Generic.Dictionary<string, object> metadata = new System.Collections.Generic.Dictionary<string, object>();
+			metadata.Add("SunEnabled", true);
+			metadata.Add("SunDirect", new Microsoft.Xna.Framework.Color((byte)191, (byte)191, (byte)191, (byte)255));
+			metadata.Add("SunAmbient", new Microsoft.Xna.Framework.Color((byte)76, (byte)51, (byte)26, (byte)255));
+			return metadata;
+		}
+	
+		public static void PopulateLights(Zendetix.Paragon.ExtendedList<Zendetix.Paragon.Graphics.LightMarker> collection, Zendetix.Paragon.Engine engine)
+		{
+			Zendetix.Paragon.Graphics.LightMarker Light = new Zendetix.Paragon.Graphics.LightMarker() { 
+				Tags =  { Name = "Light"},
+				Light = new Microsoft.Xna.Framework.Color((byte)28, (byte)201, (byte)37, (byte)255),
+				Area = 1f,
+				Volume = true,
+				Position = new Microsoft.Xna.Framework.Vector3(0f, 0f, 0f),
+				EntityIdentifier = new Zendetix.Paragon.EntityId(634860037105922775L),
+			};
+			collection.Add(Light);
+		}
+		
+		public static void PopulateMaterials(Zendetix.Paragon.ExtendedList<Zendetix.Paragon.Graphics.PropMaterial> collection, Zendetix.Paragon.Engine engine)
+		{
+			Zendetix.Paragon.Graphics.PropMaterial Material = new Zendetix.Paragon.Graphics.PropMaterial() { 
+				Material = engine.GetEntity<Zendetix.Paragon.Graphics.Material>("Materials.BiosCavern.CrystalMaterialBLUE"),
+				Diffuse = new Microsoft.Xna.Framework.Color((byte)28, (byte)201, (byte)182, (byte)255),
+				Emissive = new Microsoft.Xna.Framework.Color((byte)28, (byte)201, (byte)37, (byte)255),
+				EmissiveBoost = 0.8400002f,
+				Shadow = Zendetix.Paragon.Graphics.ShadowCondition.None,
+			};
+			collection.Add(Material);
+		}
+		
+		public static Zendetix.Paragon.Graphics.Prop GetEntity(Zendetix.Paragon.Engine engine)
+		{
+			Zendetix.Paragon.Graphics.Prop entity = new Zendetix.Paragon.Graphics.Prop(engine) {
+				CollisionModel = null,
+				Model = engine.GetEntity<Microsoft.Xna.Framework.Graphics.Model>("Props.Terrain.Bios_Crystals.BiosCrystal12Model"),
+				Animation = null,
+				Usage = PropUsage.Shared,
+				Mapping = PropMapping.Shared,
+			};
+			// Lights are added, then materials, the same order as the other variants.
+			PopulateLights(entity.Lights, engine);
+			PopulateMaterials(entity.Materials, engine);		
+			return entity;
+		}
+	}
+}

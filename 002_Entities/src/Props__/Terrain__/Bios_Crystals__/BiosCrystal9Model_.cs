@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+
+namespace Entities__.Props__.Terrain__.Bios_Crystals__
+{
+    #region Metadata
+    /// <summary>
+    /// Content build settings and the loader for the BiosCrystal9 mesh.
+    /// </summary>
+    public class BiosCrystal9Model_
+    {
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            Dictionary<string, object> metadata = new Dictionary<string, object>();
+            metadata.Add("Source", "Props\\Terrain\\Bios_Crystals\\BiosCrystal9.fbx");
+            metadata.Add("Importer", "FbxImporter");
+            metadata.Add("Processor", "MeshProcessor");
+            // A scale of 0.01 shrinks the imported mesh a hundredfold, the same as Crystal8.
+            metadata.Add("ProcessorParameters_Scale", "0.01");
+            metadata.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+            
+            return metadata;
+        }
+        /// <summary>
+        /// The asset name must match the processed output of the Source file above.
+        /// </summary>
+        public static Microsoft.Xna.Framework.Graphics.Model GetEntity(Engine engine)
+        {
+            return engine.Content.Load<Microsoft.Xna.Framework.Graphics.Model>("Props\\Terrain\\Bios_Crystals\\BiosCrystal9Model");
+        }
+    }
+    #endregion
+}

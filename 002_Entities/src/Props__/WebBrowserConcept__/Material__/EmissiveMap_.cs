@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Microsoft.Xna.Framework.Graphics;
+namespace Entities__.Props__.WebBrowserConcept__.Material__
+{
+    /// <summary>
+    /// Builds the concept emissive texture with all four channels copied from the source image.
+    /// </summary>
+    public class EmissiveMap_
+    {
+        public static System.Collections.Generic.Dictionary<string, Object> GetMetadata(Engine engine)
+        {
+            System.Collections.Generic.Dictionary<string, Object> metadata = new System.Collections.Generic.Dictionary<string, Object>();
+            metadata.Add("Source", ((string)("Props\\WebBrowserConcept\\Material\\Emissive.png")));
+            metadata.Add("Importer", ((string)("TextureImporter")));
+            metadata.Add("Processor", ((string)("TextureChannelsProcessor")));
+            metadata.Add("ProcessorParameters_RedChannelSource", ((string)("Props\\WebBrowserConcept\\Material\\Emissive.png")));
+            metadata.Add("ProcessorParameters_GreenChannelSource", ((string)("Props\\WebBrowserConcept\\Material\\Emissive.png")));
+            metadata.Add("ProcessorParameters_BlueChannelSource", ((string)("Props\\WebBrowserConcept\\Material\\Emissive.png")));
+            metadata.Add("ProcessorParameters_AlphaChannelSource", ((string)("Props\\WebBrowserConcept\\Material\\Emissive.png")));
+            metadata.Add("ProcessorParameters_RedChannelSourceChannel", ((string)("Red")));
+            metadata.Add("ProcessorParameters_GreenChannelSourceChannel", ((string)("Green")));
+            metadata.Add("ProcessorParameters_BlueChannelSourceChannel", ((string)("Blue")));
+            metadata.Add("ProcessorParameters_AlphaChannelSourceChannel", ((string)("Alpha")));
+            // Alpha is kept here, unlike in the diffuse map.
+            metadata.Add("ProcessorParameters_UseAlphaChannel", ((string)("True")));
+            metadata.Add("ProcessorParameters_GenerateMipmaps", ((string)("True")));
+            // Colour is not premultiplied, so the stored colour stays as authored even where alpha
+            // is low.
+            metadata.Add("ProcessorParameters_PremultiplyAlpha", ((string)("False")));
+            metadata.Add("ProcessorParameters_TextureFormat", ((string)("DxtCompressed")));
+            return metadata;
+        }
+        
+        public static Microsoft.Xna.Framework.Graphics.Texture2D GetEntity(Engine engine)
+        {
+            // Loads by asset name EmissiveMap, which differs from the source file name
+            // Emissive.png.
+            return ((Microsoft.Xna.Framework.Graphics.Texture2D)(engine.Content.Load<Microsoft.Xna.Framework.Graphics.Texture2D>("Props\\WebBrowserConcept\\Material\\EmissiveMap")));
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Microsoft.Xna.Framework.Graphics;
+namespace Entities__.Props__.WebBrowserConcept__.Material__
+{
+    /// <summary>
+    /// Packs occlusion and specular data into one texture. The source entry names the occlusion
+    /// image.
+    /// </summary>
+    public class SpecularMap_
+    {
+        public static System.Collections.Generic.Dictionary<string, Object> GetMetadata(Engine engine)
+        {
+            System.Collections.Generic.Dictionary<string, Object> metadata = new System.Collections.Generic.Dictionary<string, Object>();
+            metadata.Add("Source", ((string)("Props\\WebBrowserConcept\\Material\\Occlusion.png")));
+            metadata.Add("Importer", ((string)("TextureImporter")));
+            metadata.Add("Processor", ((string)("TextureChannelsProcessor")));
+            metadata.Add("ProcessorParameters_RedChannelSource", ((string)("Props\\WebBrowserConcept\\Material\\Occlusion.png")));
+            // Green is the only channel taken from Specular.png, and it uses that file's red
+            // channel.
+            metadata.Add("ProcessorParameters_GreenChannelSource", ((string)("Props\\WebBrowserConcept\\Material\\Specular.png")));
+            metadata.Add("ProcessorParameters_BlueChannelSource", ((string)("Props\\WebBrowserConcept\\Material\\Occlusion.png")));
+            metadata.Add("ProcessorParameters_AlphaChannelSource", ((string)("Props\\WebBrowserConcept\\Material\\Occlusion.png")));
+            metadata.Add("ProcessorParameters_RedChannelSourceChannel", ((string)("Red")));
+            // Specular is read from the red channel of its source and stored in green.
+            metadata.Add("ProcessorParameters_GreenChannelSourceChannel", ((string)("Red")));
+            metadata.Add("ProcessorParameters_BlueChannelSourceChannel", ((string)("Blue")));
+            metadata.Add("ProcessorParameters_AlphaChannelSourceChannel", ((string)("Alpha")));
+            // Alpha is dropped, so only the red, green and blue channels carry data.
+            metadata.Add("ProcessorParameters_UseAlphaChannel", ((string)("False")));
+            metadata.Add("ProcessorParameters_GenerateMipmaps", ((string)("True")));
+            metadata.Add("ProcessorParameters_PremultiplyAlpha", ((string)("False")));
+            metadata.Add("ProcessorParameters_TextureFormat", ((string)("DxtCompressed")));
+            return metadata;
+        }
+        
+        public static Microsoft.Xna.Framework.Graphics.Texture2D GetEntity(Engine engine)
+        {
+            return ((Microsoft.Xna.Framework.Graphics.Texture2D)(engine.Content.Load<Microsoft.Xna.Framework.Graphics.Texture2D>("Props\\WebBrowserConcept\\Material\\SpecularMap")));
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+
+namespace Entities__.Props__.WebBrowserConcept__
+{
+    /// <summary>
+    /// Model definition for the left tile, giving import settings and a loader for the built asset.
+    /// </summary>
+    public class Tile_Left_
+    {
+        public static Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)
+        {
+            Dictionary<string, object> metadata = new Dictionary<string, object>();
+            metadata.Add("Importer", "FbxImporter");
+            metadata.Add("Source", "Props\\WebBrowserConcept\\Tile_Left.fbx");
+            metadata.Add("Processor", "MeshProcessor");
+            metadata.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+            // Same 0.01 scale as its right-hand mirror.
+            metadata.Add("ProcessorParameters_Scale", "0.01");
+            return metadata;
+        }
+
+        #region Entity
+
+        public static Microsoft.Xna.Framework.Graphics.Model GetEntity(Zendetix.Paragon.Engine engine)
+        {
+            // The asset name is the FBX name without the extension.
+            return engine.Content.Load<Microsoft.Xna.Framework.Graphics.Model>("Props\\WebBrowserConcept\\Tile_Left");
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,101 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+
+namespace Entities__
+{
+	namespace ParticleSystems__.Environment__
+	{
+		/// <summary>
+		/// A class that will be used to load a particle system.
+		/// </summary>
+		public class RainLarge_
+		{
+			/// <summary>
+			/// Gets the default metadata that a particle system of RainLarge should have. This is used mostly for editing pruposes.
+			/// </summary>
+			public static Dictionary<string, object> GetMetadata(Engine engine)
+			{
+				// A new dictionary is built on every call. Add throws if a key is repeated.
+				Dictionary<string, object> Metadata = new Dictionary<string, object>();
+				Metadata.Add("GridSegments", 8);
+				Metadata.Add("GridColor", new Microsoft.Xna.Framework.Color(255, 255, 255, 255));
+				Metadata.Add("GridEnabled", true);
+				Metadata.Add("ViewportBackgroundColor", new Microsoft.Xna.Framework.Color(0, 0, 0, 255));
+				return Metadata;
+			}
+
+			/// <summary>
+			/// Populates a collection of emitters with the emitters for a particle system of type RainLarge.
+			/// </summary>
+			public static void PopulateEmitters(NamedList<ParticleEmitter> collection, Engine engine)
+			{
+				ParticleEmitter Emitter = new ParticleEmitter();
+				Emitter.Name = "Emitter 1";
+				// At 500 per second with a 2 s base lifetime, about 1000 particles are alive
+				// before any lifetime range is applied. This is the largest count among these
+				// presets.
+				Emitter.ParticlesPerSecond = 500;
+				Emitter.Lifetime = 2.0f;
+				Emitter.LifetimeRange = 2.0f;
+				Emitter.Burstable = false;
+				Emitter.BurstParticles = 0;
+				Emitter.LoopBurst = false;
+				Emitter.BurstLoopMinTime = 0.0f;
+				Emitter.BurstLoopMaxTime = 0.0f;
+				Emitter.AllowFilter = false;
+				Emitter.Scale = 0.05f;
+				Emitter.ScaleRange = 0.25f;
+				Emitter.EnableBlended = true;
+				// The mask is looked up by name through the engine on each call, so the named
+				// texture must be available when this runs.
+				Emitter.Mask = engine.GetEntity<Microsoft.Xna.Framework.Graphics.Texture2D>("Enemies.Bifurcator.Phase1Material.DiffuseMap");
+				Emitter.Color = new Microsoft.Xna.Framework.Color(238, 39, 46, 239);
+				Emitter.Diffuse = 0.5f;
+				Emitter.Emissive = 15.0f;
+				Emitter.FadeIn = 0.0f;
+				Emitter.FadeOut = 0.2f;
+				Emitter.FaceTowardsVelocity = false;
+				Emitter.VelocityBlur = 5.0f;
+				Emitter.EnableGradient = false;
+				Emitter.Gradient = null;
+				Emitter.BaseShift = 0.0f;
+				Emitter.LifeShift = 1.0f;
+				Emitter.LifeLoopShift = 0.0f;
+				Emitter.MaskShift = 0.0f;
+				Emitter.Noise = null;
+				Emitter.NoiseShift = 0.0f;
+				Emitter.NoiseTimeScale = 0.0f;
+				Emitter.EnableDistortion = false;
+				Emitter.DistortionIntensity = 1.0f;
+				Emitter.EnableLights = false;
+				Emitter.LightScale = 2.0f;
+				// This preset spawns from a cube, while the other rain preset spawns from a
+				// sphere.
+				Emitter.EmitterType = EmitterType.Cube;
+				Emitter.MinVelocity = new Microsoft.Xna.Framework.Vector3(20.0f, 20.0f, 20.0f);
+				Emitter.MaxVelocity = new Microsoft.Xna.Framework.Vector3(-20.0f, -20.0f, -20.0f);
+				// Gravity is zero here, so only the velocity range and collision shape the motion.
+				Emitter.GravityStrength = 0.0f;
+				Emitter.EnableCollision = true;
+				Emitter.CollisionElasticity = 0.1f;
+				Emitter.EnableAttractor = false;
+				Emitter.AttractorStrength = 0.0f;
+				Emitter.AttractorPosition = new Microsoft.Xna.Framework.Vector3(0.0f, 0.0f, 0.0f);
+				// The single emitter is the only entry this method adds.
+				collection.Add(Emitter);
+			}
+
+			/// <summary>
+			/// Gets an entity that represents a particle system of type RainLarge, with default values.
+			/// </summary>
+			public static ParticleSystem GetEntity(Engine engine)
+			{
+				ParticleSystem system = new ParticleSystem();
+				// Each call builds a fresh system with its own emitter instances.
+				PopulateEmitters(system.Emitters, engine);
+				return system;
+			}
+		}
+	}
+}

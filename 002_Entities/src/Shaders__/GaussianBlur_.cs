@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Entities__.Shaders__
+{
+    /// <summary>
+    /// GaussianBlur effect, built from GaussianBlur.fx, which includes the common header.
+    /// </summary>
+    public class GaussianBlur_
+    {
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            Dictionary<string, object> metadata = new Dictionary<string, object>();
+            metadata.Add("Importer", "EffectImporter");
+            metadata.Add("Processor", "EffectProcessor");
+            metadata.Add("Source", "Shaders\\GaussianBlur.fx");
+            // Common.h is the only header listed for this effect.
+            metadata.Add("IncludeSource0", "Shaders\\Include\\Common.h");
+
+            return metadata;
+        }
+
+        public static Effect GetEntity(Engine engine)
+        {
+            // The asset name drops the .fx extension.
+            return engine.Content.Load<Effect>("Shaders\\GaussianBlur");
+        }
+    }
+}

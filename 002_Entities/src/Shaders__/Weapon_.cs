@@ -1,0 +1,24 @@
+#pragma warning disable 109, 114, 219, 429, 168, 162
+namespace Entities__.Shaders__ {
+    /// <summary>
+    /// Metadata and loader for the Weapon shader, built with two includes, one fewer than Prop.
+    /// </summary>
+    public class Weapon_
+    {
+        
+        public static global::System.Collections.Generic.Dictionary<string, object> GetMetadata(global::Zendetix.Paragon.Engine engine) {
+            System.Collections.Generic.Dictionary<string, object> _thmap = new global::System.Collections.Generic.Dictionary<string, object>();
+            _thmap.Add("Importer", "EffectImporter");
+            _thmap.Add("Processor", "EffectProcessor");
+            _thmap.Add("Source", "Shaders\\Weapon.fx");
+            _thmap.Add("IncludeSource0", "Shaders\\Include\\Common.h");
+            // Include keys run from zero upward with no gaps; a repeated key makes Add throw.
+            _thmap.Add("IncludeSource1", "Shaders\\Include\\Directional.h");
+            return _thmap;
+        }
+        public static global::Microsoft.Xna.Framework.Graphics.Effect GetEntity(global::Zendetix.Paragon.Engine engine) {
+            // Asset name is Source without the extension; both must change together.
+            return engine.Content.Load<global::Microsoft.Xna.Framework.Graphics.Effect>("Shaders\\Weapon");
+        }
+    }
+}

@@ -1,0 +1,88 @@
+namespace Entities__.Surfaces__.AntiVirusBase__
+{
+    using System.Collections.Generic;
+    using Zendetix.Paragon;
+    using Zendetix.Paragon.Graphics;
+    using Microsoft.Xna.Framework;
+
+    /// <summary>
+    /// Purple variant of the circular vault-edge light prop.
+    /// </summary>
+    public class AVBaseVaultCircularEdgeLightPurpleProp_
+    {
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            Dictionary<string, object> output = new Dictionary<string, object>();
+            output.Add("SunEnabled", true);
+            output.Add("SunDirect", new Color(191, 191, 191, 255));
+            // These sun values are shared by all variants except red.
+            output.Add("SunAmbient", new Color(76, 51, 26, 255));
+            return output;
+        }
+
+        public static void PopulateLights(ExtendedList<global::Zendetix.Paragon.Graphics.LightMarker> collection, Engine engine)
+        {
+            global::Zendetix.Paragon.Graphics.LightMarker local0;
+            local0 = new global::Zendetix.Paragon.Graphics.LightMarker();
+            local0.Tags.Name = "Light 71";
+            // This colour is repeated in the first material's Diffuse and Emissive.
+            local0.Light = new global::Microsoft.Xna.Framework.Color(159, 135, 184, 255);
+            local0.Boost = 0.25F;
+            local0.Area = 1F;
+            local0.Spotlight = true;
+            local0.Angle = 75F;
+            local0.Volume = true;
+            local0.AllowFilter = true;
+            local0.Position = new global::Microsoft.Xna.Framework.Vector3(0F, -0.3357049F, 1.795895F);
+            // This is a 90° turn about −X, the same as every variant.
+            local0.Rotation = new global::Microsoft.Xna.Framework.Quaternion(-0.7071068F, 0F, 0F, 0.7071068F);
+            local0.Scale = 12F;
+            // This id is distinct from the other variants. Keep it unique.
+            local0.EntityIdentifier = new global::Zendetix.Paragon.EntityId(634884430391295725UL);
+            collection.Add(local0);
+        }
+
+        /// <summary>
+        /// Only the first material takes the variant colour. The other two stay grey.
+        /// </summary>
+        public static void PopulateMaterials(ExtendedList<global::Zendetix.Paragon.Graphics.PropMaterial> collection, Engine engine)
+        {
+            global::Zendetix.Paragon.Graphics.PropMaterial local0;
+            local0 = new global::Zendetix.Paragon.Graphics.PropMaterial();
+            local0.Name = null;
+            local0.Material = engine.GetEntity<global::Zendetix.Paragon.Graphics.Material>("Materials.Sky.DefaultBlue");
+            local0.Diffuse = new global::Microsoft.Xna.Framework.Color(159, 135, 184, 255);
+            local0.Emissive = new global::Microsoft.Xna.Framework.Color(159, 135, 184, 255);
+            // The emissive boost here is 0.5, the same as green.
+            local0.EmissiveBoost = 0.5F;
+            collection.Add(local0);
+            local0 = new global::Zendetix.Paragon.Graphics.PropMaterial();
+            local0.Name = null;
+            local0.Material = engine.GetEntity<global::Zendetix.Paragon.Graphics.Material>("Materials.Metal.SampleMetal");
+            local0.Diffuse = new global::Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            local0.Emissive = new global::Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            collection.Add(local0);
+            local0 = new global::Zendetix.Paragon.Graphics.PropMaterial();
+            local0.Name = null;
+            local0.Material = engine.GetEntity<global::Zendetix.Paragon.Graphics.Material>("Materials.Other.Caution");
+            local0.Diffuse = new global::Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            local0.Emissive = new global::Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            collection.Add(local0);
+        }
+
+        public static Prop GetEntity(Engine engine)
+        {
+            global::Zendetix.Paragon.Graphics.Prop output;
+            // This is the same model and settings as every variant.
+            output = new global::Zendetix.Paragon.Graphics.Prop(engine);
+            output.CollisionModel = null;
+            output.Model = engine.GetEntity<global::Microsoft.Xna.Framework.Graphics.Model>("Surfaces.AntiVirusBase.AVBaseVaultCircularEdgeBModel");
+            output.Animation = null;
+            output.Usage = global::Zendetix.Paragon.Graphics.PropUsage.Static;
+            output.Mapping = global::Zendetix.Paragon.Graphics.PropMapping.Always;
+            PopulateLights(output.Lights, engine);
+            PopulateMaterials(output.Materials, engine);
+            return output;
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using Zendetix.Paragon;
+using Zendetix.Paragon.AntiVirus;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Paragon.Science;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
+using System.Collections.Generic;
+
+namespace Entities__.Surfaces__.AntiVirusBase__
+{
+    /// <summary>
+    /// The dynamic model entity generator for models/Surfaces.AntiVirusBase.AVBaseVaultWallAModel
+    /// </summary>
+    public class AVBaseVaultWallAModel_
+    {
+        /// <summary>
+        /// Import settings for wall mesh A.
+        /// </summary>
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            Dictionary<string, object> metadata = new Dictionary<string, object>();
+
+            metadata.Add("Source", @"Surfaces\AntiVirusBase\AVBaseVaultWallA.fbx");
+            metadata.Add("Importer", @"FbxImporter");
+            metadata.Add("Processor", @"MeshProcessor");
+            // Scaled by 0.01 to match the other vault meshes.
+            metadata.Add("ProcessorParameters_Scale", @"0.01");
+            metadata.Add("ProcessorParameters_GenerateBinormalsTangents", @"Auto");
+
+            return metadata;
+        }
+
+        /// <summary>
+        /// The static entity generator for models/Surfaces.AntiVirusBase.AVBaseVaultWallAModel
+        /// </summary>
+        public static Model GetEntity(Engine engine)
+        {
+            // This key must match the one the wall A prop asks for.
+            return engine.Content.Load<Model>(@"Surfaces\AntiVirusBase\AVBaseVaultWallAModel");
+        }
+    }
+}

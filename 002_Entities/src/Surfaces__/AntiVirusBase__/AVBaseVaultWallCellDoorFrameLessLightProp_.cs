@@ -1,0 +1,124 @@
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using System;
+using System.Collections.Generic;
+
+namespace Entities__.Surfaces__.AntiVirusBase__
+{
+    /// <summary>
+    /// Cell door frame variant with a weaker, wider pair of amber spotlights; it shares the door
+    /// frame model and ceiling fixture with the other door frame props.
+    /// </summary>
+    public class AVBaseVaultWallCellDoorFrameLessLightProp_
+    {
+        /// <summary>
+        /// Sun settings for the bake, identical across the vault wall props so neighbouring
+        /// sections match.
+        /// </summary>
+        public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)
+        {
+            Dictionary<string, object> dict1 = new Dictionary<string, object>();
+            dict1.Add("SunEnabled", ((System.Object)(true)));
+            dict1.Add("SunDirect", ((System.Object)(new Microsoft.Xna.Framework.Color(191, 191, 191, 255))));
+            dict1.Add("SunAmbient", ((System.Object)(new Microsoft.Xna.Framework.Color(76, 51, 26, 255))));
+            return dict1;
+        }
+        
+        public static void PopulateProps(Zendetix.Paragon.ExtendedList<Zendetix.Paragon.Graphics.PropMarker> collection, Zendetix.Paragon.Engine engine)
+        {
+            // The ceiling fixture sits at the same position, rotation and half scale as in the
+            // other door frame props, so swapping variants keeps the fixture in place.
+            Zendetix.Paragon.Graphics.PropMarker propMarker1 = new Zendetix.Paragon.Graphics.PropMarker();
+            propMarker1.Tags.Name = "Surfaces.AntiVirusBase.AVBaseLobbyCeilingEProp";
+            propMarker1.Prop = engine.GetEntity<Zendetix.Paragon.Graphics.Prop>("Surfaces.AntiVirusBase.AVBaseLobbyCeilingEProp");
+            propMarker1.Position = new Microsoft.Xna.Framework.Vector3(0f, 4.431683f, 2.418337f);
+            propMarker1.Rotation = new Microsoft.Xna.Framework.Quaternion(-0.2705981f, 0.6532815f, -0.2705981f, 0.6532815f);
+            propMarker1.Scale = 0.5f;
+            collection.Add(propMarker1);
+        }
+        
+        /// <summary>
+        /// Two spotlights share one amber color and one downward tilt: a broad volumetric cone and
+        /// a tighter, brighter one.
+        /// </summary>
+        public static void PopulateLights(Zendetix.Paragon.ExtendedList<Zendetix.Paragon.Graphics.LightMarker> collection, Zendetix.Paragon.Engine engine)
+        {
+            Zendetix.Paragon.Graphics.LightMarker lightMarker1 = new Zendetix.Paragon.Graphics.LightMarker();
+            lightMarker1.Tags.Name = "Light 110";
+            lightMarker1.Light = new Microsoft.Xna.Framework.Color(255, 151, 64, 255);
+            lightMarker1.Area = 1f;
+            lightMarker1.Spotlight = true;
+            lightMarker1.Angle = 90f;
+            lightMarker1.Volume = true;
+            lightMarker1.AllowFilter = true;
+            lightMarker1.Position = new Microsoft.Xna.Framework.Vector3(0f, 4.243576f, 2.267463f);
+            // The rotation is a 45 degree tilt about X: the sine of 22.5 degrees is 0.383 and its
+            // cosine is 0.924.
+            lightMarker1.Rotation = new Microsoft.Xna.Framework.Quaternion(-0.3826835f, 0f, 0f, 0.9238795f);
+            // The volumetric cone reaches 12 units, three times the 4 units of the tight cone
+            // below.
+            lightMarker1.Scale = 12f;
+            collection.Add(lightMarker1);
+            Zendetix.Paragon.Graphics.LightMarker lightMarker2 = new Zendetix.Paragon.Graphics.LightMarker();
+            lightMarker2.Tags.Name = "Light 111";
+            lightMarker2.Light = new Microsoft.Xna.Framework.Color(255, 151, 64, 255);
+            // Boost 2 paired with a wider 150 degree cone and a small 0.25 area gives the sharp
+            // inner highlight.
+            lightMarker2.Boost = 2f;
+            lightMarker2.Area = 0.25f;
+            lightMarker2.Spotlight = true;
+            lightMarker2.Angle = 150f;
+            lightMarker2.Sharpness = 50f;
+            lightMarker2.AllowFilter = true;
+            lightMarker2.Position = new Microsoft.Xna.Framework.Vector3(0f, 4.228623f, 2.521923f);
+            lightMarker2.Rotation = new Microsoft.Xna.Framework.Quaternion(-0.3826835f, 0f, 0f, 0.9238795f);
+            lightMarker2.Scale = 4f;
+            collection.Add(lightMarker2);
+        }
+        
+        /// <summary>
+        /// Slot order matches the door frame model: caution, dark, generic, then light metal.
+        /// </summary>
+        public static void PopulateMaterials(Zendetix.Paragon.ExtendedList<Zendetix.Paragon.Graphics.PropMaterial> collection, Zendetix.Paragon.Engine engine)
+        {
+            Zendetix.Paragon.Graphics.PropMaterial material1 = new Zendetix.Paragon.Graphics.PropMaterial();
+            material1.Material = engine.GetEntity<Zendetix.Paragon.Graphics.Material>("Materials.Other.Caution");
+            material1.Diffuse = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            material1.Emissive = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            collection.Add(material1);
+            Zendetix.Paragon.Graphics.PropMaterial material2 = new Zendetix.Paragon.Graphics.PropMaterial();
+            material2.Material = engine.GetEntity<Zendetix.Paragon.Graphics.Material>("Materials.Metal.DarkMetal");
+            material2.Diffuse = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            material2.Emissive = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            collection.Add(material2);
+            Zendetix.Paragon.Graphics.PropMaterial material3 = new Zendetix.Paragon.Graphics.PropMaterial();
+            material3.Material = engine.GetEntity<Zendetix.Paragon.Graphics.Material>("Materials.Metal.MetalGeneric");
+            material3.Diffuse = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            material3.Emissive = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            collection.Add(material3);
+            Zendetix.Paragon.Graphics.PropMaterial material4 = new Zendetix.Paragon.Graphics.PropMaterial();
+            material4.Material = engine.GetEntity<Zendetix.Paragon.Graphics.Material>("Materials.Metal.LightMetal");
+            material4.Diffuse = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            material4.Emissive = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            collection.Add(material4);
+        }
+        
+        public static Zendetix.Paragon.Graphics.Prop GetEntity(Zendetix.Paragon.Engine engine)
+        {
+            Zendetix.Paragon.Graphics.Prop prop1 = new Zendetix.Paragon.Graphics.Prop(engine);
+            prop1.CollisionModel = ((Zendetix.Paragon.Entity<Microsoft.Xna.Framework.Graphics.Model>)(null));
+            prop1.Model = engine.GetEntity<Microsoft.Xna.Framework.Graphics.Model>("Surfaces.AntiVirusBase.AVBaseVaultWallCellDoorFrameModel");
+            prop1.Animation = ((Zendetix.Paragon.Entity<Zendetix.Paragon.Graphics.Animation>)(null));
+            prop1.Usage = Zendetix.Paragon.Graphics.PropUsage.All;
+            prop1.Mapping = Zendetix.Paragon.Graphics.PropMapping.Lightmap;
+            // Props, lights and materials fill separate lists on the prop, so their order among
+            // themselves does not matter.
+            PopulateProps(prop1.Props, engine);
+            PopulateLights(prop1.Lights, engine);
+            PopulateMaterials(prop1.Materials, engine);
+            return prop1;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Entities__.Surfaces__.AntiVirusBase__ {
+    
+    
+    /// <summary>
+    /// Import settings for JailWallsD.fbx. Scale 0.01 maps 100 source units to 1 world unit.
+    /// Tangents are generated in Auto mode.
+    /// </summary>
+    public class JailWallsDModel_ {
+        public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine) {
+            System.Collections.Generic.Dictionary<string, object> ancestorModel = new System.Collections.Generic.Dictionary<string, object>();
+            ancestorModel.Add("Source", "Surfaces\\AntiVirusBase\\JailWallsD.fbx");
+            ancestorModel.Add("Importer", "FbxImporter");
+            ancestorModel.Add("Processor", "MeshProcessor");
+            ancestorModel.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+            ancestorModel.Add("ProcessorParameters_Scale", "0.01");
+            return ancestorModel;
+        }
+        public static Microsoft.Xna.Framework.Graphics.Model GetEntity(Zendetix.Paragon.Engine engine) {
+            // JailWallsDProp reaches this content path through its dotted entity name.
+            return engine.Content.Load<Microsoft.Xna.Framework.Graphics.Model>("Surfaces\\AntiVirusBase\\JailWallsDModel");
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Entities__.Surfaces__.AntiVirusBase__ {
+    
+    
+    /// <summary>
+    /// Import settings for WallB.fbx, also without the Model suffix. Scale 0.01 maps 100 source
+    /// units to 1 world unit.
+    /// </summary>
+    public class WallB_ {
+        public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine) {
+            System.Collections.Generic.Dictionary<string, object> ancestorModel = new System.Collections.Generic.Dictionary<string, object>();
+            ancestorModel.Add("Source", "Surfaces\\AntiVirusBase\\WallB.fbx");
+            ancestorModel.Add("Importer", "FbxImporter");
+            ancestorModel.Add("Processor", "MeshProcessor");
+            ancestorModel.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+            ancestorModel.Add("ProcessorParameters_Scale", "0.01");
+            return ancestorModel;
+        }
+        public static Microsoft.Xna.Framework.Graphics.Model GetEntity(Zendetix.Paragon.Engine engine) {
+            // Content is loaded by this backslash path, without the "Model" suffix.
+            return engine.Content.Load<Microsoft.Xna.Framework.Graphics.Model>("Surfaces\\AntiVirusBase\\WallB");
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+
+namespace Entities__.Surfaces__.AntiVirusBase__
+{
+	/// <summary>
+	/// The source file is WallJailA.fbx, but the built asset is loaded as WallJailAModel. Both
+	/// names must be kept in step.
+	/// </summary>
+	public class WallJailAModel_
+	{
+		
+		public static Dictionary<String, Object> GetMetadata(Engine engine)
+		{
+			var metadata = new Dictionary<String, Object>();
+			metadata.Add("Source", @"Surfaces\AntiVirusBase\WallJailA.fbx");
+			metadata.Add("Importer", @"FbxImporter");
+			metadata.Add("Processor", @"MeshProcessor");
+			metadata.Add("ProcessorParameters_GenerateBinormalsTangents", @"Auto");
+			// A scale of 0.01 shrinks the mesh a hundredfold, the same as the other wall models.
+			metadata.Add("ProcessorParameters_Scale", @"0.01");
+			return metadata;
+		}
+		
+		public static Model GetEntity(Engine engine)
+		{
+			// The path ends in WallJailAModel, not WallJailA, so the output name differs from the
+			// source file name.
+			return engine.Content.Load<Model>(@"Surfaces\AntiVirusBase\WallJailAModel");
+		}
+	}
+}

@@ -1,0 +1,132 @@
+using System;
+using System.Linq;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.GamerServices;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Media;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Paragon.Primitives;
+using Zendetix.Paragon.IO;
+using Entities__.Surfaces__.BIOS__;
+
+namespace Entities__.Surfaces__.BIOS__
+{
+    /// <summary>
+    /// Builds the purple-lit prop on the CrystalTileBModel mesh. It uses the same light, pulse and
+    /// materials as the purple A tile, apart from its name and crystal alpha.
+    /// </summary>
+    public class CrystalTileBPurple_
+    {
+        /// <summary>
+        /// Retrieves a collection of defaults or otherwise user-defined metadata to be inserted into a new entity file on export.
+        /// </summary>
+        /// <param name="engine">The alchemy engine entity file has been spawned for.</param>
+        /// <returns>A IEnumerable of type KeyValuePair(string, object) containing the requested metadata and default values.</returns>
+        public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)
+        {
+            // Each call returns a fresh dictionary holding the shared sun defaults. Each key may
+            // be added only once.
+            var metadata = new System.Collections.Generic.Dictionary<string, object>();
+            metadata.Add("SunEnabled", true);
+            metadata.Add("SunDirect", new Color(191,191,191,255));
+            metadata.Add("SunAmbient", new Color(76,51,26,255));
+            return metadata;
+        }
+
+        /// <summary>
+        /// Populates the LightMarker collection of this instance of prop.
+        /// </summary>
+        /// <param name="collection">The collection to be fed in </param>
+        public static void PopulateLights(Zendetix.Paragon.ExtendedList<Zendetix.Paragon.Graphics.LightMarker> collection, Zendetix.Paragon.Engine engine)
+        {
+            Zendetix.Paragon.Graphics.LightMarker lightmarker = new Zendetix.Paragon.Graphics.LightMarker();
+            lightmarker.Tags.Name = @"Light 1";
+            // The base colour (120,0,90) matches the crystal's Emissive, so the glow and the light
+            // agree.
+            lightmarker.Light = new Color(120,0,90,255);
+            lightmarker.Boost = 1.85f;
+            lightmarker.Area = 0.25f;
+            lightmarker.Volume = true;
+            var processes = new Zendetix.Paragon.ExtendedList<Zendetix.Paragon.Graphics.LightProcess>();
+            Zendetix.Paragon.Graphics.LightProcess lightprocess = new Zendetix.Paragon.Graphics.LightProcess();
+            lightprocess.Tags.Name = @"Idle";
+            lightprocess.Type = Zendetix.Paragon.Graphics.ProcessType.Colors;
+            lightprocess.Speed = .3f;
+            lightprocess.AmbientMin = new Color(0,0,0,255);
+            lightprocess.AmbientMax = new Color(0,0,0,255);
+            lightprocess.LightMin = new Color(191,0,143,255);
+            lightprocess.LightMax = new Color(54,0,41,255);
+            processes.Add(lightprocess);
+            // The light sits 0.8759398 units up on Y and is scaled to 4.
+            lightmarker.Position = new Vector3(0f, 0.8759398f, 0f);
+            lightmarker.Scale = 4f;
+            // The marker's process list is filled before the marker is added to the prop.
+            PopulateProcesses(lightmarker.Processes, engine);
+            collection.Add(lightmarker);
+        }
+
+        /// <summary>
+        /// Populates the LightProcess collection of a light marker.
+        /// </summary>
+        /// <param name="collection">The collection to be fed in </param>
+        public static void PopulateProcesses(Zendetix.Paragon.ExtendedList<Zendetix.Paragon.Graphics.LightProcess> collection, Zendetix.Paragon.Engine engine)
+        {
+            Zendetix.Paragon.Graphics.LightProcess lightprocess = new Zendetix.Paragon.Graphics.LightProcess();
+            lightprocess.Tags.Name = @"Idle";
+            lightprocess.Type = Zendetix.Paragon.Graphics.ProcessType.Colors;
+            lightprocess.Speed = .3f;
+            lightprocess.AmbientMin = new Color(0,0,0,255);
+            lightprocess.AmbientMax = new Color(0,0,0,255);
+            // The pulse goes from bright (191,0,143) to dim (54,0,41) at Speed 0.3. Ambient is
+            // black at both ends, so only the light colour changes.
+            lightprocess.LightMin = new Color(191,0,143,255);
+            lightprocess.LightMax = new Color(54,0,41,255);
+            collection.Add(lightprocess);
+        }
+
+        /// <summary>
+        /// Populates the materials collection of this instance of prop.
+        /// </summary>
+        /// <param name="collection">The collection to be fed in </param>
+        public static void PopulateMaterials(Zendetix.Paragon.ExtendedList<Zendetix.Paragon.Graphics.PropMaterial> collection, Zendetix.Paragon.Engine engine)
+        {
+            Zendetix.Paragon.Graphics.PropMaterial propmaterial = new Zendetix.Paragon.Graphics.PropMaterial();
+            // The opaque stone goes first and the translucent crystal second. Both are looked up
+            // by dotted entity name.
+            propmaterial.Material = engine.GetEntity<Zendetix.Paragon.Graphics.Material>("Materials.Stone.SampleStoneCrack");
+            propmaterial.Diffuse = new Color(128,128,128,255);
+            propmaterial.Emissive = new Color(128,128,128,255);
+            collection.Add(propmaterial);
+            propmaterial = new Zendetix.Paragon.Graphics.PropMaterial();
+            propmaterial.Material = engine.GetEntity<Zendetix.Paragon.Graphics.Material>("Materials.Sky.DefaultBlue");
+            propmaterial.Diffuse = new Color(128,128,128,255);
+            propmaterial.Emissive = new Color(120,0,90,255);
+            propmaterial.Blended = true;
+            // Alpha is 0.25 here, compared with 0.26 on the A-mesh purple tile.
+            propmaterial.Alpha = 0.25f;
+            collection.Add(propmaterial);
+        }
+
+        /// <summary>
+        /// Constructs an instance of the Prop class from existing compiled prop constructs.
+        /// </summary>
+        /// <param name="engine">The engine the prop is created for.</param>
+        public static Zendetix.Paragon.Graphics.Prop GetEntity(Zendetix.Paragon.Engine engine)
+        {
+            Zendetix.Paragon.Graphics.Prop prop = new Zendetix.Paragon.Graphics.Prop(engine);
+            prop.CollisionModel = null;
+            // Uses the B mesh entity, looked up by dotted name.
+            prop.Model = engine.GetEntity<Microsoft.Xna.Framework.Graphics.Model>(@"Surfaces.BIOS.CrystalTileBModel");
+            prop.Animation = null;
+            prop.Usage = Zendetix.Paragon.Graphics.PropUsage.Interface;
+            prop.Mapping = Zendetix.Paragon.Graphics.PropMapping.Store;
+            PopulateLights(prop.Lights, engine);
+            PopulateMaterials(prop.Materials, engine);
+            return prop;
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Paragon.Control;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Microsoft.Xna.Framework.Net;
+using Microsoft.Xna.Framework.Storage;
+using Entities__;
+
+namespace Entities__.Surfaces__.BIOS__
+{
+	/// <summary>
+	/// Cavern tile on the BiosGroundTile4 model with a striated stone base.
+	/// </summary>
+	public class TileA_
+	{
+		public static Dictionary<string, object> GetMetadata(Engine engine)
+		{
+			Dictionary<string, object> result = new Dictionary<string, object>();
+			
+			result.Add("SunEnabled", true);
+			result.Add("SunDirect", new Color(191, 191, 191, 255));
+			result.Add("SunAmbient", new Color(76, 51, 26, 255));
+
+			
+			return result;
+		}
+		
+		/// <summary>
+		/// FloorContrast 0.65 and CeilingContrast about 0.79 adjust the silt floor and StoneF
+		/// ceiling blended over the base.
+		/// </summary>
+		public static void PopulateMaterials(ExtendedList<PropMaterial> collection, Engine engine)
+		{
+			PropMaterial thing;
+
+			thing = new PropMaterial();
+			thing.Material = engine.GetEntity<Material>("Materials.BiosCavern.StoneStriatedA");
+			thing.Floor = engine.GetEntity<Material>("Materials.BiosCavern.DesertSilt");
+			thing.FloorContrast = 0.65f;
+			thing.Ceiling = engine.GetEntity<Material>("Materials.BiosCavern.StoneF");
+			// 0.7900001 is the float value stored for 0.79.
+			thing.CeilingContrast = 0.7900001f;
+			thing.Diffuse = new Color(128, 128, 128, 255);
+			thing.Emissive = new Color(128, 128, 128, 255);
+			collection.Add(thing);
+		}
+		
+		public static Prop GetEntity(Engine engine)
+		{
+			Prop result = new Prop(engine);
+			result.CollisionModel = null;
+			// The only tile here using BiosGroundTile4Model. TileB and TileC use
+			// BiosGroundTile2Model.
+			result.Model = engine.GetEntity<Model>("Surfaces.BIOS.BiosGroundTile4Model");
+			result.Animation = null;
+			result.Usage = PropUsage.Mesh;
+			result.Mapping = PropMapping.Mesh;
+			PopulateMaterials(result.Materials, engine);
+			
+			
+			return result;
+		}
+	}
+}

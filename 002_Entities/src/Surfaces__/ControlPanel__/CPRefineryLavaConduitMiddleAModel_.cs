@@ -1,0 +1,29 @@
+using Zendetix.Paragon.Graphics;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Content;
+using Zendetix.Paragon;
+using Microsoft.Xna.Framework.Graphics;
+using System.Collections.Generic;
+
+namespace Entities__.Surfaces__.ControlPanel__ {
+    /// <summary>
+    /// Model entry for the lava conduit middle A, imported at a scale of 0.01.
+    /// </summary>
+    public class CPRefineryLavaConduitMiddleAModel_ {
+        public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Engine engine) {
+            System.Collections.Generic.Dictionary<string, object> value_ = new global::System.Collections.Generic.Dictionary<string, object>();
+            value_.Add("Source", "Surfaces\\ControlPanel\\CPRefineryLavaConduitMiddleA.fbx");
+            value_.Add("Importer", "FbxImporter");
+            value_.Add("Processor", "MeshProcessor");
+            // A scale of 0.01 turns 100 source units into 1 game unit.
+            value_.Add("ProcessorParameters_Scale", "0.01");
+            value_.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+            return value_;
+        }
+        
+        public static Microsoft.Xna.Framework.Graphics.Model GetEntity(Engine engine) {
+            // The content name carries the Model suffix and differs from the source file name.
+            return engine.Content.Load<global::Microsoft.Xna.Framework.Graphics.Model>("Surfaces\\ControlPanel\\CPRefineryLavaConduitMiddleAModel");
+        }
+    }
+}

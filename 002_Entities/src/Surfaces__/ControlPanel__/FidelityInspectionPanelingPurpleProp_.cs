@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Zendetix;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+
+namespace Entities__.Surfaces__.ControlPanel__
+{
+    /// <summary>
+    /// Purple variant: the light and diffuse colours match, with the marker at the blue variant's
+    /// placement.
+    /// </summary>
+    public class FidelityInspectionPanelingPurpleProp_
+    {
+        public static Dictionary<string, Object> GetMetadata(Engine engine)
+        {
+            Dictionary<string, Object> metadata = new Dictionary<string, Object>();
+            metadata.Add("SunEnabled", true);
+            metadata.Add("SunDirect", new Color(191, 191, 191, 255));
+            metadata.Add("SunAmbient", new Color(128, 128, 128, 255));
+            return metadata;
+        }
+        public static void PopulateLights(ExtendedList<LightMarker> collection, Engine engine)
+        {
+            LightMarker entity0 = new LightMarker();
+            entity0.Tags.Name = "Light";
+            // Green channel 0 leaves only red and blue in the glow.
+            entity0.Light = new Color(74, 0, 172, 255);
+            entity0.Area = 1.000000F;
+            entity0.Volume = true;
+            entity0.AllowFilter = true;
+            // Z 0.5 with scale 5, the same placement as the blue variant.
+            entity0.Position = new Vector3(0.000000F, 0.000000F, 0.500000F);
+            entity0.Scale = 5.000000F;
+            collection.Add(entity0);
+        }
+        public static void PopulateMaterials(ExtendedList<PropMaterial> collection, Engine engine)
+        {
+            PropMaterial entity0 = new PropMaterial();
+            entity0.Material = engine.GetEntity<Material>("Materials.Ceramic.WhiteCeramic");
+            // Must stay equal to the light colour above to keep the glow consistent with the
+            // surface.
+            entity0.Diffuse = new Color(74, 0, 172, 255);
+            entity0.Emissive = new Color(128, 128, 128, 255);
+            entity0.AllowFilter = true;
+            collection.Add(entity0);
+        }
+        public static Prop GetEntity(Engine engine)
+        {
+            Prop entity = new Prop(engine);
+            entity.CollisionModel = null;
+            entity.Model = engine.GetEntity<Model>("Surfaces.ControlPanel.FidelityInspectionPanelingCModel");
+            entity.Animation = null;
+            entity.Usage = PropUsage.Solid;
+            entity.Mapping = PropMapping.Smart;
+            PopulateLights(entity.Lights, engine);
+            PopulateMaterials(entity.Materials, engine);
+            return entity;
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using Zendetix.Paragon;
+using Zendetix.Paragon.Animation;
+using Zendetix.Paragon.Audio;
+using Zendetix.Paragon.Elements;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Paragon.Physics;
+using Zendetix.Paragon.Widgets;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using System.Collections.Generic;
+
+namespace Entities__.Surfaces__.EmailClient__
+{
+	/// <summary>
+	/// Display-object definition for FloorTileH. It is the same as FloorTileF apart from the model
+	/// name.
+	/// </summary>
+	public class FloorTileHProp_
+	{
+		public static Dictionary<string, object> GetMetadata(Engine engine)
+		{
+			var metadata = new Dictionary<string, object>();
+			metadata.Add("SunEnabled", true);
+			metadata.Add("SunDirect", new Microsoft.Xna.Framework.Color(191, 191, 191, 255));
+			metadata.Add("SunAmbient", new Microsoft.Xna.Framework.Color(128, 128, 128, 255));
+			return metadata;
+		}
+
+		public static Zendetix.Paragon.Graphics.Prop GetEntity(Engine engine)
+		{
+			var entity = new Zendetix.Paragon.Graphics.Prop(engine);
+			// The dotted entity name must stay in step with FloorTileHModel_.
+			entity.Model = engine.GetEntity<Microsoft.Xna.Framework.Graphics.Model>("Surfaces.EmailClient.FloorTileHModel");
+			entity.CollisionModel = null;
+			entity.Animation = null;
+			// These are raw enum numbers with no member names.
+			entity.Usage = (Zendetix.Paragon.Graphics.PropUsage)2;
+			entity.Mapping = (Zendetix.Paragon.Graphics.PropMapping)2;
+			// The three materials follow the model's slot order, so adding or removing one shifts
+			// the later slots.
+			var propMaterial = new Zendetix.Paragon.Graphics.PropMaterial();
+			propMaterial.Material = engine.GetEntity<Zendetix.Paragon.Graphics.Material>("Materials.Ceramic.WhiteCeramic");
+			propMaterial.Diffuse = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+			entity.AddMaterial(propMaterial);
+			propMaterial = new Zendetix.Paragon.Graphics.PropMaterial();
+			propMaterial.Material = engine.GetEntity<Zendetix.Paragon.Graphics.Material>("Materials.Ceramic.WhiteCeramic");
+			propMaterial.Diffuse = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+			entity.AddMaterial(propMaterial);
+			propMaterial = new Zendetix.Paragon.Graphics.PropMaterial();
+			propMaterial.Material = engine.GetEntity<Zendetix.Paragon.Graphics.Material>("Materials.Ceramic.WhiteCeramic");
+			propMaterial.Diffuse = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+			entity.AddMaterial(propMaterial);
+			return entity;
+		}
+
+	}
+}

@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Entities__.Surfaces__.EmailClient__ {
+    /// <summary>
+    /// Lower blank panel prop, variant A. Normal mapping is on and there is no collision.
+    /// </summary>
+    public class POBoxBlankBottomAProp_ {
+        
+        public static Dictionary<string, object> GetMetadata(Engine engine) {
+            Dictionary<string, object> result = new Dictionary<string, object>();
+            result.Add("SunEnabled", true);
+            result.Add("SunDirect", new Color(191, 191, 191, 255));
+            result.Add("SunAmbient", new Color(128, 128, 128, 255));
+            return result;
+        }
+        
+        public static Prop GetEntity(Engine engine) {
+            Prop prop = new Prop(engine);
+            prop.Model = engine.GetEntity<Model>("Surfaces.EmailClient.POBoxBlankBottomAModel");
+            prop.CollisionModel = null;
+            prop.Animation = null;
+            prop.Usage = PropUsage.AlwaysVisible;
+            prop.Mapping = PropMapping.Normal;
+            // Two material slots, both white ceramic, added in order. Each slot needs its own
+            // PropMaterial, so one mesh slot is never left without a material.
+            PropMaterial item = new PropMaterial();
+            item.Material = engine.GetEntity<Material>("Materials.Ceramic.WhiteCeramic");
+            item.Diffuse = new Color(128, 128, 128, 255);
+            prop.AddMaterial(item);
+            item = new PropMaterial();
+            item.Material = engine.GetEntity<Material>("Materials.Ceramic.WhiteCeramic");
+            item.Diffuse = new Color(128, 128, 128, 255);
+            prop.AddMaterial(item);
+            return prop;
+        }
+    }
+}

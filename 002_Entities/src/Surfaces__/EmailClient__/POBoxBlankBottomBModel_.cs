@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Entities__.Surfaces__.EmailClient__ {
+    /// <summary>
+    /// Import settings and loader for the lower blank panel mesh, variant B.
+    /// </summary>
+    public class POBoxBlankBottomBModel_ {
+        
+        public static Dictionary<string, object> GetMetadata(Engine engine) {
+            Dictionary<string, object> result = new Dictionary<string, object>();
+            result.Add("Source", "Surfaces\\EmailClient\\POBoxBlankBottomB.fbx");
+            result.Add("Importer", "FbxImporter");
+            result.Add("Processor", "MeshProcessor");
+            result.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+            // Uses the same 0.01 scale as the other panels, so pieces set side by side line up.
+            result.Add("ProcessorParameters_Scale", "0.01");
+            return result;
+        }
+        
+        /// <summary>
+        /// Loads by built content name, not the .fbx source path.
+        /// </summary>
+        public static Model GetEntity(Engine engine) {
+            return engine.Content.Load<Model>("Surfaces\\EmailClient\\POBoxBlankBottomBModel");
+        }
+    }
+}

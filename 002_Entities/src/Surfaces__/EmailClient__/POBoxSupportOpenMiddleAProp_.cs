@@ -1,0 +1,70 @@
+namespace Entities__.Surfaces__.EmailClient__
+{
+  using System.Collections.Generic;
+  using Microsoft.Xna.Framework;
+  using Microsoft.Xna.Framework.Audio;
+  using Microsoft.Xna.Framework.Content;
+  using Microsoft.Xna.Framework.GamerServices;
+  using Microsoft.Xna.Framework.Graphics;
+  using Microsoft.Xna.Framework.Input;
+  using Microsoft.Xna.Framework.Storage;
+  using Microsoft.Xna.Framework.Media;
+  using Zendetix.Paragon;
+  using Zendetix.Paragon.Graphics;
+
+  /// <summary>
+  /// Auto-generated entity base class for POBoxSupportOpenMiddleAProp
+  /// </summary>
+  public class POBoxSupportOpenMiddleAProp_
+  {
+    /// <summary>
+    /// Gets the metadata for POBoxSupportOpenMiddleAProp
+    /// </summary>
+    /// <param name="engine">The engine the entity will belong to</param>
+    /// <returns>The metadata</returns>
+    public static Dictionary<string, object> GetMetadata(Engine engine)
+    {
+      // Direct sun 191 and ambient 128 per channel, all fully opaque.
+      Dictionary<string, object> metadata = new Dictionary<string, object>();
+      metadata.Add("SunEnabled", true);
+      metadata.Add("SunDirect", new Color(191, 191, 191, 255));
+      metadata.Add("SunAmbient", new Color(128, 128, 128, 255));
+      return metadata;
+    }
+
+    /// <summary>
+    /// Gets an instance of the POBoxSupportOpenMiddleAProp entity
+    /// </summary>
+    /// <param name="engine">The engine the live entity will belong to</param>
+    /// <returns>The default instance of the entity</returns>
+    public static Prop GetEntity(Engine engine)
+    {
+      // Four materials follow, added in the order of the model's surface slots.
+      Prop output = new Prop(engine);
+      output.Model = engine.GetEntity<Model>("Surfaces.EmailClient.POBoxSupportOpenMiddleAModel");
+      output.CollisionModel = null;
+      output.Animation = null;
+      output.Usage = PropUsage.Static;
+      output.Mapping = PropMapping.Uvs;
+      PropMaterial tempPropMaterial0 = new PropMaterial();
+      tempPropMaterial0.Material = engine.GetEntity<Material>("Materials.Sky.DefaultBlue");
+      tempPropMaterial0.Diffuse = new Color(128, 128, 128, 255);
+      output.AddMaterial(tempPropMaterial0);
+      // Slot 1 uses tile variation A, slot 3 variation B; swapping them changes which surface
+      // shows which tile.
+      PropMaterial tempPropMaterial1 = new PropMaterial();
+      tempPropMaterial1.Material = engine.GetEntity<Material>("Materials.Tile.VariationA");
+      tempPropMaterial1.Diffuse = new Color(128, 128, 128, 255);
+      output.AddMaterial(tempPropMaterial1);
+      PropMaterial tempPropMaterial2 = new PropMaterial();
+      tempPropMaterial2.Material = engine.GetEntity<Material>("Materials.Metal.Vented");
+      tempPropMaterial2.Diffuse = new Color(128, 128, 128, 255);
+      output.AddMaterial(tempPropMaterial2);
+      PropMaterial tempPropMaterial3 = new PropMaterial();
+      tempPropMaterial3.Material = engine.GetEntity<Material>("Materials.Tile.VariationB");
+      tempPropMaterial3.Diffuse = new Color(128, 128, 128, 255);
+      output.AddMaterial(tempPropMaterial3);
+      return output;
+    }
+  }
+}

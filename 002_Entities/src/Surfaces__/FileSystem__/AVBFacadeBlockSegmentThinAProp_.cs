@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Design;
+using Microsoft.Xna.Framework.Graphics;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+
+namespace Entities__.Surfaces__.FileSystem__
+{
+    /// <summary>
+    /// Class auto-generated from asset.
+    /// </summary>
+    public class AVBFacadeBlockSegmentThinAProp_
+    {
+
+        /// <summary>
+        /// Sun lighting: direct light 191 and ambient light 128 per channel.
+        /// </summary>
+        public static Dictionary<string,Object> GetMetadata(Engine engine)
+        {
+            var metadata = new Dictionary<string, Object>();
+            metadata.Add("SunEnabled", true);
+            metadata.Add("SunDirect", new Color(191,191,191,255));
+            metadata.Add("SunAmbient", new Color(128,128,128,255));
+            return metadata;
+        }
+    
+        /// <summary>
+        /// This prop uses Direct mapping and adds its materials with AddMaterial. Both slots are
+        /// Tile VariationB tinted red (233,22,22), unlike the gray thick segments.
+        /// </summary>
+        public static Zendetix.Paragon.Graphics.Prop GetEntity(Engine engine)
+        {
+            Prop entity = new Prop(engine);
+            entity.Model = engine.GetEntity<Model>("Surfaces.FileSystem.AVBFacadeBlockSegmentThinAModel");
+            entity.CollisionModel = null;
+            entity.Animation = null;
+            entity.Usage = PropUsage.AlwaysVisible;
+            entity.Mapping = PropMapping.Direct;
+            PropMaterial material;
+            material = new PropMaterial();
+            material.Material = engine.GetEntity<Material>("Materials.Tile.VariationB");
+            material.Diffuse = new Color(233,22,22,255);
+            entity.AddMaterial(material);
+            material = new PropMaterial();
+            material.Material = engine.GetEntity<Material>("Materials.Tile.VariationB");
+            material.Diffuse = new Color(233,22,22,255);
+            entity.AddMaterial(material);
+            return entity;
+        }
+
+    }
+}

@@ -1,0 +1,33 @@
+namespace Entities__.Surfaces__.FileSystem__ {
+	using Microsoft.Xna.Framework;
+	using Microsoft.Xna.Framework.Content;
+	using Microsoft.Xna.Framework.Graphics;
+	using Zendetix.Paragon;
+	using Zendetix.Paragon.Graphics;
+	using System.Collections.Generic;
+
+	/// <summary>
+	/// Import settings and loader for complex B.
+	/// </summary>
+	public class BrickComplexBModel_ {
+		public static Dictionary<string, object> GetMetadata(Engine engine) {
+			Dictionary<string, object> result = new Dictionary<string, object>();
+			// The FBX source and import settings are the same as complex A. Only the file names
+			// change.
+			result.Add("Source", "Surfaces\\FileSystem\\BrickComplexB.fbx");
+			result.Add("Importer", "FbxImporter");
+			result.Add("Processor", "MeshProcessor");
+			result.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+			result.Add("ProcessorParameters_Scale", "0.01");
+			return result;
+		}
+
+		/// <summary>
+		/// The asset name must match the lookup used by BrickComplexBProp_.
+		/// </summary>
+		public static Model GetEntity(Engine engine) {
+			Model result = engine.Content.Load<Model>("Surfaces\\FileSystem\\BrickComplexBModel");
+			return result;
+		}
+	}
+}

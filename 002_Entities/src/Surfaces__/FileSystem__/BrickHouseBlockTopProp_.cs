@@ -1,0 +1,48 @@
+namespace Entities__.Surfaces__.FileSystem__ {
+    /// <summary>
+    /// Floor prop with Intensive mapping and four white ceramic materials.
+    /// </summary>
+    public class BrickHouseBlockTopProp_ {
+        
+        /// <summary>
+        /// Preview sunlight is about 75% direct (191 of 255) and 50% ambient (128 of 255).
+        /// </summary>
+        public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine) {
+            System.Collections.Generic.Dictionary<string, object> result = new System.Collections.Generic.Dictionary<string, object>();
+            result.Add("SunEnabled", true);
+            result.Add("SunDirect", new Microsoft.Xna.Framework.Color(191, 191, 191, 255));
+            result.Add("SunAmbient", new Microsoft.Xna.Framework.Color(128, 128, 128, 255));
+            return result;
+        }
+        
+        public static Zendetix.Paragon.Graphics.Prop GetEntity(Zendetix.Paragon.Engine engine) {
+            Zendetix.Paragon.Graphics.Prop entity = new Zendetix.Paragon.Graphics.Prop(engine);
+            // The model's dotted name must match the BrickHouseBlockTopModel class.
+            entity.Model = engine.GetEntity<Microsoft.Xna.Framework.Graphics.Model>("Surfaces.FileSystem.BrickHouseBlockTopModel");
+            entity.CollisionModel = null;
+            entity.Animation = null;
+            entity.Usage = Zendetix.Paragon.Graphics.PropUsage.Floor;
+            // Intensive mapping matches the other ceramic-only props.
+            entity.Mapping = Zendetix.Paragon.Graphics.PropMapping.Intensive;
+            // Four identical ceramic entries are added through AddMaterial, with only Diffuse set
+            // at 128. The count fixes the number of material slots.
+            Zendetix.Paragon.Graphics.PropMaterial entity0 = new Zendetix.Paragon.Graphics.PropMaterial();
+            entity0.Material = engine.GetEntity<Zendetix.Paragon.Graphics.Material>("Materials.Ceramic.WhiteCeramic");
+            entity0.Diffuse = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            entity.AddMaterial(entity0);
+            Zendetix.Paragon.Graphics.PropMaterial entity1 = new Zendetix.Paragon.Graphics.PropMaterial();
+            entity1.Material = engine.GetEntity<Zendetix.Paragon.Graphics.Material>("Materials.Ceramic.WhiteCeramic");
+            entity1.Diffuse = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            entity.AddMaterial(entity1);
+            Zendetix.Paragon.Graphics.PropMaterial entity2 = new Zendetix.Paragon.Graphics.PropMaterial();
+            entity2.Material = engine.GetEntity<Zendetix.Paragon.Graphics.Material>("Materials.Ceramic.WhiteCeramic");
+            entity2.Diffuse = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            entity.AddMaterial(entity2);
+            Zendetix.Paragon.Graphics.PropMaterial entity3 = new Zendetix.Paragon.Graphics.PropMaterial();
+            entity3.Material = engine.GetEntity<Zendetix.Paragon.Graphics.Material>("Materials.Ceramic.WhiteCeramic");
+            entity3.Diffuse = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            entity.AddMaterial(entity3);
+            return entity;
+        }
+    }
+}

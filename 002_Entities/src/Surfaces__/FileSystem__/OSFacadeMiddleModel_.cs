@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+
+using Microsoft.Xna.Framework.Graphics;
+
+using Zendetix.Paragon;
+
+namespace Entities__.Surfaces__.FileSystem__
+{
+    /// <summary>
+    /// Import settings and loader for the middle facade mesh.
+    /// </summary>
+    public class OSFacadeMiddleModel_
+    {
+        public static Dictionary<string, Object> GetMetadata(Engine engine)
+        {
+            var dictionary = new Dictionary<string, Object>();
+
+            // The .fbx source name and the loaded asset name differ by the "Model" suffix.
+            dictionary["Source"] = "Surfaces\\FileSystem\\OSFacadeMiddle.fbx";
+            dictionary["Importer"] = "FbxImporter";
+            dictionary["Processor"] = "MeshProcessor";
+            dictionary["ProcessorParameters_GenerateBinormalsTangents"] = "Auto";
+            // A scale of 0.01 shrinks the source by a factor of 100.
+            dictionary["ProcessorParameters_Scale"] = "0.01";
+            return dictionary;
+        }
+
+        public static Model GetEntity(Engine engine)
+        {
+            return engine.Content.Load<Model>("Surfaces\\FileSystem\\OSFacadeMiddleModel");
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Content;
+using Zendetix.Paragon.Graphics;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework;
+
+namespace Entities__.Surfaces__.OperatingSystem__
+{
+    /// <summary>
+    /// Junction top piece using Normalized mapping and the stone then brick material order.
+    /// </summary>
+    public class ArchiveUpperJunctionTopProp_
+    {
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            var metadata = new Dictionary<string, object>();
+            metadata.Add("SunEnabled", true);
+            metadata.Add("SunDirect", new Color(191, 191, 191, 255));
+            metadata.Add("SunAmbient", new Color(128, 128, 128, 255));
+            return metadata;
+        }
+
+        public static Prop GetEntity(Engine engine)
+        {
+            Prop prop = new Prop(engine);
+            // This loads the junction top model, named without Upper.
+            prop.Model = engine.GetEntity<Model>("Surfaces.OperatingSystem.ArchiveJunctionTopModel");
+            prop.CollisionModel = null;
+            prop.Animation = null;
+            // Collision usage with no separate collision model.
+            prop.Usage = PropUsage.Collision;
+            // Normalized mapping, unlike the two corner pieces.
+            prop.Mapping = PropMapping.Normalized;
+            var propMaterial1 = new PropMaterial();
+            propMaterial1.Material = engine.GetEntity<Material>("Materials.StoneTile.BuildingStone");
+            propMaterial1.Diffuse = new Color(128, 128, 128, 255);
+            prop.AddMaterial(propMaterial1);
+            // The brick material is added after stone, with the brown tint 78, 70, 56.
+            var propMaterial2 = new PropMaterial();
+            propMaterial2.Material = engine.GetEntity<Material>("Materials.Brick.SampleOldBrick");
+            propMaterial2.Diffuse = new Color(78, 70, 56, 255);
+            prop.AddMaterial(propMaterial2);
+            return prop;
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Entities__.Surfaces__.OperatingSystem__
+{
+	public class NaveArchCModel_
+	{
+		public static Dictionary<string, Object> GetMetadata(Engine engine)
+		{
+			Dictionary<string, Object> ___ = new Dictionary<string, Object>( );
+			___.Add( "Source", "Surfaces\\OperatingSystem\\NaveArchC.fbx" );
+			___.Add( "Importer", "FbxImporter" );
+			___.Add( "Processor", "MeshProcessor" );
+			___.Add( "ProcessorParameters_GenerateBinormalsTangents", "Auto" );
+			// The value is held as a string, so parsing it under a comma-decimal culture would not
+			// give one hundredth.
+			___.Add( "ProcessorParameters_Scale", "0.01" );
+			return ___;
+		}
+		
+		public static Model GetEntity(Engine engine)
+		{
+			// Throws ContentLoadException if no built asset has this name.
+			return engine.Content.Load<Model>( "Surfaces\\OperatingSystem\\NaveArchCModel" );
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Entities__.Surfaces__.OperatingSystem__
+{
+	public class NaveColumnCModel_
+	{
+		/// <summary>
+		/// Returns a new dictionary on each call, so callers may change it freely; Add throws on
+		/// duplicates.
+		/// </summary>
+		public static Dictionary<string, Object> GetMetadata(Engine engine)
+		{
+			Dictionary<string, Object> ___ = new Dictionary<string, Object>( );
+			___.Add( "Source", "Surfaces\\OperatingSystem\\NaveColumnC.fbx" );
+			___.Add( "Importer", "FbxImporter" );
+			___.Add( "Processor", "MeshProcessor" );
+			___.Add( "ProcessorParameters_GenerateBinormalsTangents", "Auto" );
+			___.Add( "ProcessorParameters_Scale", "0.01" );
+			return ___;
+		}
+		
+		public static Model GetEntity(Engine engine)
+		{
+			// Throws ContentLoadException if no built asset has this name.
+			return engine.Content.Load<Model>( "Surfaces\\OperatingSystem\\NaveColumnCModel" );
+		}
+	}
+}

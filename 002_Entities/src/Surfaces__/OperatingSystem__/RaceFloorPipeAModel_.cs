@@ -1,0 +1,34 @@
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Entities__.Surfaces__.OperatingSystem__
+{
+  /// <summary>
+  /// Model definition for RaceFloorPipeA. It uses the same import settings as the other
+  /// OperatingSystem models.
+  /// </summary>
+  public class RaceFloorPipeAModel_
+  {
+    public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Engine engine)
+    {
+      System.Collections.Generic.Dictionary<string, object> dictionary1 = new System.Collections.Generic.Dictionary<string, object>();
+      dictionary1.Add("Source", (object) "Surfaces\\OperatingSystem\\RaceFloorPipeA.fbx");
+      dictionary1.Add("Importer", (object) "FbxImporter");
+      dictionary1.Add("Processor", (object) "MeshProcessor");
+      // The scale of 0.01 must stay the same as the other pieces so their sizes match when they
+      // are placed together.
+      dictionary1.Add("ProcessorParameters_Scale", (object) "0.01");
+      dictionary1.Add("ProcessorParameters_GenerateBinormalsTangents", (object) "Auto");
+      return dictionary1;
+    }
+
+    public static Microsoft.Xna.Framework.Graphics.Model GetEntity(Engine engine)
+    {
+      // The asset name must match the compiled output of the Source file listed in the metadata.
+      return engine.Content.Load<Microsoft.Xna.Framework.Graphics.Model>("Surfaces\\OperatingSystem\\RaceFloorPipeAModel");
+    }
+  }
+}

@@ -1,0 +1,48 @@
+namespace Entities__.Surfaces__.OperatingSystem__
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Resources;
+    using Zendetix;
+    using Zendetix.Collections;
+    using Microsoft.Xna.Framework;
+    using Microsoft.Xna.Framework.Audio;
+    using Microsoft.Xna.Framework.Content;
+    using Microsoft.Xna.Framework.GamerServices;
+    using Microsoft.Xna.Framework.Graphics;
+    using Microsoft.Xna.Framework.Graphics.PackedVector;
+    using Microsoft.Xna.Framework.Input;
+    using Microsoft.Xna.Framework.Media;
+    using Zendetix.Extensions;
+    using Zendetix.Phoenix;
+    using Zendetix.Particles;
+    using Zendetix.Graphics;
+    using Zendetix.Preprocessing;
+    
+    
+    public class WallWindowHModel_
+    {
+        /// <summary>
+        /// Import settings for WallWindowH.fbx, stored as strings. A Scale of 0.01 shrinks the mesh
+        /// a hundredfold, so 100 source units become 1 unit.
+        /// </summary>
+        public static Dictionary<string,object> GetMetadata(Zendetix.Paragon.Engine engine)
+        {
+            Dictionary<string,object> metadata = new Dictionary<string,object>();
+            metadata.Add("Source", "Surfaces\\OperatingSystem\\WallWindowH.fbx");
+            metadata.Add("Importer", "FbxImporter");
+            metadata.Add("Processor", "MeshProcessor");
+            metadata.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+            metadata.Add("ProcessorParameters_Scale", "0.01");
+            return metadata;
+        }
+        /// <summary>
+        /// Loads by asset name without an extension. ContentManager caches the result and throws if
+        /// the asset is missing.
+        /// </summary>
+        public static Model GetEntity(Zendetix.Paragon.Engine engine)
+        {
+            return engine.Content.Load<Model>("Surfaces\\OperatingSystem\\WallWindowHModel");
+        }
+    }
+}

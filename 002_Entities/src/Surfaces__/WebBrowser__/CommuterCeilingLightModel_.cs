@@ -1,0 +1,47 @@
+namespace Entities__.Surfaces__.WebBrowser__
+{
+    using System.Collections.Generic;
+    using System.Resources;
+    using Zendetix;
+    using Zendetix.Collections;
+    using Microsoft.Xna.Framework;
+    using Microsoft.Xna.Framework.Audio;
+    using Microsoft.Xna.Framework.Content;
+    using Microsoft.Xna.Framework.GamerServices;
+    using Microsoft.Xna.Framework.Graphics;
+    using Microsoft.Xna.Framework.Graphics.PackedVector;
+    using Microsoft.Xna.Framework.Input;
+    using Microsoft.Xna.Framework.Media;
+    using Zendetix.Extensions;
+    using Zendetix.Phoenix;
+    using Zendetix.Particles;
+    using Zendetix.Graphics;
+    using Zendetix.Preprocessing;
+    
+    
+    public class CommuterCeilingLightModel_
+    {
+        /// <summary>
+        /// Import settings for CommuterCeilingLight.fbx, stored as strings. A Scale of 0.01 maps
+        /// 100 source units to 1 unit in the world. Dictionary.Add rejects a repeated key.
+        /// </summary>
+        public static Dictionary<string,object> GetMetadata(Zendetix.Paragon.Engine engine)
+        {
+            Dictionary<string,object> metadata = new Dictionary<string,object>();
+            metadata.Add("Source", "Surfaces\\WebBrowser\\CommuterCeilingLight.fbx");
+            metadata.Add("Importer", "FbxImporter");
+            metadata.Add("Processor", "MeshProcessor");
+            metadata.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+            metadata.Add("ProcessorParameters_Scale", "0.01");
+            return metadata;
+        }
+        /// <summary>
+        /// Loads by asset name without an extension. ContentManager caches the Model and throws if
+        /// the asset is missing.
+        /// </summary>
+        public static Model GetEntity(Zendetix.Paragon.Engine engine)
+        {
+            return engine.Content.Load<Model>("Surfaces\\WebBrowser\\CommuterCeilingLightModel");
+        }
+    }
+}

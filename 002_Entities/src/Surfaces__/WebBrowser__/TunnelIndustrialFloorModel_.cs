@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Geometry;
+
+namespace Entities__.Surfaces__.WebBrowser__ {
+	/// <summary>
+	/// Model definition for the floor mesh, imported with the same settings as the other tunnel
+	/// models.
+	/// </summary>
+	public class TunnelIndustrialFloorModel_ {
+		public static Dictionary<string, object> GetMetadata(Engine engine) {
+			var metadata = new Dictionary<string, object>();
+			metadata.Add("Source", "Surfaces\\WebBrowser\\TunnelIndustrialFloor.fbx");
+			metadata.Add("Importer", "FbxImporter");
+			metadata.Add("Processor", "MeshProcessor");
+			metadata.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
+			// Scale 0.01 turns 100 source units into 1 game unit.
+			metadata.Add("ProcessorParameters_Scale", "0.01");
+			return metadata;
+		}
+
+		public static Model GetEntity(Engine engine) {
+			return engine.Content.Load<Model>("Surfaces\\WebBrowser\\TunnelIndustrialFloorModel");
+		}
+	}
+}

@@ -1,0 +1,53 @@
+#pragma warning disable 1591
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework;
+
+namespace Entities__.Surfaces__.Wormhole__
+{
+	/// <summary>
+	/// Environment prop for this floor piece, lit by the sun and drawn with three materials.
+	/// </summary>
+	public class WormholeCollapsedBottomCProp_
+	{
+		public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)
+		{
+			Dictionary<string,object> meta = new Dictionary<string,object>();
+			meta.Add("SunEnabled",Boolean.Parse("True"));
+			meta.Add("SunDirect",new Color(191, 191, 191, 255));
+			meta.Add("SunAmbient",new Color(128, 128, 128, 255));
+			return meta;
+		}
+		
+		public static Zendetix.Paragon.Graphics.Prop GetEntity(Zendetix.Paragon.Engine engine)
+		{
+			Zendetix.Paragon.Graphics.Prop e = new Zendetix.Paragon.Graphics.Prop(engine);
+			e.Model = engine.GetEntity<Model>("Surfaces.Wormhole.WormholeCollapsedBottomCModel");
+			e.CollisionModel = null;
+			e.Animation = null;
+			e.Usage = Zendetix.Paragon.Graphics.PropUsage.Environment;
+			e.Mapping = Zendetix.Paragon.Graphics.PropMapping.Cubical;
+			PropMaterial propMaterial;
+			propMaterial= new PropMaterial();
+			// Materials are added in order, and that order is the order in which the model's
+			// surfaces receive them, so reordering swaps textures.
+			propMaterial.Material = engine.GetEntity<Material>("Materials.Brick.DirtyBrick");
+			// A diffuse of 128 per channel is mid grey, about half intensity, and tints the
+			// material's texture.
+			propMaterial.Diffuse = new Color(128, 128, 128, 255);
+			e.AddMaterial(propMaterial);
+			propMaterial= new PropMaterial();
+			propMaterial.Material = engine.GetEntity<Material>("Materials.Brick.Clay");
+			propMaterial.Diffuse = new Color(128, 128, 128, 255);
+			e.AddMaterial(propMaterial);
+			propMaterial= new PropMaterial();
+			propMaterial.Material = engine.GetEntity<Material>("Materials.Stone.SampleRock");
+			propMaterial.Diffuse = new Color(128, 128, 128, 255);
+			e.AddMaterial(propMaterial);
+			return e;
+		}
+	}
+}

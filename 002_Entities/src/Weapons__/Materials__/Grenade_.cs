@@ -1,0 +1,72 @@
+using System.Collections.Generic;
+using System.Linq;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Paragon.Shaders;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Entities__.Weapons__.Materials__
+{
+	/// <summary>
+	///A static, extensible holder telling which methods to call
+	/// to extend a Shaded Model in the Material Library.
+	/// </summary>
+	public class Grenade_
+	{
+		/// <summary>
+		/// Grenade Material Metadata
+		/// </summary>
+		/// <param name="engine">The engine.</param>
+		/// <returns>A meta data store. No meta data available for this type. Extend to add meta data.</returns>
+		/// <example>
+		///	Shaded Material with Metadata set
+		///	
+		///	Dictionary<string, object> a = new Dictionary<string, object>();
+		///	a.Add("SomeProperty", "SomeValue");
+		///	return a;
+		/// </example>
+		public static Dictionary<string, object> GetMetadata(Engine engine)
+		{
+			// Empty store: this material adds no import or build settings of its own.
+			var a = new Dictionary<string, object>();
+			return a;
+		}
+
+		/// <summary>
+		/// Grenade Material Entity Retrieval
+		/// </summary>
+		/// <param name="engine">The engine.</param>
+		/// <returns>An entity retrieved from the engine.</returns>
+		///	<example>
+		///	Shaded Material with Entity retrieved
+		///	
+		///	Zendetix.Paragon.Graphics.Material a = new Zendetix.Paragon.Graphics.Material();
+		///	a.Shader = "Zendetix.Paragon.Shaders.BasicModelShader";
+		///	a.DiffuseMap = engine.GetEntity<Texture2D>("Ground.Textures.GrassDiffuse");
+		///	a.SpecularMap = null;
+		///	a.EmissiveMap = null;
+		///	a.NormalMap = null;
+		///	a.Emissive = new Color(128, 128, 128, 255);
+		///	a.Diffuse = new Color(128, 128, 128, 255);
+		///	return a;
+		///	</example>
+		public static Zendetix.Paragon.Graphics.Material GetEntity(Engine engine)
+		{
+			Zendetix.Paragon.Graphics.Material a = new Zendetix.Paragon.Graphics.Material();
+			// Shader is a type name held as a string, so a misspelling still compiles.
+			a.Shader = "Zendetix.Paragon.Shaders.WeaponShader";
+			// Must match the name the grenade texture entry is registered under with the engine.
+			a.DiffuseMap = engine.GetEntity<Texture2D>("Weapons.Materials.GrenadeTexture");
+			// Only the diffuse map is set; specular, emissive and normal stay null.
+			a.SpecularMap = null;
+			a.EmissiveMap = null;
+			a.NormalMap = null;
+			// 128 of 255 is about 0.50 per channel, a mid grey, and alpha 255 is opaque. Diffuse
+			// below uses the same value.
+			a.Emissive = new Color(128, 128, 128, 255);
+			a.Diffuse = new Color(128, 128, 128, 255);
+			return a;
+		}
+	}
+}

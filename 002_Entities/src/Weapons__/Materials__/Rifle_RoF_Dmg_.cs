@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+using System.Linq;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Paragon.Shaders;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Entities__.Weapons__.Materials__
+{
+	/// <summary>
+	///A static, extensible holder telling which methods to call
+	/// to extend a Shaded Model in the Material Library.
+	/// </summary>
+	public class Rifle_RoF_Dmg_
+	{
+		/// <summary>
+		/// Rifle_RoF_Dmg Material Metadata
+		/// </summary>
+		/// <param name="engine">The engine.</param>
+		/// <returns>A meta data store. No meta data available for this type. Extend to add meta data.</returns>
+		/// <example>
+		///	Shaded Material with Metadata set
+		///	
+		///	Dictionary<string, object> a = new Dictionary<string, object>();
+		///	a.Add("SomeProperty", "SomeValue");
+		///	return a;
+		/// </example>
+		public static Dictionary<string, object> GetMetadata(Engine engine)
+		{
+			// Empty store: no metadata for this material.
+			var a = new Dictionary<string, object>();
+			return a;
+		}
+
+		/// <summary>
+		/// Rifle_RoF_Dmg Material Entity Retrieval
+		/// </summary>
+		/// <param name="engine">The engine.</param>
+		/// <returns>An entity retrieved from the engine.</returns>
+		///	<example>
+		///	Shaded Material with Entity retrieved
+		///	
+		///	Zendetix.Paragon.Graphics.Material a = new Zendetix.Paragon.Graphics.Material();
+		///	a.Shader = "Zendetix.Paragon.Shaders.BasicModelShader";
+		///	a.DiffuseMap = engine.GetEntity<Texture2D>("Ground.Textures.GrassDiffuse");
+		///	a.SpecularMap = null;
+		///	a.EmissiveMap = null;
+		///	a.NormalMap = null;
+		///	a.Emissive = new Color(128, 128, 128, 255);
+		///	a.Diffuse = new Color(128, 128, 128, 255);
+		///	return a;
+		///	</example>
+		public static Zendetix.Paragon.Graphics.Material GetEntity(Engine engine)
+		{
+			Zendetix.Paragon.Graphics.Material a = new Zendetix.Paragon.Graphics.Material();
+			// The shader type name is held as a string, so a misspelling still compiles.
+			a.Shader = "Zendetix.Paragon.Shaders.WeaponShader";
+			// Must match the name the Rifle_RoF_Dmg texture entry is registered under with the
+			// engine.
+			a.DiffuseMap = engine.GetEntity<Texture2D>("Weapons.Materials.Rifle_RoF_DmgTexture");
+			// Only the diffuse map is set; specular, emissive and normal stay null.
+			a.SpecularMap = null;
+			a.EmissiveMap = null;
+			a.NormalMap = null;
+			// 128 of 255 is about 0.50 per channel, a mid grey, with opaque alpha 255. Diffuse is
+			// identical.
+			a.Emissive = new Color(128, 128, 128, 255);
+			a.Diffuse = new Color(128, 128, 128, 255);
+			return a;
+		}
+	}
+}

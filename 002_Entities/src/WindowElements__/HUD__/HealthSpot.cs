@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Entities__.WindowElements__.HUD__
+{
+    /// <summary>
+    /// Catalogue entry for the HealthSpot HUD image.
+    /// </summary>
+    public class
+        HealthSpot_
+    {
+        /// <summary>
+        /// Values are strings and the engine parameter is not read. Dictionary.Add throws if a key
+        /// is repeated.
+        /// </summary>
+        public static Dictionary<string, object> GetMetadata(Engine engine)
+        {
+            var metadata = new Dictionary<string, object>();
+            metadata.Add("Source", "WindowElements\\HUD\\HealthSpot.png");
+            metadata.Add("Importer", "TextureImporter");
+            metadata.Add("Processor", "TextureChannelsProcessor");
+            // All four channels come from the same file, each taken from the channel of the same
+            // name.
+            metadata.Add("ProcessorParameters_RedChannelSource", "WindowElements\\HUD\\HealthSpot.png");
+            metadata.Add("ProcessorParameters_GreenChannelSource", "WindowElements\\HUD\\HealthSpot.png");
+            metadata.Add("ProcessorParameters_BlueChannelSource", "WindowElements\\HUD\\HealthSpot.png");
+            metadata.Add("ProcessorParameters_AlphaChannelSource", "WindowElements\\HUD\\HealthSpot.png");
+            metadata.Add("ProcessorParameters_RedChannelSourceChannel", "Red");
+            metadata.Add("ProcessorParameters_GreenChannelSourceChannel", "Green");
+            metadata.Add("ProcessorParameters_BlueChannelSourceChannel", "Blue");
+            metadata.Add("ProcessorParameters_AlphaChannelSourceChannel", "Alpha");
+            // Unlike most HUD entries, this one generates mipmaps and is stored DXT-compressed
+            // rather than as Color. Alpha is kept and premultiplied.
+            metadata.Add("ProcessorParameters_UseAlphaChannel", "True");
+            metadata.Add("ProcessorParameters_GenerateMipmaps", "True");
+            metadata.Add("ProcessorParameters_PremultiplyAlpha", "True");
+            metadata.Add("ProcessorParameters_TextureFormat", "DxtCompressed");
+            return metadata;
+        }
+
+        public static Texture2D GetEntity(Engine engine)
+        {
+            // The asset name must match the source path without ".png".
+            return engine.Content.Load<Texture2D>("WindowElements\\HUD\\HealthSpot");
+        }
+    }
+}

@@ -1,0 +1,50 @@
+namespace Entities__.WindowElements__.Icons__
+{
+	using System.Collections.Generic;
+	using Microsoft.Xna.Framework;
+	using Microsoft.Xna.Framework.Graphics;
+	using Zendetix.Paragon;
+	using Zendetix.Paragon.Graphics;
+	using Zendetix.Paragon.UserInterface;
+	
+	/// <summary>
+	/// Build-time import settings and runtime loader for the Flow icon texture.
+	/// </summary>
+	public class Flow_
+	{
+		/// <summary>
+		/// Channels map one to one from Flow.png.
+		/// </summary>
+		public static Dictionary<string,object> GetMetadata(Engine engine)
+		{
+			var result = new Dictionary<string,object>();
+			result.Add("Source", @"WindowElements\Icons\Flow.png");
+			result.Add("Importer", @"TextureImporter");
+			result.Add("Processor", @"TextureChannelsProcessor");
+			result.Add("ProcessorParameters_RedChannelSource", @"WindowElements\Icons\Flow.png");
+			result.Add("ProcessorParameters_GreenChannelSource", @"WindowElements\Icons\Flow.png");
+			result.Add("ProcessorParameters_BlueChannelSource", @"WindowElements\Icons\Flow.png");
+			result.Add("ProcessorParameters_AlphaChannelSource", @"WindowElements\Icons\Flow.png");
+			result.Add("ProcessorParameters_RedChannelSourceChannel", @"Red");
+			result.Add("ProcessorParameters_GreenChannelSourceChannel", @"Green");
+			result.Add("ProcessorParameters_BlueChannelSourceChannel", @"Blue");
+			result.Add("ProcessorParameters_AlphaChannelSourceChannel", @"Alpha");
+			result.Add("ProcessorParameters_UseAlphaChannel", @"True");
+			result.Add("ProcessorParameters_GenerateMipmaps", @"False");
+			// Unlike most icons here alpha is not premultiplied, so this texture needs
+			// non-premultiplied blending when drawn.
+			result.Add("ProcessorParameters_PremultiplyAlpha", @"False");
+			// Lossy DXT block compression.
+			result.Add("ProcessorParameters_TextureFormat", @"DxtCompressed");
+			return result;
+		}
+		
+		/// <summary>
+		/// Loads by content name without the .png extension.
+		/// </summary>
+		public static Microsoft.Xna.Framework.Graphics.Texture2D GetEntity(Engine engine)
+		{
+			return engine.Content.Load<Microsoft.Xna.Framework.Graphics.Texture2D>(@"WindowElements\Icons\Flow");
+		}
+	}
+}

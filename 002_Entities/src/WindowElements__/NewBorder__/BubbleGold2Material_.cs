@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Collections;
+using Zendetix.Paragon.UserInterface;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Paragon.Physics;
+using Zendetix.Paragon.Scripting;
+
+#pragma warning disable 169
+
+namespace Entities__.WindowElements__.NewBorder__ {
+	/// <summary>
+	/// A flat-lit material for BubbleGold2. It takes no metadata.
+	/// </summary>
+	public class BubbleGold2Material_ {
+		public static Dictionary<string, object> GetMetadata(Engine engine) {
+			Dictionary<string, object> metadata = new Dictionary<string, object>();
+			return metadata;
+		}
+		public static Material GetEntity(Engine engine) {
+			Material material = new Material();
+			// Uses the dotted entity name of the BubbleGold2_ class.
+			material.DiffuseMap = engine.GetEntity<Texture2D>("WindowElements.NewBorder.BubbleGold2");
+			material.SpecularMap = null;
+			material.EmissiveMap = null;
+			material.NormalMap = null;
+			// Equal mid-grey emissive and diffuse give even shading that does not depend on
+			// lighting.
+			material.Emissive = new Color(128, 128, 128, 255);
+			material.Diffuse = new Color(128, 128, 128, 255);
+			return material;
+		}
+	}
+}

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Entities__.WindowElements__.PerkIcons__
+{
+    public class PerkIcon008Material_
+    {
+        public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)
+        {
+            System.Collections.Generic.Dictionary<string, object> metadata = new System.Collections.Generic.Dictionary<string, object>();
+
+            return metadata;
+        }
+
+        /// <summary>
+        /// Builds a new material around the icon texture. Only the diffuse map is set; the
+        /// specular, emissive and normal maps are null.
+        /// </summary>
+        public static Zendetix.Paragon.Graphics.Material GetEntity(Zendetix.Paragon.Engine engine)
+        {
+
+            var entity = new Zendetix.Paragon.Graphics.Material();
+            // This key uses dots, while the Content.Load paths use backslashes.
+            entity.DiffuseMap = engine.GetEntity<Microsoft.Xna.Framework.Graphics.Texture2D>("WindowElements.PerkIcons.PerkIcon008Texture2D");
+            entity.SpecularMap = null;
+            entity.EmissiveMap = null;
+            entity.NormalMap = null;
+            // 128 of 255 is roughly 0.50, an opaque half-strength grey.
+            entity.Emissive = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+            entity.Diffuse = new Microsoft.Xna.Framework.Color(128, 128, 128, 255);
+
+
+            return entity;
+        }
+    }
+}

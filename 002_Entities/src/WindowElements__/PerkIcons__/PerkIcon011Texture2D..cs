@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Entities__.WindowElements__.PerkIcons__
+{
+    public class PerkIcon011Texture2D_
+    {
+        /// <summary>
+        /// Build settings as string pairs for the channel processor. Flags are strings, and adding
+        /// a key twice makes Add throw.
+        /// </summary>
+        public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)
+        {
+            System.Collections.Generic.Dictionary<string, object> metadata = new System.Collections.Generic.Dictionary<string, object>();
+            metadata.Add("Source", "WindowElements\\PerkIcons\\PerkIcon011.png");
+            metadata.Add("Importer", "TextureImporter");
+            metadata.Add("Processor", "TextureChannelsProcessor");
+            metadata.Add("ProcessorParameters_RedChannelSource", "WindowElements\\PerkIcons\\PerkIcon011.png");
+            metadata.Add("ProcessorParameters_GreenChannelSource", "WindowElements\\PerkIcons\\PerkIcon011.png");
+            metadata.Add("ProcessorParameters_BlueChannelSource", "WindowElements\\PerkIcons\\PerkIcon011.png");
+            // Every channel is read from this icon's own PNG, each from the channel of the same
+            // name.
+            metadata.Add("ProcessorParameters_AlphaChannelSource", "WindowElements\\PerkIcons\\PerkIcon011.png");
+            metadata.Add("ProcessorParameters_RedChannelSourceChannel", "Red");
+            metadata.Add("ProcessorParameters_GreenChannelSourceChannel", "Green");
+            metadata.Add("ProcessorParameters_BlueChannelSourceChannel", "Blue");
+            metadata.Add("ProcessorParameters_AlphaChannelSourceChannel", "Alpha");
+            // Alpha is neither used nor premultiplied, unlike icons 003 and 012, which take alpha
+            // from the menu scan icon.
+            metadata.Add("ProcessorParameters_UseAlphaChannel", "False");
+            metadata.Add("ProcessorParameters_GenerateMipmaps", "True");
+            metadata.Add("ProcessorParameters_PremultiplyAlpha", "False");
+            metadata.Add("ProcessorParameters_TextureFormat", "DxtCompressed");
+
+
+            return metadata;
+        }
+
+        public static Microsoft.Xna.Framework.Graphics.Texture2D GetEntity(Zendetix.Paragon.Engine engine)
+        {
+            // Loads the built asset PerkIcon011Texture2D rather than the PNG. XNA caches by name,
+            // so repeated loads return one texture.
+            var entity = engine.Content.Load<Microsoft.Xna.Framework.Graphics.Texture2D>("WindowElements\\PerkIcons\\PerkIcon011Texture2D");
+            return entity;
+        }
+    }
+}

@@ -3,9 +3,7 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 
-namespace Entities__.
-Levels__.Campaign__.
-Bios__
+namespace Entities__.Levels__.Campaign__.Bios__
 {
     public
     partial class

@@ -11,7 +11,7 @@ namespace Entities__
 	{
 		namespace PAXDev__
 		{
-			public class PAXDevExampleLevel_
+			public partial class PAXDevExampleLevel_
 			{
 				/// <summary>
 				/// Adds one bot to the list it is given. Its placement is next to the first creep

@@ -6,11 +6,11 @@ using Microsoft.Xna.Framework;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities
+namespace Entities__
 {
-    namespace Levels.Art
+    namespace Levels__.Art__
     {
-        public partial class AntiVirusBaseCellBlock
+        public partial class AntiVirusBaseCellBlock_
         {
             /// <summary>
             /// Adds the level's only interactive, a single inactive spawn point for the Alpha team.

@@ -6,11 +6,11 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities
+namespace Entities__
 {
-    namespace Levels.Art
+    namespace Levels__.Art__
     {
-        public partial class AntiVirusBaseCellBlock
+        public partial class AntiVirusBaseCellBlock_
         {
             /// <summary>
             /// Returns a new, always empty dictionary on each call; this level adds no metadata

@@ -5,11 +5,11 @@ using Microsoft.Xna.Framework;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities
+namespace Entities__
 {
-    namespace Levels.Art
+    namespace Levels__.Art__
     {
-        public partial class AntiVirusBaseCellBlock
+        public partial class AntiVirusBaseCellBlock_
         {
             /// <summary>
             /// Places pipe, column and avatar props. The props marked with -0.5/0.5 rotations share

@@ -4,11 +4,11 @@ using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities
+namespace Entities__
 {
-    namespace Levels.Art
+    namespace Levels__.Art__
     {
-        public partial class AntiVirusBaseCellBlock
+        public partial class AntiVirusBaseCellBlock_
         {
             /// <summary>
             /// Adds eight arc wall sections to the collection in a fixed order, each one finished

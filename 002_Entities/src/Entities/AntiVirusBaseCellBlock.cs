@@ -5,11 +5,11 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities
+namespace Entities__
 {
-    namespace Levels.Art
+    namespace Levels__.Art__
     {
-        public partial class AntiVirusBaseCellBlock
+        public partial class AntiVirusBaseCellBlock_
         {
             /// <summary>
             /// Builds the level. The order of steps matters: the supercells, props and interactives

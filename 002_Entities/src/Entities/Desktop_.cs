@@ -6,9 +6,9 @@ using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Triggers;
 using AV = Zendetix.AntiVirus;
 
-namespace Entities
+namespace Entities__
 {
-    namespace Levels.Campaign.Wormhole
+    namespace Levels__.Campaign__.Wormhole__
     {
 		public partial class Desktop_
         {

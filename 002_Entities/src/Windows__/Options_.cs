@@ -3,7 +3,7 @@ using Zendetix.Paragon;
 
 namespace Entities__.Windows__
 {
-	public class Options_
+	public partial class Options_
 	{
 		/// <summary>
 		/// Returns a new empty dictionary on every call; engine is not read.

@@ -4,7 +4,7 @@ namespace Entities__.Cinematics__.Levels__
     using Microsoft.Xna.Framework;
     using Zendetix.Paragon;
 
-    public class AntivirusBaseExterior_
+    public partial class AntivirusBaseExterior_
     {
         /// <summary>
         /// Adds two spotlights in a fixed order, without clearing the list first, so calling this

@@ -13,7 +13,7 @@ namespace Entities__.Cinematics__.Levels__
     /// Holds static data for one level: metadata, a colour filter and the weapons offered, each
     /// written into a collection the caller passes in.
     /// </summary>
-    public class AntivirusBaseLobby_
+    public partial class AntivirusBaseLobby_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

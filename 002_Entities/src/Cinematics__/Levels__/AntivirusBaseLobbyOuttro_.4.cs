@@ -5,7 +5,7 @@ using System;
 
 namespace Entities__.Cinematics__.Levels__
 {
-    public class AntivirusBaseLobbyOuttro_
+    public partial class AntivirusBaseLobbyOuttro_
     {
 
         /// <summary>

@@ -14,7 +14,7 @@ using Microsoft.Xna.Framework;
 
 namespace Entities__.Cinematics__.Levels__
 {
-    public class AntivirusBaseLobbyOuttro_
+    public partial class AntivirusBaseLobbyOuttro_
     {
         /// <summary>
         /// Returns a fresh dictionary on each call, so callers may modify it without affecting

@@ -3,7 +3,7 @@ namespace Entities__.Cinematics__.Levels__ {
     using Zendetix.Paragon.Graphics;
     using Microsoft.Xna.Framework;
     
-    public class DesktopRevised_ {
+    public partial class DesktopRevised_ {
         /// <summary>
         /// Appends five lights in a fixed order and never clears the list, so calling this twice
         /// for the same list adds every light again with duplicate identifiers.

@@ -9,7 +9,7 @@ namespace Entities__.Cinematics__.Levels__
     /// <summary>
     /// Entity populator for DesktopRevised_.
     /// </summary>
-    public class DesktopRevised_
+    public partial class DesktopRevised_
     {
         /// <summary>
         /// Adds 18 cue points in a fixed order. Positions run roughly from X -424 to X 149. Every

@@ -10,7 +10,7 @@ namespace Entities__.Cinematics__.Levels__{
 /// Builds one fixed level in code. Its methods are static and each call makes new objects, so
 /// repeated calls never share state between results.
 /// </summary>
-public class DesktopRevised_{
+public partial class DesktopRevised_{
 ///<summary>Returns the level's metadata.</summary>
 public static Dictionary<string, Object> GetMetadata(Engine engine){
 Dictionary<string, Object> map = new Dictionary<string, Object>();

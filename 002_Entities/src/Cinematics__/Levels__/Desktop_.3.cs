@@ -13,7 +13,7 @@ namespace Entities__.Cinematics__.Levels__
 	/// that marker's cable path. Node lists are relative to their own start, so every list begins
 	/// at (0, 0, 0).
 	/// </summary>
-	public class Desktop_
+	public partial class Desktop_
 	{
 		#region Marker 1
 		

@@ -11,7 +11,7 @@ using Microsoft.Xna.Framework;
 using Point3=Zendetix.Paragon.Point3;
 namespace Entities__.Cinematics__.Levels__{
 
-public class Desktop_{
+public partial class Desktop_{
 
 
 	public static Dictionary<String, Object> GetMetadata(Engine engine){

@@ -11,7 +11,7 @@ using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Weapons;
 
 namespace Entities__.Cinematics__.Levels__ {
-    public class Inbox_ {
+    public partial class Inbox_ {
         public static Dictionary<string, object> GetMetadata(Engine engine) {
             var result = new Dictionary<string, object>();
             var localValue0 = new List<string>();

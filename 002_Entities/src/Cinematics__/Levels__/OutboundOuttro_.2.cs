@@ -13,7 +13,7 @@ namespace Entities__.Cinematics__.Levels__
     /// followed; nothing here clears the list, so calling a routine twice on the same list repeats
     /// its points. The engine parameter is never read in any of these routines.
     /// </summary>
-    public class OutboundOuttro_
+    public partial class OutboundOuttro_
     {
         /// <summary>
         /// Ten points, running mostly along +Z with a growing +X drift, ending near (54, 0, 133).

@@ -7,7 +7,7 @@ namespace Entities__.Cinematics__.Levels__
     /// <summary>
     /// Holds only the static loader; no instance state is created or kept.
     /// </summary>
-    public class OutboundOuttro_
+    public partial class OutboundOuttro_
     {
         /// <summary>Populates light markers for the Outbound outtro.</summary>
         /// <param name = "collection">Collection of markers to load.</param>

@@ -13,7 +13,7 @@ namespace Entities__.Cinematics__.Levels__
 	/// set by the method just before it. Moving a marker therefore means editing the matching node
 	/// list as well.
 	/// </summary>
-	public class Storage_
+	public partial class Storage_
 	{
 		/// <summary>
 		/// Sets the player's spawn point and facing. The position is one unit below the origin.

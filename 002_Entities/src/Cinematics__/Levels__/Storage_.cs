@@ -18,7 +18,7 @@ namespace Entities__.Cinematics__.Levels__
 	/// Level data for this storage area, read through three static calls that each take the engine;
 	/// none of them reads it.
 	/// </summary>
-	public class Storage_
+	public partial class Storage_
 		{
 		public static Dictionary<string,object> GetMetadata(Engine engine)
 			{

@@ -13,7 +13,7 @@ namespace Entities__.Cinematics__.Levels__
 	/// Builds one cutscene level from fixed values plus stored content, all read from the
 	/// "Cinematics\\Levels\\SundialOuttro" entry of the engine's data manager.
 	/// </summary>
-	public class SundialOuttro_
+	public partial class SundialOuttro_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

@@ -15,7 +15,7 @@ namespace Entities__.Cinematics__.Levels__ {
     /// Stage definition exposed only through static members; each Populate method appends to the
     /// caller's collection and never clears it, so calling one twice adds its entries twice.
     /// </summary>
-    public class Transport_ {
+    public partial class Transport_ {
         
         
         public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine) {

@@ -12,7 +12,7 @@ namespace Entities__.Enemies__.Bifurcator__ {
 	/// Model definition for the first phase. The metadata drives the content build, and GetEntity
 	/// loads the built asset by its content path.
 	/// </summary>
-	public class BifurcatorPhase1Model_ {
+	public partial class BifurcatorPhase1Model_ {
 		public static Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine) {
 			Dictionary<string, object> _result = new Dictionary<string, object>();
 			_result.Add("Source", @"Enemies\Bifurcator\BifurcatorPhase1.fbx");
@@ -87,7 +87,7 @@ namespace Entities__.Enemies__.Bifurcator__ {
 	/// The Prop entry points this animation back at the prop that owns it. That prop in turn asks
 	/// for this animation by key.
 	/// </summary>
-	public class BifurcatorPhase1Animation_ {
+	public partial class BifurcatorPhase1Animation_ {
 		public static Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine) {
 			Dictionary<string, object> _result = new Dictionary<string, object>();
 			_result.Add("Prop", "Enemies.Bifurcator.BifurcatorPhase1Prop");

@@ -11,7 +11,7 @@ using Microsoft.Xna.Framework.Graphics;
 
 namespace Entities__.Enemies__.Bifurcator__
 {
-    public class BifurcatorPhase1Animation_
+    public partial class BifurcatorPhase1Animation_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -11,7 +11,7 @@ using Microsoft.Xna.Framework.Graphics;
 
 namespace Entities__.Enemies__.Bifurcator__
 {
-    public class BifurcatorPhase1Model_
+    public partial class BifurcatorPhase1Model_
     {
         /// <summary>
         /// Content pipeline settings: the FBX is imported and scaled by 0.01.

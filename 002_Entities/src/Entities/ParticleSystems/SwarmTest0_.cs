@@ -4,7 +4,7 @@ using Zendetix.Paragon;
 
 
 #pragma warning disable 1591
-namespace Entities.ParticleSystems
+namespace Entities__.ParticleSystems__
 {
     /// <summary>
     /// Particle system with two attractor-driven emitters that differ only in lifetime, mask,

@@ -4,7 +4,7 @@ using Zendetix.Paragon;
 
 
 #pragma warning disable 1591
-namespace Entities.ParticleSystems
+namespace Entities__.ParticleSystems__
 {
     /// <summary>
     /// Particle system with three short-lived emitters: drifting smoke, a small spawn ring, and

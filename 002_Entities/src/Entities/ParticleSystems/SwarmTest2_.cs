@@ -4,7 +4,7 @@ using Zendetix.Paragon;
 
 
 #pragma warning disable 1591
-namespace Entities.ParticleSystems
+namespace Entities__.ParticleSystems__
 {
     /// <summary>
     /// Same structure as SwarmTest1, with denser and brighter emitters: 40, 10 and 50 particles per

@@ -1,7 +1,7 @@
-namespace Entities.Weapons
+namespace Entities__.Weapons__
 {
 	/// <summary>Definition class containing code-based initialization data for "ShotgunAgilityProp"</summary>
-	public class ShotgunAgilityProp
+	public class ShotgunAgilityProp_
 	{
 		/// <summary>Gets the metadata for this entity, which records the information required to re-create it using its importer.</summary>
 		/// <param name="engine">The engine instance that the entity is to be part of.</param>

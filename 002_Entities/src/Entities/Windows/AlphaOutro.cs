@@ -5,14 +5,14 @@ using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Windows
+namespace Entities__.Windows__
 {
     /// <summary>
     /// Builds the closing screen as one top-level window. It holds a full-size image, eight link
     /// buttons and a full-size transparent exit button. Every visual value is a named binding, and
     /// GetEntity supplies the value for each name.
     /// </summary>
-    public class AlphaOutro
+    public class AlphaOutro_
     {
         /// <summary>
         /// Returns a new, empty dictionary on every call. The engine argument is not read, so

@@ -7,9 +7,9 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Windows
+namespace Entities__.Windows__
 {
-	public class PerkBackground
+	public class PerkBackground_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

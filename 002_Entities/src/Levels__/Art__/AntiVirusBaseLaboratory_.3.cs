@@ -8,7 +8,7 @@ using Zendetix.AntiVirus.Triggers;
 
 namespace Entities__.Levels__.Art__
 {
-	public class AntiVirusBaseLaboratory_
+	public partial class AntiVirusBaseLaboratory_
 	{
 		/// <summary>
 		/// Every entity added here is configured fully before it is added to the collection. Each

@@ -13,7 +13,7 @@ namespace Entities__.Levels__.Art__
     /// Level definition data: folder metadata plus the construction of four arc domes and one base
     /// room, each filled from stored level data.
     /// </summary>
-    public class AntiVirusBaseLaboratory_
+    public partial class AntiVirusBaseLaboratory_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -9,7 +9,7 @@ namespace Entities__.Levels__.Art__
 	/// <summary>
 	/// Contains Props of the Level OperatingSystemHall
 	/// </summary>
-	public class OperatingSystemHall_
+	public partial class OperatingSystemHall_
 	{
 		/// <summary>
 		/// Populate the given collection with globally accessible level props

@@ -10,7 +10,7 @@ namespace Entities__.Levels__.Art__
 	/// Holds only static level-building code, with no instance state, so it is never constructed;
 	/// the caller supplies the target collection and the engine.
 	/// </summary>
-	public class OperatingSystemKeys_ 
+	public partial class OperatingSystemKeys_ 
 	{
 		/// <summary>
 		/// Appends to collection in a fixed order: the forty-seven ArchiveArch sheet pieces come

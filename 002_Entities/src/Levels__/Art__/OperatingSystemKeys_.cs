@@ -8,7 +8,7 @@ using Zendetix.Metadata;
 
 namespace Entities__.Levels__.Art__
 {
-    public class OperatingSystemKeys_
+    public partial class OperatingSystemKeys_
     {
 
 

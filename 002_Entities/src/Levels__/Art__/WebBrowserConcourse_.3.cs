@@ -5,7 +5,7 @@ using Zendetix.AntiVirus.Interactives;
 
 namespace Entities__.Levels__.Art__
 {
-    public class WebBrowserConcourse_
+    public partial class WebBrowserConcourse_
     {
         /// <summary>
         /// Adds exactly one player spawn to the collection each time it is called, so calling twice

@@ -9,7 +9,7 @@ using Zendetix.Paragon.Graphics;
 
 namespace Entities__.Levels__.Art__
 {
-	public class WebBrowserConcourse_
+	public partial class WebBrowserConcourse_
 	{
 		/// <summary>
 		/// Builds the level's metadata: the surface art folders it uses, plus empty prop folder and

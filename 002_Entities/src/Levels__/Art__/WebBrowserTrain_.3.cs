@@ -8,7 +8,7 @@ namespace Entities__.Levels__.Art__
 	/// Static holder for this level's prop layout. It keeps no state, so every call builds a fresh
 	/// set of markers.
 	/// </summary>
-	public class WebBrowserTrain_
+	public partial class WebBrowserTrain_
 	{
 		/// <summary>
 		/// Appends one PropMarker per piece to collection, in the order written here, and never

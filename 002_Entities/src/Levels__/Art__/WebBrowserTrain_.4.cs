@@ -13,7 +13,7 @@ namespace Entities__.Levels__.Art__
     /// appends them to the caller's list. Nothing is read back, so the order of Add calls is the
     /// only order the caller sees.
     /// </summary>
-    public class WebBrowserTrain_
+    public partial class WebBrowserTrain_
     {
         /// <summary>
         /// Appends seventeen interactives: one player spawn, one switch, one pickup, then fourteen

@@ -5,7 +5,7 @@ using Zendetix.Paragon;
 
 namespace Entities__.Levels__.Art__
 {
-  public class WebBrowserTrain_
+  public partial class WebBrowserTrain_
   {
     /// <summary>
     /// Returns a new dictionary on every call, so callers may modify it freely. The engine argument

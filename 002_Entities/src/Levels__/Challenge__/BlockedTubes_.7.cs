@@ -8,7 +8,7 @@ namespace Entities__.Levels__.Challenge__ {
 	/// wave, and each PopulateEndEvents* method with the same suffix sets how often that wave's end
 	/// is checked. The suffixes run from none, then 01, 02 and 03, for waves 1 to 4.
 	/// </summary>
-	public class BlockedTubes_ {
+	public partial class BlockedTubes_ {
 		/// <summary>
 		/// Builds the opening operations for wave 1. It is the only stage that sets EventStart and
 		/// starts the Elapsed stopwatch. Later stages only reset WaveTimer, so they rely on Elapsed

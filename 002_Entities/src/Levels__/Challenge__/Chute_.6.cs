@@ -12,7 +12,7 @@ using Microsoft.Xna.Framework;
 
 namespace Entities__.Levels__.Challenge__
 {
-	public class Chute_
+	public partial class Chute_
 	{
 		public static void PopulateFields(ExtendedList<Field> collection, Engine engine)
 		{

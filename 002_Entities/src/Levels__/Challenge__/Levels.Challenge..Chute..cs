@@ -6,7 +6,7 @@ using Zendetix.Paragon.Graphics;
 
 namespace Entities__.Levels__.Challenge__
 {
-    public class Chute_
+    public partial class Chute_
     {
         /// <summary>
         /// Builds this stage's interactives and appends them to collection in the order written:

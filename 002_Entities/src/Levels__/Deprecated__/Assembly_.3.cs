@@ -1,6 +1,6 @@
 namespace Entities__.Levels__.Deprecated__
 {
-    public class Assembly_
+    public partial class Assembly_
     {
         /// <summary>
         /// Appends fifteen light markers to the collection in a fixed order; nothing already in the

@@ -8,7 +8,7 @@ using Zendetix.AntiVirus;
 
 namespace Entities__.Levels__.Deprecated__
 {
-    public class Assembly_
+    public partial class Assembly_
     {
         /// <summary>
         /// Adds doors, one player spawn and the preset encounters to the level's interactive list.

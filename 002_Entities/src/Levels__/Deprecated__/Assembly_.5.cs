@@ -9,7 +9,7 @@ namespace Entities__.Levels__.Deprecated__
     /// <summary>
     /// Static holder for level data; it keeps no state, so every call builds fresh region objects.
     /// </summary>
-    public class Assembly_
+    public partial class Assembly_
     {
         #region Custom Properties and Members
 

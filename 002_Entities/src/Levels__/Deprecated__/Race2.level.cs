@@ -14,7 +14,7 @@ using xiv=Zendetix.AntiVirus;
 
 namespace Entities__.Levels__.Deprecated__
 {
-    public class Race2_
+    public partial class Race2_
     {
         /// <summary>
         /// Builds a new dictionary on every call, so callers may change it freely. The engine

@@ -15,7 +15,7 @@ namespace Entities__.Levels__.Deprecated__ {
   /// Holds only static placement data for the level's scene props. Nothing here keeps state between
   /// calls.
   /// </summary>
-  public class Race_ {
+  public partial class Race_ {
     /// <summary>
     /// Appends 39 prop markers to the caller's collection. It never clears it, so calling this
     /// twice adds every prop again with the same identifiers. Each Engine.GetEntity&lt;Prop&gt;

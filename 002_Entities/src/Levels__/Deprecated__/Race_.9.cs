@@ -14,7 +14,7 @@ namespace Entities__.Levels__.Deprecated__ {
   /// Empty class with no state or behaviour; existing references to this type still compile against
   /// it.
   /// </summary>
-  public class Race_ {
+  public partial class Race_ {
     public Race_() {
     }
   }

@@ -9,7 +9,7 @@ using Zendetix.Paragon.Entities;
 
 namespace Entities__.Levels__.Multiplayer__
 {
-	public class FfaElysium_
+	public partial class FfaElysium_
 	{
 		/// <summary>
 		/// Returns a new dictionary on every call, so callers may modify it without affecting

@@ -12,7 +12,7 @@ namespace Entities__.Levels__.PAXDev__
     /// Holds the level's trigger data; it has no state of its own, only the static method that
     /// fills a trigger list.
     /// </summary>
-    public class PAXDevExampleLevel_ : System.Object
+    public partial class PAXDevExampleLevel_ : System.Object
     {
         #region Public Methods
     	/// <summary>

@@ -17,7 +17,7 @@ namespace Entities__.Levels__.PAXDev__
 	/// <summary>
 	/// Holds no fields, and its only member is an empty constructor, so creating one has no effect.
 	/// </summary>
-	public class PAXDevExampleLevel_
+	public partial class PAXDevExampleLevel_
 	{
 		public PAXDevExampleLevel_ ()
 		{

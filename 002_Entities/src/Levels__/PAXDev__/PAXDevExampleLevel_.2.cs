@@ -7,7 +7,7 @@ using Zendetix.AntiVirus.Levels;
 
 namespace Entities__.Levels__.PAXDev__
 {
-    public class PAXDevExampleLevel_
+    public partial class PAXDevExampleLevel_
     {
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace Entities__.Levels__.PAXDev__
     /// Static data for the demo stage. Each PopulateNodes method appends one cable's points in path
     /// order, and each PopulateMarker method sets the offsets of one marker.
     /// </summary>
-    public class PAXDevExampleLevel_
+    public partial class PAXDevExampleLevel_
     {
         /// <summary>
         /// Appends to the collection without clearing it, so a list that is already filled gets a

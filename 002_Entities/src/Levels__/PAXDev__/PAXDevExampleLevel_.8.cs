@@ -12,7 +12,7 @@
      /// elsewhere and only sets values or appends to it. Nothing here creates the marker or the
      /// list.
      /// </summary>
-     public class PAXDevExampleLevel_
+     public partial class PAXDevExampleLevel_
      {
         
         /// <summary>

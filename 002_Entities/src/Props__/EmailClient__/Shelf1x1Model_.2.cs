@@ -12,7 +12,7 @@ using Microsoft.Xna.Framework.Graphics.PackedVector;
 using System.Collections.Generic;
 namespace Entities__.Props__.EmailClient__
 {
-    public class Shelf1x1Model_
+    public partial class Shelf1x1Model_
     {
         
         /// <summary>

@@ -1,6 +1,6 @@
 namespace Entities__.Props__.EmailClient__
 {
-    public class Shelf1x1Model_
+    public partial class Shelf1x1Model_
     {
         /// <summary>
         /// Shelf import settings use the same importer, processor and 0.01 scale as the pipes.

@@ -3,7 +3,7 @@ namespace Entities__.Surfaces__.ControlPanel__
     using System.Collections.Generic;
     using Zendetix.Paragon;
     using Microsoft.Xna.Framework.Graphics;
-    public class CPRefineryTunnelWallRockBottomAModel_
+    public partial class CPRefineryTunnelWallRockBottomAModel_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -9,7 +9,7 @@ namespace Entities__.Surfaces__.ControlPanel__ {
     /// <summary>
     /// Model entry for the tunnel wall rock bottom A, imported at a scale of 0.01.
     /// </summary>
-    public class CPRefineryTunnelWallRockBottomAModel_ {
+    public partial class CPRefineryTunnelWallRockBottomAModel_ {
         public static System.Collections.Generic.Dictionary<string, object> GetMetadata(Engine engine) {
             System.Collections.Generic.Dictionary<string, object> value_ = new global::System.Collections.Generic.Dictionary<string, object>();
             value_.Add("Source", "Surfaces\\ControlPanel\\CPRefineryTunnelWallRockBottomA.fbx");

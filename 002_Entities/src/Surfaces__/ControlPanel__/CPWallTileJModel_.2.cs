@@ -5,7 +5,7 @@ using Microsoft.Xna.Framework.Content;
 
 namespace Entities__.Surfaces__.ControlPanel__
 {
-    public class CPWallTileJModel_
+    public partial class CPWallTileJModel_
     {
         public static Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)
         {

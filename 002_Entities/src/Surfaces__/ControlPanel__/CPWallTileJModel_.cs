@@ -14,7 +14,7 @@ namespace Entities__.Surfaces__.ControlPanel__
     /// <summary>
     /// Model entry for tile J; no prop for J appears among these files.
     /// </summary>
-    public class CPWallTileJModel_
+    public partial class CPWallTileJModel_
     {
         public static Dictionary<String, Object> GetMetadata(Engine engine)
         {

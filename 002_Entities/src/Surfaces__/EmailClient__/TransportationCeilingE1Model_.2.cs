@@ -15,7 +15,7 @@ namespace Entities__.Surfaces__.EmailClient__ {
     /// <summary>
     /// Import settings and loader for the TransportationCeilingE1 mesh.
     /// </summary>
-    public class TransportationCeilingE1Model_ {
+    public partial class TransportationCeilingE1Model_ {
 
         /// <summary>
         /// Each key is added once; Dictionary.Add throws ArgumentException if a key is repeated, so

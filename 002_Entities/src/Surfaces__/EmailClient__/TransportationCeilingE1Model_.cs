@@ -4,7 +4,7 @@ using Microsoft.Xna.Framework.Graphics;
 
 namespace Entities__.Surfaces__.EmailClient__
 {
-    public class TransportationCeilingE1Model_
+    public partial class TransportationCeilingE1Model_
     {
         public static Dictionary<string, object> GetMetadata( Engine engine )
         {

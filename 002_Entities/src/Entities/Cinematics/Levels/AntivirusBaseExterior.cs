@@ -5,9 +5,9 @@ using Microsoft.Xna.Framework;
 using Zendetix.Paragon.Graphics;
 using Zendetix.AntiVirus.Levels;
 
-namespace Entities.Cinematics.Levels
+namespace Entities__.Cinematics__.Levels__
 {
-	public class AntivirusBaseExterior
+	public partial class AntivirusBaseExterior_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

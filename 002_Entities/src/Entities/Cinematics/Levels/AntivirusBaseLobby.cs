@@ -7,8 +7,8 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
 
-namespace Entities.Cinematics.Levels {
-	public partial class AntivirusBaseLobby {
+namespace Entities__.Cinematics__.Levels__ {
+	public partial class AntivirusBaseLobby_ {
 		/// <summary>
 		/// Appends four markers in a fixed order, so they follow whatever the collection already
 		/// holds; nothing here clears it or checks for duplicate names or identifiers.

@@ -37,7 +37,7 @@ using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Triggers;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Cinematics.Levels
+namespace Entities__.Cinematics__.Levels__
 {
 	public partial class AntivirusBaseLobby_
 	{

@@ -6,7 +6,7 @@ using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Content;
 using Zendetix.AntiVirus.Levels;
 
-namespace Entities.Cinematics.Levels;
+namespace Entities__.Cinematics__.Levels__;
 
 public partial class AntivirusBaseOuttro_
 {

@@ -6,7 +6,7 @@ using Zendetix.Paragon.Graphics.Shapeshifting;
 using Zendetix.Paragon.Physics;
 using Zendetix.AntiVirus;
 
-namespace Entities.Cinematics.Levels
+namespace Entities__.Cinematics__.Levels__
 {
     public partial class AntivirusBaseOuttro_
     {

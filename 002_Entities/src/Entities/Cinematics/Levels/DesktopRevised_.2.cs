@@ -14,7 +14,7 @@ using Zendetix.Paragon.Utilities;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Cinematics.Levels
+namespace Entities__.Cinematics__.Levels__
 {
     public partial class DesktopRevised_
     {

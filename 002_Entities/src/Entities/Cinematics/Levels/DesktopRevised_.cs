@@ -3,7 +3,7 @@ using Microsoft.Xna.Framework.Graphics;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.Paragon;
 
-namespace Entities.Cinematics.Levels
+namespace Entities__.Cinematics__.Levels__
 {
 	public partial class DesktopRevised_
 	{

@@ -3,12 +3,12 @@ using Zendetix.Paragon;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Cinematics.Levels
+namespace Entities__.Cinematics__.Levels__
 {
     /// <summary>
     /// Empty type with no members; it carries no data or behaviour.
     /// </summary>
-    public class Desktop_
+    public partial class Desktop_
     {
     }
 }

@@ -20,7 +20,7 @@ using Zendetix.AntiVirus.Contraptions;
 using Zendetix.AntiVirus.Characters;
 using Zendetix.AntiVirus.Abilities;
 
-namespace Entities.Cinematics.Levels
+namespace Entities__.Cinematics__.Levels__
 {
     public partial class Desktop_
     {

@@ -1,4 +1,4 @@
-namespace Entities.Cinematics.Levels
+namespace Entities__.Cinematics__.Levels__
 {
 	using Microsoft.Xna.Framework;
 	using Zendetix.Paragon;
@@ -6,7 +6,7 @@ namespace Entities.Cinematics.Levels
 	using System;
 	using System.Runtime.CompilerServices;
 
-	public partial class OutboundOuttro
+	public partial class OutboundOuttro_
 	{
 		/// <summary>
 		/// Adds every scenery marker for this cutscene to the collection, in the order listed. Each

@@ -5,7 +5,7 @@ using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Levels;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Cinematics.Levels
+namespace Entities__.Cinematics__.Levels__
 {
 	public partial class OutboundOuttro_
 	{

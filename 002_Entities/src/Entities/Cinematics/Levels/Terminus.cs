@@ -4,9 +4,9 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Cinematics.Levels
+namespace Entities__.Cinematics__.Levels__
 {
-    public partial class Terminus
+    public partial class Terminus_
     {
         /// <summary>
         /// Fills the collection with this map's interactives. Every entity is built against the

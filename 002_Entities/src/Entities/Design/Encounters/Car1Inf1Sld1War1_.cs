@@ -29,7 +29,7 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using System.Collections.Generic;
 
-namespace Entities.Design.Encounters
+namespace Entities__.Design__.Encounters__
 {
     /// <summary>
     /// Registers this class as an encounter entity under the key "Car1-Inf1-Sld1-War1"; the key

@@ -29,7 +29,7 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using System.Collections.Generic;
 
-namespace Entities.Design.Encounters
+namespace Entities__.Design__.Encounters__
 {
     /// <summary>
     /// Registers this class under the key "Car1-War2", and that key is what the engine uses, not

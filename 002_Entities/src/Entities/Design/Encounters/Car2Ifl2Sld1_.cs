@@ -29,7 +29,7 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using System.Collections.Generic;
 
-namespace Entities.Design.Encounters
+namespace Entities__.Design__.Encounters__
 {
     /// <summary>
     /// Registers this class under the key "Car2-Ifl2-Sld1"; the spawn tags use the same short forms

@@ -29,7 +29,7 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using System.Collections.Generic;
 
-namespace Entities.Design.Encounters
+namespace Entities__.Design__.Encounters__
 {
     /// <summary>
     /// Registers this class under the key "Cdr-2"; that key is the name used in the engine.

@@ -4,12 +4,12 @@ using Zendetix.Paragon;
 using Zendetix.AntiVirus.Interactives;
 using AntiVirus = Zendetix.AntiVirus;
 
-namespace Entities.Design.Encounters
+namespace Entities__.Design__.Encounters__
 {
     /// <summary>
     /// Preset encounter with one tier of two team 0 enemies, built fresh on each GetEntity call.
     /// </summary>
-    public class War1Cdr1
+    public class War1Cdr1_
     {
         /// <summary>
         /// Returns an empty dictionary, so callers always get a new, empty metadata map.

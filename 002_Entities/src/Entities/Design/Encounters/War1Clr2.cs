@@ -4,12 +4,12 @@ using Zendetix.Paragon;
 using Zendetix.AntiVirus.Interactives;
 using AntiVirus = Zendetix.AntiVirus;
 
-namespace Entities.Design.Encounters
+namespace Entities__.Design__.Encounters__
 {
     /// <summary>
     /// Preset encounter with one tier of three team 2 enemies.
     /// </summary>
-    public class War1Clr2
+    public class War1Clr2_
     {
         /// <summary>
         /// Holds no entries; every call returns a new empty dictionary.

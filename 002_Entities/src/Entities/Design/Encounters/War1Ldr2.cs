@@ -4,13 +4,13 @@ using Zendetix.Paragon;
 using Zendetix.AntiVirus.Interactives;
 using AntiVirus = Zendetix.AntiVirus;
 
-namespace Entities.Design.Encounters
+namespace Entities__.Design__.Encounters__
 {
     /// <summary>
     /// Preset encounter with one tier of three team 2 enemies, laid out like War1Clr2 apart from
     /// the second and third enemy type.
     /// </summary>
-    public class War1Ldr2
+    public class War1Ldr2_
     {
         /// <summary>
         /// Always returns a new empty dictionary.

@@ -4,13 +4,13 @@ using Zendetix.Paragon;
 using Zendetix.AntiVirus.Interactives;
 using AntiVirus = Zendetix.AntiVirus;
 
-namespace Entities.Design.Encounters
+namespace Entities__.Design__.Encounters__
 {
     /// <summary>
     /// Preset encounter with one tier of three team 0 enemies, plus a spawned-enemies list that
     /// stays empty.
     /// </summary>
-    public class War1Obs2
+    public class War1Obs2_
     {
         /// <summary>
         /// No metadata is set, so the dictionary comes back empty.

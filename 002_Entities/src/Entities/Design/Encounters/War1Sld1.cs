@@ -4,12 +4,12 @@ using Zendetix.Paragon;
 using Zendetix.AntiVirus.Interactives;
 using AntiVirus = Zendetix.AntiVirus;
 
-namespace Entities.Design.Encounters
+namespace Entities__.Design__.Encounters__
 {
     /// <summary>
     /// Preset encounter with one tier of two team 0 enemies.
     /// </summary>
-    public class War1Sld1
+    public class War1Sld1_
     {
         /// <summary>
         /// Always returns a new, empty dictionary.

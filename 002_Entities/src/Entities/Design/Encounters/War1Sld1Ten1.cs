@@ -4,12 +4,12 @@ using Zendetix.Paragon;
 using Zendetix.AntiVirus.Interactives;
 using AntiVirus = Zendetix.AntiVirus;
 
-namespace Entities.Design.Encounters
+namespace Entities__.Design__.Encounters__
 {
     /// <summary>
     /// Preset encounter with one tier of three team 0 enemies.
     /// </summary>
-    public class War1Sld1Ten1
+    public class War1Sld1Ten1_
     {
         /// <summary>
         /// No metadata entries are added.

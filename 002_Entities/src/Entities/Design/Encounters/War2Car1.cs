@@ -4,12 +4,12 @@ using Zendetix.Paragon;
 using Zendetix.AntiVirus.Interactives;
 using AntiVirus = Zendetix.AntiVirus;
 
-namespace Entities.Design.Encounters
+namespace Entities__.Design__.Encounters__
 {
     /// <summary>
     /// Preset encounter with one tier of three team 2 enemies.
     /// </summary>
-    public class War2Car1
+    public class War2Car1_
     {
         /// <summary>
         /// Always returns a new empty dictionary.

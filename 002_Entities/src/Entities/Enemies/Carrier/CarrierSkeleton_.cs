@@ -4,7 +4,7 @@ using Zendetix.Paragon;
 
 
 #pragma warning disable 1591
-namespace Entities.Enemies.Carrier
+namespace Entities__.Enemies__.Carrier__
 {
     /// <summary>
     /// Loads the carrier skeleton from compiled content. The metadata records how that content is

@@ -4,7 +4,7 @@ using Zendetix.Paragon;
 
 
 #pragma warning disable 1591
-namespace Entities.Enemies.Carrier
+namespace Entities__.Enemies__.Carrier__
 {
     /// <summary>
     /// Builds the textured carrier material that CarrierProp resolves under

@@ -4,7 +4,7 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Light=Zendetix.Paragon.Graphics.Light;
 
-namespace Entities.Enemies.Citizens
+namespace Entities__.Enemies__.Citizens__
 {
 	public class WelderModel_
 	{

@@ -8,7 +8,7 @@ using Zendetix.Paragon.Graphics;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Effects;
 
-namespace Entities.Enemies.Infiltrator
+namespace Entities__.Enemies__.Infiltrator__
 {
 	/// <summary>
 	/// Cloaking ranged behaviour built from three decision nodes: perfectly cloaked evasion,

@@ -8,7 +8,7 @@ using Zendetix.Paragon.Graphics;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Effects;
 
-namespace Entities.Enemies.Leech
+namespace Entities__.Enemies__.Leech__
 {
 	/// <summary>
 	/// Wall-crawling melee behaviour with five nodes: follow, leap, attack, search and return to

@@ -7,7 +7,7 @@ using Zendetix.Paragon.Graphics;
 using Zendetix.AntiVirus.Effects;
 using Zendetix.AntiVirus.Enemies;
 
-namespace Entities.Enemies.Leech
+namespace Entities__.Enemies__.Leech__
 {
 	public class Enemy_
 	{

@@ -1,4 +1,4 @@
-namespace Entities.Enemies.Turrets
+namespace Entities__.Enemies__.Turrets__
 {
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
@@ -10,7 +10,7 @@ namespace Entities.Enemies.Turrets
     /// Content definition for the wall-mounted turret prop: scene metadata plus the lights and
     /// materials attached when the prop is built.
     /// </summary>
-    public class TurretWallMountedProp
+    public class TurretWallMountedProp_
     {
         /// <summary>
         /// Scene settings read alongside the prop: sun on, a neutral grey direct light and a warm

@@ -1,4 +1,4 @@
-namespace Entities.Enemies.Turrets
+namespace Entities__.Enemies__.Turrets__
 {
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
@@ -7,7 +7,7 @@ namespace Entities.Enemies.Turrets
     /// <summary>
     /// Content definition for the turret skeleton, loaded through the XNA content pipeline.
     /// </summary>
-    public class TurretWallMountedSkeleton
+    public class TurretWallMountedSkeleton_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

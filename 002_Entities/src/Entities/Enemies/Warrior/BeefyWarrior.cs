@@ -1,4 +1,4 @@
-namespace Entities.Enemies.Warrior
+namespace Entities__.Enemies__.Warrior__
 {
     using Zendetix.AntiVirus.Effects;
     using Zendetix.AntiVirus.Enemies;
@@ -11,7 +11,7 @@ namespace Entities.Enemies.Warrior
     /// Content definition for the "Slasher" enemy: stats, prop, death effect, behavior and two
     /// weapons.
     /// </summary>
-    public class BeefyWarrior
+    public class BeefyWarrior_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -1,4 +1,4 @@
-namespace Entities.Enemies.Warrior
+namespace Entities__.Enemies__.Warrior__
 {
     using Zendetix.AntiVirus.Effects;
     using Zendetix.AntiVirus.Enemies;
@@ -12,7 +12,7 @@ namespace Entities.Enemies.Warrior
     /// Decision-based AI shared by the warrior enemies: three decisions (close attack, ranged,
     /// lunge), two goals and the sensing and movement equipment.
     /// </summary>
-    public class Behavior
+    public class Behavior_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -1,4 +1,4 @@
-namespace Entities.Enemies.Warrior
+namespace Entities__.Enemies__.Warrior__
 {
     using Zendetix.AntiVirus.Effects;
     using Zendetix.AntiVirus.Enemies;
@@ -11,7 +11,7 @@ namespace Entities.Enemies.Warrior
     /// Content definition for the "Reaper" enemy: stats, animation bindings and a missile and melee
     /// weapon.
     /// </summary>
-    public class Bruiser
+    public class Bruiser_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

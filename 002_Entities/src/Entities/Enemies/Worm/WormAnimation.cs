@@ -2,9 +2,9 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using System.Collections.Generic;
 
-namespace Entities.Enemies.Worm
+namespace Entities__.Enemies__.Worm__
 {
-    public partial class WormAnimation
+    public partial class WormAnimation_
     {
         /// <summary>
         /// Metadata holds editor-facing properties; "Prop" names the prop entity that owns this

@@ -1,9 +1,9 @@
 using Microsoft.Xna.Framework.Graphics;
 using System.Collections.Generic;
 
-namespace Entities.Enemies.Worm
+namespace Entities__.Enemies__.Worm__
 {
-    public partial class WormModel
+    public partial class WormModel_
     {
         /// <summary>
         /// Scale 0.01 must stay equal to the skeleton's scale, because both import the same

@@ -3,9 +3,9 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using System.Collections.Generic;
 
-namespace Entities.Enemies.Worm
+namespace Entities__.Enemies__.Worm__
 {
-    public partial class WormProp
+    public partial class WormProp_
     {
         /// <summary>
         /// The sun colours are byte RGBA values, so 128 is about half intensity.

@@ -1,9 +1,9 @@
 using Zendetix.Paragon.Graphics;
 using System.Collections.Generic;
 
-namespace Entities.Enemies.Worm
+namespace Entities__.Enemies__.Worm__
 {
-    public partial class WormSkeleton
+    public partial class WormSkeleton_
     {
         /// <summary>
         /// Scale must match WormModel's 0.01, since both read the same source file.

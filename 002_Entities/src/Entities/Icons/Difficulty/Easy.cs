@@ -1,9 +1,9 @@
 using Microsoft.Xna.Framework.Graphics;
 using System.Collections.Generic;
 
-namespace Entities.Icons.Difficulty
+namespace Entities__.Icons__.Difficulty__
 {
-    public partial class Easy
+    public partial class Easy_
     {
         /// <summary>
         /// All four channel sources point at the same file and map each channel to itself, so the

@@ -1,9 +1,9 @@
 using Microsoft.Xna.Framework.Graphics;
 using System.Collections.Generic;
 
-namespace Entities.Icons.Difficulty
+namespace Entities__.Icons__.Difficulty__
 {
-    public partial class Hard
+    public partial class Hard_
     {
         /// <summary>
         /// Each channel is copied from the same channel of Hard.png, so the source image passes

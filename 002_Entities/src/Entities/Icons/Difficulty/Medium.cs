@@ -1,9 +1,9 @@
 using Microsoft.Xna.Framework.Graphics;
 using System.Collections.Generic;
 
-namespace Entities.Icons.Difficulty
+namespace Entities__.Icons__.Difficulty__
 {
-    public partial class Medium
+    public partial class Medium_
     {
         /// <summary>
         /// The source file is Normal.png while the class and asset are named Medium, so renaming

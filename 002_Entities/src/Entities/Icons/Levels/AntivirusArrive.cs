@@ -1,9 +1,9 @@
 using Microsoft.Xna.Framework.Graphics;
 using System.Collections.Generic;
 
-namespace Entities.Icons.Levels
+namespace Entities__.Icons__.Levels__
 {
-    public partial class AntivirusArrive
+    public partial class AntivirusArrive_
     {
         /// <summary>
         /// Unlike the difficulty icons, mipmaps are off here, and each channel maps to itself with

@@ -1,9 +1,9 @@
 using Microsoft.Xna.Framework.Graphics;
 using System.Collections.Generic;
 
-namespace Entities.Icons.Levels
+namespace Entities__.Icons__.Levels__
 {
-    public partial class AntivirusInvasion
+    public partial class AntivirusInvasion_
     {
         /// <summary>
         /// The channels pass through unchanged from the same file, with premultiplied alpha and no

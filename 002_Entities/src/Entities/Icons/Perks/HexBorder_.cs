@@ -5,7 +5,7 @@ using Zendetix.Paragon.UserInterface;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Icons.Perks
+namespace Entities__.Icons__.Perks__
 {
     /// <summary>
     /// Frame style for plain perk slots, built from the HexIdle and HexHighlighted textures, with

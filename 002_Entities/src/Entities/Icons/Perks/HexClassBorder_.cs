@@ -5,7 +5,7 @@ using Zendetix.Paragon.UserInterface;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Icons.Perks
+namespace Entities__.Icons__.Perks__
 {
     /// <summary>
     /// Like HexBorder, but a pressed slot shows the equipped idle image, which lets a class slot

@@ -4,7 +4,7 @@ using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Icons.Perks
+namespace Entities__.Icons__.Perks__
 {
     /// <summary>
     /// Highlighted hex image, used by HexBorder and HexClassBorder and as both states of

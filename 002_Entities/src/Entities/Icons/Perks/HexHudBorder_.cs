@@ -5,7 +5,7 @@ using Zendetix.Paragon.UserInterface;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Icons.Perks
+namespace Entities__.Icons__.Perks__
 {
     /// <summary>
     /// Frame for the heads-up display, where Idle and Highlighted are the same texture so the frame

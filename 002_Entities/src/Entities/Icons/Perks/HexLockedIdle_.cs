@@ -4,7 +4,7 @@ using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Icons.Perks
+namespace Entities__.Icons__.Perks__
 {
     /// <summary>
     /// Locked hex image, the Idle of HexLockedBorder and the Disabled image of HexHudBorder.

@@ -8,7 +8,7 @@ using Microsoft.Xna.Framework.Graphics;
 
 
 
-namespace Entities.Levels.Art
+namespace Entities__.Levels__.Art__
 {
     public partial class AntiVirusBaseLaboratory_ 
     {

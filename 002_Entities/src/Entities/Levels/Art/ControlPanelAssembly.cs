@@ -1,4 +1,4 @@
-namespace Entities.Levels.Art
+namespace Entities__.Levels__.Art__
 {
   using Zendetix.AntiVirus.Interactives;
   using Zendetix.AntiVirus.Levels;
@@ -9,7 +9,7 @@ namespace Entities.Levels.Art
   using System.Collections.Generic;
 
 
-  public class ControlPanelAssembly
+  public class ControlPanelAssembly_
   {
 
     /// <summary>

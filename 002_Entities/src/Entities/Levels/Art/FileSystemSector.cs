@@ -8,9 +8,9 @@ using Zendetix.AntiVirus.Triggers;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Levels.Art
+namespace Entities__.Levels__.Art__
 {
-    public class FileSystemSector
+    public class FileSystemSector_
     {
         /// <summary>
         /// Always returns a new, empty dictionary, so this level supplies no metadata entries. Each

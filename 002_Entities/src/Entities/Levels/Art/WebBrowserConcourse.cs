@@ -2,9 +2,9 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Levels.Art
+namespace Entities__.Levels__.Art__
 {
-	public partial class WebBrowserConcourse
+	public partial class WebBrowserConcourse_
 	{
 		/// <summary>
 		/// Unit quaternion (x, y, z, w) for a 90° turn about the Y axis. For an angle a about Y it

@@ -11,7 +11,7 @@ using Microsoft.Xna.Framework.Media;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Levels;
 
-namespace Entities.Levels.Art
+namespace Entities__.Levels__.Art__
 {
 	public partial class WebBrowserConcourse_
 	{

@@ -6,7 +6,7 @@ using Zendetix.AntiVirus.Triggers;
 
 using Zendetix.AntiVirus.Interactives;
 
-namespace Entities.Levels.Challenge
+namespace Entities__.Levels__.Challenge__
 {
 	public partial class BlockedTubes_
 	{

@@ -4,9 +4,9 @@ using Zendetix.AntiVirus.Player;
 using Zendetix.AntiVirus.Triggers;
 using Zendetix.Paragon;
 
-namespace Entities.Levels.Challenge
+namespace Entities__.Levels__.Challenge__
 {
-    public partial class BlockedTubes
+    public partial class BlockedTubes_
     {
         /// <summary>
         /// Builds the opening operations of the wave whose warning reads "Wave 5": each method's

@@ -9,9 +9,9 @@ using Microsoft.Xna.Framework;
 using System;
 using System.Collections.Generic;
 
-namespace Entities.Levels.Deprecated
+namespace Entities__.Levels__.Deprecated__
 {
-    public class Archive
+    public class Archive_
     {
         /// <summary>
         /// Returns a new, empty dictionary on every call, so callers may add to it without

@@ -4,9 +4,9 @@ using Zendetix.Paragon.Content;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Triggers;
 
-namespace Entities.Levels.Deprecated
+namespace Entities__.Levels__.Deprecated__
 {
-	public partial class Assembly
+	public partial class Assembly_
 	{
 		/// <summary>
 		/// Registers two triggers that together cycle the "Chamber 1" door and "Field 1" on a fixed

@@ -8,13 +8,13 @@ using Zendetix.AntiVirus.Interactives;
 using Zendetix.Paragon.Paths;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Levels.Deprecated
+namespace Entities__.Levels__.Deprecated__
 {
 	/// <summary>
 	/// Second retired level. It is a single room with cargo containers, doors, one spark emitter
 	/// and no triggers or labels.
 	/// </summary>
-	public class CargoDistribution
+	public class CargoDistribution_
 	{
 		/// <summary>
 		/// Metadata for this level is always an empty dictionary.

@@ -7,9 +7,9 @@ using Microsoft.Xna.Framework;
 using System;
 using System.Collections.Generic;
 
-namespace Entities.Levels.Deprecated
+namespace Entities__.Levels__.Deprecated__
 {
-    public class CellBlockA
+    public class CellBlockA_
     {
         /// <summary>
         /// This level has no metadata. A new, empty dictionary is returned on every call.

@@ -18,9 +18,9 @@ using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Enemies;
 
-namespace Entities.Levels.Deprecated
+namespace Entities__.Levels__.Deprecated__
 {
-	public class Inbox_01
+	public class Inbox_01_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

@@ -9,9 +9,9 @@ using Zendetix.Paragon.Graphics;
 
 using Microsoft.Xna.Framework;
 
-namespace Entities.Levels.Deprecated
+namespace Entities__.Levels__.Deprecated__
 {
-	public class Inbox_02
+	public class Inbox_02_
 	{
 		/// <summary>
 		/// Returns an empty dictionary, so this level supplies no metadata entries. A new instance

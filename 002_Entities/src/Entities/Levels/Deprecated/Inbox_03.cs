@@ -10,10 +10,10 @@ using Zendetix.AntiVirus.Interactives;
 
 using Color = Microsoft.Xna.Framework.Color;
 
-namespace Entities.Levels.Deprecated
+namespace Entities__.Levels__.Deprecated__
 {
     ///<summary>A Level entity.</summary>
-    public class Inbox_03
+    public class Inbox_03_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

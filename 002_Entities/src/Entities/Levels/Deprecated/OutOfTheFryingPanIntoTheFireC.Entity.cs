@@ -8,9 +8,9 @@ using Zendetix.AntiVirus.Triggers;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Levels.Deprecated
+namespace Entities__.Levels__.Deprecated__
 {
-    public class OutOfTheFryingPanIntoTheFireC
+    public class OutOfTheFryingPanIntoTheFireC_
     {
         /// <summary>
         /// Returns a new, empty dictionary on every call. This level supplies no metadata.

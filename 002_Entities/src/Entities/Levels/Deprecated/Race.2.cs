@@ -20,9 +20,9 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Levels.Deprecated
+namespace Entities__.Levels__.Deprecated__
 {
-    public partial class Race
+    public partial class Race_
     {
         /// <summary>
         /// Adds every interactive in this level to the collection, in the order written here. Each

@@ -5,9 +5,9 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Levels.Deprecated
+namespace Entities__.Levels__.Deprecated__
 {
-    public partial class Race
+    public partial class Race_
     {
         /// <summary>
         /// Adds every piece of the race level to collection, in a fixed order. Each piece's

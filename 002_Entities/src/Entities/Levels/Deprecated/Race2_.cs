@@ -21,7 +21,7 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Levels.Deprecated
+namespace Entities__.Levels__.Deprecated__
 {
         public partial class Race2_
         {

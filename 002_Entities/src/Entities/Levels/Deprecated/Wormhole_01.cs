@@ -2,9 +2,9 @@ using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Levels.Deprecated
+namespace Entities__.Levels__.Deprecated__
 {
-    public partial class Wormhole_01
+    public partial class Wormhole_01_
     {
 
         /// <summary>

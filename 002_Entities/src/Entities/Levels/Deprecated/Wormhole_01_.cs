@@ -6,13 +6,13 @@ using Zendetix.Paragon.Graphics;
 using Entities.Props;
 using Entities.Surfaces;
 
-namespace Entities.Levels.Deprecated
+namespace Entities__.Levels__.Deprecated__
 {
     /// <summary>
     /// Holds static level data only. There are no instance members, and its single populator is
     /// called through the class.
     /// </summary>
-    public class Wormhole_01_
+    public partial class Wormhole_01_
     {
         #region Entity Populators
 

@@ -1,11 +1,11 @@
-namespace Entities.Levels.Multiplayer
+namespace Entities__.Levels__.Multiplayer__
 {
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Graphics;
 
-    public partial class DMCathedralNarthex
+    public partial class DMCathedralNarthex_
     {
         /// <summary>
         /// invoked when the level instance is being created. the purpose of this method is to load the light entities into the level

@@ -1,4 +1,4 @@
-namespace Entities.Levels.Multiplayer
+namespace Entities__.Levels__.Multiplayer__
 {
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;

@@ -1,4 +1,4 @@
-namespace Entities.Levels.Multiplayer
+namespace Entities__.Levels__.Multiplayer__
 {
     using Zendetix.AntiVirus;
     using Zendetix.AntiVirus.Gameplay;
@@ -6,7 +6,7 @@ namespace Entities.Levels.Multiplayer
     using Zendetix.Paragon.Graphics;
     using System.Collections.Generic;
 
-    public class DomTrilobyte_
+    public partial class DomTrilobyte_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -6,9 +6,9 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Levels.Multiplayer
+namespace Entities__.Levels__.Multiplayer__
 {
-    public partial class FfaElysium
+    public partial class FfaElysium_
     {
         /// <summary>
         /// Builds the free-for-all arena: sets scalar settings first, then fills the cell, prop,

@@ -6,10 +6,10 @@ using Zendetix.Paragon.Controller;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Levels.PAXDev
+namespace Entities__.Levels__.PAXDev__
 {
     /// <summary> A level containing test objects. </summary>
-    public partial class PAXDevExampleLevel
+    public partial class PAXDevExampleLevel_
     {
         #region Methods
 

@@ -18,7 +18,7 @@ using Teams = Zendetix.AntiVirus.Interactives.Teams;
 using EnemySpawn = Zendetix.AntiVirus.Enemies.EnemySpawn;
 using SpawnOffset = Zendetix.AntiVirus.Interactives.SpawnOffset;
 
-namespace Entities.Levels.PAXDev
+namespace Entities__.Levels__.PAXDev__
 {
     //Performing codegen for type 'Entities.Levels.PAXDev.PAXDevExampleLevel' 
 //Performing codegen for type 'Zendetix.Paragon.ExtendedList`1[[Zendetix.AntiVirus.Interactives.CreepGrowthInteractive, Zendetix.AntiVirus, Version=1.0.5257.0, Culture=neutral, PublicKeyToken=null]]' 

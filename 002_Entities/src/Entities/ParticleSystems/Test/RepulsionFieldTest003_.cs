@@ -12,7 +12,7 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Graphics.PackedVector;
 using Zendetix.Paragon.Multiplayer;
 
-namespace Entities.ParticleSystems.Test
+namespace Entities__.ParticleSystems__.Test__
 {
     /// <summary>
     /// Preset for the first repulsion-field variant. It has five emitters, added in this order:

@@ -12,7 +12,7 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Graphics.PackedVector;
 using Zendetix.Paragon.Multiplayer;
 
-namespace Entities.ParticleSystems.Test
+namespace Entities__.ParticleSystems__.Test__
 {
     /// <summary>
     /// Preset for the second variant. It has six emitters in this order: electron4, light3, aura3,

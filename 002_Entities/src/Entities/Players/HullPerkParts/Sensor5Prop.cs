@@ -1,4 +1,4 @@
-namespace Entities.Players.HullPerkParts
+namespace Entities__.Players__.HullPerkParts__
 {
     #region Entity Class
 	
@@ -6,7 +6,7 @@ namespace Entities.Players.HullPerkParts
 	/// Display prop for the Sensor5 model: four material slots over one shared base material, no
 	/// collision shape and no animation.
 	/// </summary>
-	public class Sensor5Prop
+	public class Sensor5Prop_
 	{
         /// <summary>
         /// Gets a Dictionary storing this entity's metadata.

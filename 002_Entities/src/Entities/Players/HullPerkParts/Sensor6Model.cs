@@ -1,11 +1,11 @@
-namespace Entities.Players.HullPerkParts
+namespace Entities__.Players__.HullPerkParts__
 {
     #region Entity Class
 	
 	/// <summary>
 	/// Import settings for the Sensor6 mesh and a loader for the built asset.
 	/// </summary>
-	public class Sensor6Model
+	public class Sensor6Model_
 	{
         /// <summary>
         /// Gets a Dictionary storing this entity's metadata.

@@ -1,11 +1,11 @@
-namespace Entities.Players.HullPerkParts
+namespace Entities__.Players__.HullPerkParts__
 {
     #region Entity Class
 	
 	/// <summary>
 	/// Display prop for the Sensor6 model, set up the same way as the Sensor5 prop.
 	/// </summary>
-	public class Sensor6Prop
+	public class Sensor6Prop_
 	{
         /// <summary>
         /// Gets a Dictionary storing this entity's metadata.

@@ -1,11 +1,11 @@
-namespace Entities.Players.HullTest
+namespace Entities__.Players__.HullTest__
 {
     #region Entity Class
 	
 	/// <summary>
 	/// Import settings and loader for the perk test version of the basic hull.
 	/// </summary>
-	public class AvatarBasicPERKTEST
+	public class AvatarBasicPERKTEST_
 	{
         /// <summary>
         /// Gets a Dictionary storing this entity's metadata.

@@ -1,11 +1,11 @@
-namespace Entities.Players.HullTest
+namespace Entities__.Players__.HullTest__
 {
     #region Entity Class
 	
 	/// <summary>
 	/// Import settings and loader for the strength test hull.
 	/// </summary>
-	public class AvatarStr
+	public class AvatarStr_
 	{
         /// <summary>
         /// Gets a Dictionary storing this entity's metadata.

@@ -1,4 +1,4 @@
-namespace Entities.Players.HullTest
+namespace Entities__.Players__.HullTest__
 {
     #region Entity Class
 	
@@ -6,7 +6,7 @@ namespace Entities.Players.HullTest
 	/// Posed agility hull prop with a collision shape, one light, a trail effect and one emissive
 	/// material.
 	/// </summary>
-	public class HullPoseTest1
+	public class HullPoseTest1_
 	{
         /// <summary>
         /// Gets a Dictionary storing this entity's metadata.

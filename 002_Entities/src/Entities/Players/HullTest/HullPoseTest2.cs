@@ -1,11 +1,11 @@
-namespace Entities.Players.HullTest
+namespace Entities__.Players__.HullTest__
 {
     #region Entity Class
 	
 	/// <summary>
 	/// Same setup as HullPoseTest1, including the same light and particle identifiers.
 	/// </summary>
-	public class HullPoseTest2
+	public class HullPoseTest2_
 	{
         /// <summary>
         /// Gets a Dictionary storing this entity's metadata.

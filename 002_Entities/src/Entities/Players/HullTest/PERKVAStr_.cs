@@ -1,4 +1,4 @@
-namespace Entities.Players.HullTest {
+namespace Entities__.Players__.HullTest__ {
 
     using Entities.Parts.PartsVirus;
 	using Entities.Particle_Systems.Sparks;

@@ -1,4 +1,4 @@
-namespace Entities.Players.HullTest
+namespace Entities__.Players__.HullTest__
 {
 	using System.Collections.Generic;
 	using Zendetix.Paragon;

@@ -1,4 +1,4 @@
-namespace Entities.Players.HullTest {
+namespace Entities__.Players__.HullTest__ {
 
     using Entities.Players.Campaign;
 	using Entities.Players.Avatar;

@@ -7,7 +7,7 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using System.Collections.Generic;
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Builds the pipe 4-way split prop, which, unlike the 3-way split, also carries one light

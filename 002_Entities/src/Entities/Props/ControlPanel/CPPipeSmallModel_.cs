@@ -7,7 +7,7 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using System.Collections.Generic;
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Describes how the small pipe mesh is imported and loads the built asset.

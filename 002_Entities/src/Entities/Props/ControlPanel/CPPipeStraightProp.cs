@@ -6,13 +6,13 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Scenery prop for a straight pipe piece; it is resolved by name through the engine and has no
     /// collision model or animation.
     /// </summary>
-    public class CPPipeStraightProp
+    public class CPPipeStraightProp_
     {
         /// <summary>
         /// Sun settings are stored as Color values; the ambient term (76, 51, 26) is warm and much

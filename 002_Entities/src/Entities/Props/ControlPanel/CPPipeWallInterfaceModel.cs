@@ -2,13 +2,13 @@ using System.Collections.Generic;
 
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Import settings for the wall interface pipe mesh; the scale of 0.01 shrinks the source by a
     /// factor of 100, so 250 source units become 2.5.
     /// </summary>
-    public class CPPipeWallInterfaceModel
+    public class CPPipeWallInterfaceModel_
     {
         public static Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)
         {

@@ -7,12 +7,12 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Wall interface prop that adds a steam particle emitter on top of its model and materials.
     /// </summary>
-    public class CPPipeWallInterfaceProp
+    public class CPPipeWallInterfaceProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

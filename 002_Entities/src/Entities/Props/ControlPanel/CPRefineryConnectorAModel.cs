@@ -2,12 +2,12 @@ using System.Collections.Generic;
 
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Import settings for connector A; a 0.01 scale means 100 source units come out as 1 unit.
     /// </summary>
-    public class CPRefineryConnectorAModel
+    public class CPRefineryConnectorAModel_
     {
         public static Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)
         {

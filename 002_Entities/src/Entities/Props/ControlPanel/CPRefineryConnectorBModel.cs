@@ -2,12 +2,12 @@ using System.Collections.Generic;
 
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Import settings for connector B; a 0.01 scale means 100 source units come out as 1 unit.
     /// </summary>
-    public class CPRefineryConnectorBModel
+    public class CPRefineryConnectorBModel_
     {
         public static Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)
         {

@@ -6,12 +6,12 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Connector B prop; static and mapped inside like the other control panel pieces.
     /// </summary>
-    public class CPRefineryConnectorBProp
+    public class CPRefineryConnectorBProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

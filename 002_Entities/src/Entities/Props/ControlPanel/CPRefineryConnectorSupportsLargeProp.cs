@@ -6,13 +6,13 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Large support frame that reuses the single supports model and then places eight copies of
     /// the small supports prop around it.
     /// </summary>
-    public class CPRefineryConnectorSupportsLargeProp
+    public class CPRefineryConnectorSupportsLargeProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -2,13 +2,13 @@ using System.Collections.Generic;
 
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Import settings for the supports mesh shared by the large and small supports props; the
     /// scale of 0.01 turns 100 source units into 1.
     /// </summary>
-    public class CPRefineryConnectorSupportsModel
+    public class CPRefineryConnectorSupportsModel_
     {
         public static Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)
         {

@@ -6,13 +6,13 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Small support piece, also placed eight times as sub-props of the large supports prop, so
     /// changes here show in both.
     /// </summary>
-    public class CPRefineryConnectorSupportsProp
+    public class CPRefineryConnectorSupportsProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -2,12 +2,12 @@ using System.Collections.Generic;
 
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Import settings for holding tank A; the scale of 0.01 turns 100 source units into 1.
     /// </summary>
-    public class CPRefineryHoldingTankAModel
+    public class CPRefineryHoldingTankAModel_
     {
         public static Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)
         {

@@ -6,12 +6,12 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Holding tank prop with a looping sound source as well as materials.
     /// </summary>
-    public class CPRefineryHoldingTankAProp
+    public class CPRefineryHoldingTankAProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -9,13 +9,13 @@ using Zendetix.Paragon.Graphics;
 
 #pragma warning disable 1591
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Builds the prop definition for the small refinery pipes: scene metadata, an ordered material
     /// list and a prop that draws with light-prepass mapping.
     /// </summary>
-    public class CPRefineryPipesSmallBProp
+    public class CPRefineryPipesSmallBProp_
     {
         public static Dictionary<System.String, System.Object> GetMetadata(Zendetix.Paragon.Engine engine)
         {

@@ -9,13 +9,13 @@ using Zendetix.Paragon.Graphics;
 
 #pragma warning disable 1591
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Import settings for the apparatus mesh, used when building content, plus a loader for the
     /// built asset.
     /// </summary>
-    public class FidelityInspectionApparatusModel
+    public class FidelityInspectionApparatusModel_
     {
         public static Dictionary<System.String, System.Object> GetMetadata(Zendetix.Paragon.Engine engine)
         {

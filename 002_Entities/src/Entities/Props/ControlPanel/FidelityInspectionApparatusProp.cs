@@ -9,13 +9,13 @@ using Zendetix.Paragon.Graphics;
 
 #pragma warning disable 1591
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Apparatus prop: two mirrored blue light markers and four material slots, drawn with
     /// light-prepass mapping.
     /// </summary>
-    public class FidelityInspectionApparatusProp
+    public class FidelityInspectionApparatusProp_
     {
         public static Dictionary<System.String, System.Object> GetMetadata(Zendetix.Paragon.Engine engine)
         {

@@ -9,12 +9,12 @@ using Zendetix.Paragon.Graphics;
 
 #pragma warning disable 1591
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Import settings for the bar light mesh, scaled like the other control-panel models.
     /// </summary>
-    public class FidelityInspectionBarLightModel
+    public class FidelityInspectionBarLightModel_
     {
         public static Dictionary<System.String, System.Object> GetMetadata(Zendetix.Paragon.Engine engine)
         {

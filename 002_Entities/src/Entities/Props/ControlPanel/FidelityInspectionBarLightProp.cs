@@ -9,13 +9,13 @@ using Zendetix.Paragon.Graphics;
 
 #pragma warning disable 1591
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Bar light prop: a pair of blue markers on either side and four material slots, baked into a
     /// lightmap.
     /// </summary>
-    public class FidelityInspectionBarLightProp
+    public class FidelityInspectionBarLightProp_
     {
         public static Dictionary<System.String, System.Object> GetMetadata(Zendetix.Paragon.Engine engine)
         {

@@ -9,12 +9,12 @@ using Zendetix.Paragon.Graphics;
 
 #pragma warning disable 1591
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Conveyor belt prop with a single material slot and default mapping.
     /// </summary>
-    public class FidelityInspectionConveyorBeltProp
+    public class FidelityInspectionConveyorBeltProp_
     {
         public static Dictionary<System.String, System.Object> GetMetadata(Zendetix.Paragon.Engine engine)
         {

@@ -9,12 +9,12 @@ using Zendetix.Paragon.Graphics;
 
 #pragma warning disable 1591
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Scanner prop: one bright overhead light and four material slots, baked into a lightmap.
     /// </summary>
-    public class FidelityInspectionHorizontalScannerProp
+    public class FidelityInspectionHorizontalScannerProp_
     {
         public static Dictionary<System.String, System.Object> GetMetadata(Zendetix.Paragon.Engine engine)
         {

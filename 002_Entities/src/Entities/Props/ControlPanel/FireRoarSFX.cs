@@ -9,12 +9,12 @@ using Zendetix.Paragon.Graphics;
 
 #pragma warning disable 1591
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Sound-only prop: no model, just one cue marker at its origin.
     /// </summary>
-    public class FireRoarSFX
+    public class FireRoarSFX_
     {
         public static Dictionary<System.String, System.Object> GetMetadata(Zendetix.Paragon.Engine engine)
         {

@@ -9,13 +9,13 @@ using Zendetix.Paragon.Graphics;
 
 #pragma warning disable 1591
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Import settings for the lattice mesh; the keys are in a different order than in the other
     /// model files, which has no effect on a dictionary lookup.
     /// </summary>
-    public class LatticeModel
+    public class LatticeModel_
     {
         public static Dictionary<System.String, System.Object> GetMetadata(Zendetix.Paragon.Engine engine)
         {

@@ -9,12 +9,12 @@ using Zendetix.Paragon.Graphics;
 
 #pragma warning disable 1591
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
     /// <summary>
     /// Lattice prop: two material slots and light-prepass mapping, with sight allowed.
     /// </summary>
-    public class LatticeProp
+    public class LatticeProp_
     {
         public static Dictionary<System.String, System.Object> GetMetadata(Zendetix.Paragon.Engine engine)
         {

@@ -12,9 +12,9 @@ using System;
 using System.Collections.Generic;
 
 
-namespace Entities.Props.ControlPanel
+namespace Entities__.Props__.ControlPanel__
 {
-    public partial class ViralStructureProp
+    public partial class ViralStructureProp_
 	{
 		/// <summary>
 		/// Supplies the lighting keys the engine reads for this prop: the sun is on, with a neutral

@@ -7,9 +7,9 @@ using System;
 using System.Collections.Generic;
 
 
-namespace Entities.Props.Crates
+namespace Entities__.Props__.Crates__
 {
-	public partial class CargoBox
+	public partial class CargoBox_
 	{
 		/// <summary>
 		/// Returns an empty dictionary, so the engine gets no lighting keys for this crate.

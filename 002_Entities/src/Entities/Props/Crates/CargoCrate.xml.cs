@@ -7,9 +7,9 @@ using System;
 using System.Collections.Generic;
 
 
-namespace Entities.Props.Crates
+namespace Entities__.Props__.Crates__
 {
-	public partial class CargoCrate
+	public partial class CargoCrate_
 	{
 		/// <summary>
 		/// Returns an empty dictionary; no lighting keys are given.

@@ -9,9 +9,9 @@ using System;
 using System.Collections.Generic;
 
 
-namespace Entities.Props.Crates
+namespace Entities__.Props__.Crates__
 {
-	public partial class PackageB
+	public partial class PackageB_
 	{
 		/// <summary>
 		/// Returns an empty dictionary; no lighting keys are given.

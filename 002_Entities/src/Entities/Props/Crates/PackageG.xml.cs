@@ -9,9 +9,9 @@ using System;
 using System.Collections.Generic;
 
 
-namespace Entities.Props.Crates
+namespace Entities__.Props__.Crates__
 {
-	public partial class PackageG
+	public partial class PackageG_
 	{
 		/// <summary>
 		/// Returns an empty dictionary; no lighting keys are given.

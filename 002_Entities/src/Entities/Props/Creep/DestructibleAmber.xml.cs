@@ -12,9 +12,9 @@ using System;
 using System.Collections.Generic;
 
 
-namespace Entities.Props.Creep
+namespace Entities__.Props__.Creep__
 {
-	public partial class DestructableAmber
+	public partial class DestructableAmber_
 	{
 		/// <summary>
 		/// The same lighting keys and colours as the control panel structure, so both props are lit

@@ -1,4 +1,4 @@
-namespace Entities.Props.Desktop
+namespace Entities__.Props__.Desktop__
 {
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
@@ -10,7 +10,7 @@ namespace Entities.Props.Desktop
     /// used internally by the engine for loading and shouldn't
     /// be used directly.
     /// </summary>
-    public class ScreenModel
+    public class ScreenModel_
     {
         /// <summary>
         /// Gets metadata for the `ScreenModel` Prop.

@@ -1,4 +1,4 @@
-namespace Entities.Props.Desktop
+namespace Entities__.Props__.Desktop__
 {
     using Microsoft.Xna.Framework;
     using Zendetix.Paragon;
@@ -11,7 +11,7 @@ namespace Entities.Props.Desktop
     /// used internally by the engine for loading and shouldn't
     /// be used directly.
     /// </summary>
-    public class StylizedCloudsProp
+    public class StylizedCloudsProp_
     {
         /// <summary>
         /// Gets metadata for the `StylizedCloudsProp` Prop.

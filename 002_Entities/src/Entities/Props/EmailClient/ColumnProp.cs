@@ -1,4 +1,4 @@
-namespace Entities.Props.EmailClient
+namespace Entities__.Props__.EmailClient__
 {
     using Microsoft.Xna.Framework;
     using Zendetix.Paragon;
@@ -11,7 +11,7 @@ namespace Entities.Props.EmailClient
     /// used internally by the engine for loading and shouldn't
     /// be used directly.
     /// </summary>
-    public class ColumnProp
+    public class ColumnProp_
     {
         /// <summary>
         /// Gets metadata for the `ColumnProp` Prop.

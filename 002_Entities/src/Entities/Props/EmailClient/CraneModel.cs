@@ -1,4 +1,4 @@
-namespace Entities.Props.EmailClient
+namespace Entities__.Props__.EmailClient__
 {
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
@@ -10,7 +10,7 @@ namespace Entities.Props.EmailClient
     /// used internally by the engine for loading and shouldn't
     /// be used directly.
     /// </summary>
-    public class CraneModel
+    public class CraneModel_
     {
         /// <summary>
         /// Gets metadata for the `CraneModel` Prop.

@@ -1,4 +1,4 @@
-namespace Entities.Props.EmailClient
+namespace Entities__.Props__.EmailClient__
 {
     public class EnvelopesDModel_
     {

@@ -9,7 +9,7 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework.Content;
 using Zendetix.Paragon.Net;
 
-namespace Entities.Props.EmailClient
+namespace Entities__.Props__.EmailClient__
 {
     public class EnvelopesDProp_
     {

@@ -1,4 +1,4 @@
-namespace Entities.Props.EmailClient
+namespace Entities__.Props__.EmailClient__
 {
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
@@ -9,7 +9,7 @@ namespace Entities.Props.EmailClient
     /// <summary>
     /// Provides a Prop entity
     /// </summary>
-    public class WallMountedCraneProp
+    public class WallMountedCraneProp_
     {
         /// <summary>
         /// Gets the metadata.

@@ -1,4 +1,4 @@
-namespace Entities.Props.Fan
+namespace Entities__.Props__.Fan__
 {
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
@@ -7,7 +7,7 @@ namespace Entities.Props.Fan
     /// <summary>
     /// Provides a Model entity
     /// </summary>
-    public class Model
+    public class Model_
     {
         /// <summary>
         /// Gets the metadata.

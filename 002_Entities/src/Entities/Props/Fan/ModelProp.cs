@@ -1,4 +1,4 @@
-namespace Entities.Props.Fan
+namespace Entities__.Props__.Fan__
 {
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
@@ -9,7 +9,7 @@ namespace Entities.Props.Fan
     /// <summary>
     /// Provides a Prop entity
     /// </summary>
-    public class ModelProp
+    public class ModelProp_
     {
         /// <summary>
         /// Gets the metadata.

@@ -1,4 +1,4 @@
-namespace Entities.Props.FileSystem
+namespace Entities__.Props__.FileSystem__
 {
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
@@ -8,7 +8,7 @@ namespace Entities.Props.FileSystem
     /// <summary>
     /// Provides a Prop entity
     /// </summary>
-    public class AdBuildingTrimProp
+    public class AdBuildingTrimProp_
     {
         /// <summary>
         /// Gets the metadata.

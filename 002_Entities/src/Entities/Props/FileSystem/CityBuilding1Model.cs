@@ -1,4 +1,4 @@
-namespace Entities.Props.FileSystem
+namespace Entities__.Props__.FileSystem__
 {
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
@@ -7,7 +7,7 @@ namespace Entities.Props.FileSystem
     /// <summary>
     /// Provides a Model entity
     /// </summary>
-    public class CityBuilding1Model
+    public class CityBuilding1Model_
     {
         /// <summary>
         /// Gets the metadata.

@@ -1,4 +1,4 @@
-namespace Entities.Props.FileSystem
+namespace Entities__.Props__.FileSystem__
 {
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
@@ -7,7 +7,7 @@ namespace Entities.Props.FileSystem
     /// <summary>
     /// Provides a Model entity
     /// </summary>
-    public class CityBuilding4Model
+    public class CityBuilding4Model_
     {
         /// <summary>
         /// Gets the metadata.

@@ -1,4 +1,4 @@
-namespace Entities.Props.OperatingSystem
+namespace Entities__.Props__.OperatingSystem__
 {
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Graphics;
@@ -10,7 +10,7 @@ namespace Entities.Props.OperatingSystem
     /// Prop definition built from a baked model with one light and two material slots; sub-pieces
     /// are only what the populate methods add.
     /// </summary>
-    public class CathedralScaffoldGProp
+    public class CathedralScaffoldGProp_
     {
         /// <summary>
         /// Sun settings read by the engine for this prop; every prop in this group uses the same

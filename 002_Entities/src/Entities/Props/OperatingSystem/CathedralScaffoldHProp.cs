@@ -1,4 +1,4 @@
-namespace Entities.Props.OperatingSystem
+namespace Entities__.Props__.OperatingSystem__
 {
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Graphics;
@@ -10,7 +10,7 @@ namespace Entities.Props.OperatingSystem
     /// Uses the CathedralScaffoldCModel mesh rather than a model named after this class, with a
     /// chain segment hung from it.
     /// </summary>
-    public class CathedralScaffoldHProp
+    public class CathedralScaffoldHProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

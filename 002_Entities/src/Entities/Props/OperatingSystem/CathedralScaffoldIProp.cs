@@ -1,4 +1,4 @@
-namespace Entities.Props.OperatingSystem
+namespace Entities__.Props__.OperatingSystem__
 {
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Graphics;
@@ -10,7 +10,7 @@ namespace Entities.Props.OperatingSystem
     /// A model-less assembly: four copies of scaffold G form the visible geometry, plus its own
     /// light and materials.
     /// </summary>
-    public class CathedralScaffoldIProp
+    public class CathedralScaffoldIProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

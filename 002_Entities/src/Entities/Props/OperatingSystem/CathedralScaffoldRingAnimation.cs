@@ -1,4 +1,4 @@
-namespace Entities.Props.OperatingSystem
+namespace Entities__.Props__.OperatingSystem__
 {
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
@@ -7,7 +7,7 @@ namespace Entities.Props.OperatingSystem
     /// <summary>
     /// Idle animation for the ring prop; the Prop metadata names which prop it belongs to.
     /// </summary>
-    public class CathedralScaffoldRingAnimation
+    public class CathedralScaffoldRingAnimation_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

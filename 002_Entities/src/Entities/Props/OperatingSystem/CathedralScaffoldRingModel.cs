@@ -1,4 +1,4 @@
-namespace Entities.Props.OperatingSystem
+namespace Entities__.Props__.OperatingSystem__
 {
     using Microsoft.Xna.Framework.Graphics;
     using Zendetix.Paragon;
@@ -8,7 +8,7 @@ namespace Entities.Props.OperatingSystem
     /// Mesh for the ring, imported from the same FBX as its skeleton so bones and mesh stay
     /// aligned.
     /// </summary>
-    public class CathedralScaffoldRingModel
+    public class CathedralScaffoldRingModel_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

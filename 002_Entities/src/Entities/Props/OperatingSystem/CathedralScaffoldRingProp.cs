@@ -1,4 +1,4 @@
-namespace Entities.Props.OperatingSystem
+namespace Entities__.Props__.OperatingSystem__
 {
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Graphics;
@@ -9,7 +9,7 @@ namespace Entities.Props.OperatingSystem
     /// <summary>
     /// Animated ring with a red light, a looping sound and the same two materials as scaffold G.
     /// </summary>
-    public class CathedralScaffoldRingProp
+    public class CathedralScaffoldRingProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

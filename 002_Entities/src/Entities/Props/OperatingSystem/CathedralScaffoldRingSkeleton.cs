@@ -1,4 +1,4 @@
-namespace Entities.Props.OperatingSystem
+namespace Entities__.Props__.OperatingSystem__
 {
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
@@ -8,7 +8,7 @@ namespace Entities.Props.OperatingSystem
     /// Skeleton taken from the ring FBX with the same 0.01 scale as the mesh; different scales
     /// would misplace bones.
     /// </summary>
-    public class CathedralScaffoldRingSkeleton
+    public class CathedralScaffoldRingSkeleton_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -1,4 +1,4 @@
-namespace Entities.Props.OperatingSystem
+namespace Entities__.Props__.OperatingSystem__
 {
     using Microsoft.Xna.Framework.Graphics;
     using Zendetix.Paragon;
@@ -8,7 +8,7 @@ namespace Entities.Props.OperatingSystem
     /// Mesh for a shattered glass pane, imported at one hundredth of source size with tangents
     /// generated automatically.
     /// </summary>
-    public class CathedralShatteredGlassPaneModel
+    public class CathedralShatteredGlassPaneModel_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -1,4 +1,4 @@
-namespace Entities.Props.OperatingSystem
+namespace Entities__.Props__.OperatingSystem__
 {
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Graphics;
@@ -9,7 +9,7 @@ namespace Entities.Props.OperatingSystem
     /// <summary>
     /// Transparent pane using the window blinds material, drawn nearly invisible with distortion.
     /// </summary>
-    public class CathedralShatteredGlassPaneProp
+    public class CathedralShatteredGlassPaneProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -1,4 +1,4 @@
-namespace Entities.Props.OperatingSystem
+namespace Entities__.Props__.OperatingSystem__
 {
     using Microsoft.Xna.Framework.Graphics;
     using Zendetix.Paragon;
@@ -8,7 +8,7 @@ namespace Entities.Props.OperatingSystem
     /// Mesh for a single glass shard, imported with the same 0.01 scale as the pane so shards and
     /// pane match in size.
     /// </summary>
-    public class CathedralShatteredGlassPieceModel
+    public class CathedralShatteredGlassPieceModel_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

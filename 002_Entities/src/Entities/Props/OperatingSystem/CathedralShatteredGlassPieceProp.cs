@@ -1,4 +1,4 @@
-namespace Entities.Props.OperatingSystem
+namespace Entities__.Props__.OperatingSystem__
 {
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Graphics;
@@ -9,7 +9,7 @@ namespace Entities.Props.OperatingSystem
     /// <summary>
     /// A glass shard with the same faint distorting material as the pane but a higher sort offset.
     /// </summary>
-    public class CathedralShatteredGlassPieceProp
+    public class CathedralShatteredGlassPieceProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

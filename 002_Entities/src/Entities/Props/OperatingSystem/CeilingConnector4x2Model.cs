@@ -1,4 +1,4 @@
-namespace Entities.Props.OperatingSystem
+namespace Entities__.Props__.OperatingSystem__
 {
     using Microsoft.Xna.Framework.Graphics;
     using Zendetix.Paragon;
@@ -7,7 +7,7 @@ namespace Entities.Props.OperatingSystem
     /// <summary>
     /// Mesh for a 4x2 ceiling connector, imported at 0.01 scale with automatic tangents.
     /// </summary>
-    public class CeilingConnector4x2Model
+    public class CeilingConnector4x2Model_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -1,4 +1,4 @@
-namespace Entities.Props.OperatingSystem
+namespace Entities__.Props__.OperatingSystem__
 {
     using Microsoft.Xna.Framework.Graphics;
     using Zendetix.Paragon;
@@ -7,7 +7,7 @@ namespace Entities.Props.OperatingSystem
     /// <summary>
     /// Plug mesh for the 4x2 connector, with the same import settings so the two line up in size.
     /// </summary>
-    public class CeilingConnector4x2PlugModel
+    public class CeilingConnector4x2PlugModel_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

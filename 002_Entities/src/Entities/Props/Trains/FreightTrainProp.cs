@@ -12,13 +12,13 @@ using Zendetix.AntiVirus.Interactives.Fields;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.Trains
+namespace Entities__.Props__.Trains__
 {
 	/// <summary>
 	/// Builds a decorative freight train prop with lights, steam, wheel sparks, a distortion effect
 	/// and one tinted material; every member is static and takes the engine for entity lookups.
 	/// </summary>
-	public class FreightTrainProp
+	public class FreightTrainProp_
 	{
 		/// <summary>
 		/// Returns scene sun settings; the keys are looked up by name elsewhere, so renaming one

@@ -12,13 +12,13 @@ using Zendetix.AntiVirus.Interactives.Fields;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.Trains
+namespace Entities__.Props__.Trains__
 {
 	/// <summary>
 	/// Same train body and material as the freight prop, with four dock ports added, and a
 	/// distortion effect at each end replacing the wheel sparks.
 	/// </summary>
-	public class FreightTrainReclamationProp
+	public class FreightTrainReclamationProp_
 	{
 		/// <summary>
 		/// Sun settings match the moving freight prop, so both look the same under one scene light.

@@ -12,12 +12,12 @@ using Zendetix.AntiVirus.Interactives.Fields;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.Trains
+namespace Entities__.Props__.Trains__
 {
 	/// <summary>
 	/// A freight train variant with no sun, no particles and no entity identifiers on its lights.
 	/// </summary>
-	public class FreightTrainStationaryProp
+	public class FreightTrainStationaryProp_
 	{
 		public static Dictionary<string, Object> GetMetadata(Engine engine)
 		{

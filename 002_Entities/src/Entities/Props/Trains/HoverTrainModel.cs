@@ -4,12 +4,12 @@ using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.Trains
+namespace Entities__.Props__.Trains__
 {
 	/// <summary>
 	/// Tells the content pipeline how to import the hover train mesh and loads the built asset.
 	/// </summary>
-	public class HoverTrainModel
+	public class HoverTrainModel_
 	{
 		public static Dictionary<string, Object> GetMetadata(Engine engine)
 		{

@@ -10,12 +10,12 @@ using Zendetix.Paragon.Gameplay;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.Trains
+namespace Entities__.Props__.Trains__
 {
 	/// <summary>
 	/// A hover train prop with only a material, so it adds no lights, particles or fields.
 	/// </summary>
-	public class HoverTrainProp
+	public class HoverTrainProp_
 	{
 		public static Dictionary<string, Object> GetMetadata(Engine engine)
 		{

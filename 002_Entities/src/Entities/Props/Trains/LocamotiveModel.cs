@@ -4,13 +4,13 @@ using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.Trains
+namespace Entities__.Props__.Trains__
 {
 	/// <summary>
 	/// Import settings and loader for the locomotive mesh, kept under the spelling used in its
 	/// asset names.
 	/// </summary>
-	public class LocamotiveModel
+	public class LocamotiveModel_
 	{
 		public static Dictionary<string, Object> GetMetadata(Engine engine)
 		{

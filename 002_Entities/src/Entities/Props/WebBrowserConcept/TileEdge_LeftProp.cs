@@ -7,12 +7,12 @@ using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.WebBrowserConcept
+namespace Entities__.Props__.WebBrowserConcept__
 {
     /// <summary>
     /// Provides a way to programatically construct the Prop "TileEdge_Left"
     /// </summary>
-    public class TileEdge_LeftProp
+    public class TileEdge_LeftProp_
     {
         /// <summary>
         /// No importer settings are needed here, since this prop reuses an already imported model;

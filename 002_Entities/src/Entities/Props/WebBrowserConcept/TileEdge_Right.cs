@@ -7,12 +7,12 @@ using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.WebBrowserConcept
+namespace Entities__.Props__.WebBrowserConcept__
 {
     /// <summary>
     /// Provides a way to programatically construct the Model "TileEdge_Right"
     /// </summary>
-    public class TileEdge_Right
+    public class TileEdge_Right_
     {
         /// <summary>
         /// Importer settings for the content pipeline; keys and string values must match what the

@@ -7,12 +7,12 @@ using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.WebBrowserConcept
+namespace Entities__.Props__.WebBrowserConcept__
 {
     /// <summary>
     /// Provides a way to programatically construct the Prop "TileEdge_Right"
     /// </summary>
-    public class TileEdge_RightProp
+    public class TileEdge_RightProp_
     {
         /// <summary>
         /// Empty because the imported model carries its own importer settings.

@@ -7,12 +7,12 @@ using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.WebBrowserConcept
+namespace Entities__.Props__.WebBrowserConcept__
 {
     /// <summary>
     /// Provides a way to programatically construct the Model "TileRow_Left"
     /// </summary>
-    public class TileRow_Left
+    public class TileRow_Left_
     {
         /// <summary>
         /// Importer settings for TileRow_Left; each key may appear only once, since Dictionary.Add

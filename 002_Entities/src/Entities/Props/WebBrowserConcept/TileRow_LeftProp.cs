@@ -7,12 +7,12 @@ using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.WebBrowserConcept
+namespace Entities__.Props__.WebBrowserConcept__
 {
     /// <summary>
     /// Provides a way to programatically construct the Prop "TileRow_Left"
     /// </summary>
-    public class TileRow_LeftProp
+    public class TileRow_LeftProp_
     {
         /// <summary>
         /// No extra settings; the prop is built entirely from the model and material set in

@@ -7,12 +7,12 @@ using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.WebBrowserConcept
+namespace Entities__.Props__.WebBrowserConcept__
 {
     /// <summary>
     /// Provides a way to programatically construct the Model "TileRow_Right"
     /// </summary>
-    public class TileRow_Right
+    public class TileRow_Right_
     {
         /// <summary>
         /// Importer settings for TileRow_Right; string values are read by the pipeline, so their

@@ -7,12 +7,12 @@ using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.WebBrowserConcept
+namespace Entities__.Props__.WebBrowserConcept__
 {
     /// <summary>
     /// Provides a way to programatically construct the Prop "TileRow_Right"
     /// </summary>
-    public class TileRow_RightProp
+    public class TileRow_RightProp_
     {
         /// <summary>
         /// Empty on purpose; the model definition holds the import settings.

@@ -7,12 +7,12 @@ using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.WebBrowserConcept
+namespace Entities__.Props__.WebBrowserConcept__
 {
     /// <summary>
     /// Provides a way to programatically construct the Model "Wall"
     /// </summary>
-    public class Wall
+    public class Wall_
     {
         /// <summary>
         /// Import settings for the Wall mesh; Add throws if a key is repeated.

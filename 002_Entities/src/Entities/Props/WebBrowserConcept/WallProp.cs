@@ -7,12 +7,12 @@ using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.WebBrowserConcept
+namespace Entities__.Props__.WebBrowserConcept__
 {
     /// <summary>
     /// Provides a way to programatically construct the Prop "Wall"
     /// </summary>
-    public class WallProp
+    public class WallProp_
     {
         /// <summary>
         /// No metadata of its own; the Wall model supplies the import settings.

@@ -7,12 +7,12 @@ using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.WebBrowserConcept
+namespace Entities__.Props__.WebBrowserConcept__
 {
     /// <summary>
     /// Provides a way to programatically construct the Prop "Wall"
     /// </summary>
-    public class WallProp2
+    public class WallProp2_
     {
         /// <summary>
         /// Same Wall model as WallProp, but this variant carries sun settings rather than a

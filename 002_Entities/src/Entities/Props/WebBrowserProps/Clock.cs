@@ -7,12 +7,12 @@ using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.WebBrowserProps
+namespace Entities__.Props__.WebBrowserProps__
 {
     /// <summary>
     /// Provides a way to programatically construct the Model "Clock"
     /// </summary>
-    public class Clock
+    public class Clock_
     {
         /// <summary>
         /// Import settings for the Clock mesh; the values are strings parsed by the pipeline.

@@ -7,12 +7,12 @@ using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.WebBrowserProps
+namespace Entities__.Props__.WebBrowserProps__
 {
     /// <summary>
     /// Provides a way to programatically construct the Prop "Clock"
     /// </summary>
-    public class ClockProp
+    public class ClockProp_
     {
         /// <summary>
         /// Sun settings for this prop. Direct 191 is about 75% white, and the ambient 76,51,26

@@ -7,12 +7,12 @@ using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.WebBrowserProps
+namespace Entities__.Props__.WebBrowserProps__
 {
     /// <summary>
     /// Provides a way to programatically construct the Model "Lamp"
     /// </summary>
-    public class Lamp
+    public class Lamp_
     {
         /// <summary>
         /// Import settings for the Lamp mesh; a duplicate key throws at Add.

@@ -7,12 +7,12 @@ using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.WebBrowserProps
+namespace Entities__.Props__.WebBrowserProps__
 {
     /// <summary>
     /// Provides a way to programatically construct the Prop "Lamp"
     /// </summary>
-    public class LampProp
+    public class LampProp_
     {
         /// <summary>
         /// Sun settings: 191 direct, about 75%, and a warm dim ambient of 76,51,26.

@@ -7,12 +7,12 @@ using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.WebBrowserProps
+namespace Entities__.Props__.WebBrowserProps__
 {
     /// <summary>
     /// Provides a way to programatically construct the Material "Material"
     /// </summary>
-    public class Material
+    public class Material_
     {
         /// <summary>
         /// No metadata; the material is built directly in GetEntity.

@@ -7,12 +7,12 @@ using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.WebBrowserProps
+namespace Entities__.Props__.WebBrowserProps__
 {
     /// <summary>
     /// Provides a way to programatically construct the Model "Monitor"
     /// </summary>
-    public class Monitor
+    public class Monitor_
     {
         /// <summary>
         /// Import settings for the Monitor mesh, used by both monitor prop variants.

@@ -7,12 +7,12 @@ using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.WebBrowserProps
+namespace Entities__.Props__.WebBrowserProps__
 {
     /// <summary>
     /// Provides a way to programatically construct the Prop "Monitor"
     /// </summary>
-    public class MonitorNoShadowProp
+    public class MonitorNoShadowProp_
     {
         /// <summary>
         /// Sun settings match MonitorProp: about 75% direct and a warm, dim ambient.

@@ -7,12 +7,12 @@ using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.WebBrowserProps
+namespace Entities__.Props__.WebBrowserProps__
 {
     /// <summary>
     /// Provides a way to programatically construct the Prop "Monitor"
     /// </summary>
-    public class MonitorProp
+    public class MonitorProp_
     {
         /// <summary>
         /// Sun settings are the same as the other WebBrowserProps props.

@@ -7,12 +7,12 @@ using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.WebBrowserProps
+namespace Entities__.Props__.WebBrowserProps__
 {
     /// <summary>
     /// Provides a way to programatically construct the Model "Sconce"
     /// </summary>
-    public class Sconce
+    public class Sconce_
     {
         /// <summary>
         /// Import settings for the Sconce mesh.

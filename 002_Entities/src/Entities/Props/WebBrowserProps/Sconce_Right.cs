@@ -7,12 +7,12 @@ using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Props.WebBrowserProps
+namespace Entities__.Props__.WebBrowserProps__
 {
     /// <summary>
     /// Provides a way to programatically construct the Model "Sconce_Right"
     /// </summary>
-    public class Sconce_Right
+    public class Sconce_Right_
     {
         /// <summary>
         /// Import settings for Sconce_Right, a separate source file from Sconce.

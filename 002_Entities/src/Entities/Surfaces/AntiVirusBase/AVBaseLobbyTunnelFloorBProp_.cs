@@ -3,7 +3,7 @@ using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
 	/// <summary>
 	/// Builds the lobby tunnel floor B prop from the floor B model, one light marker and four

@@ -3,7 +3,7 @@ using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
 	/// <summary>
 	/// Floor C prop: same layout as floor B, with its own light height and materials.

@@ -5,7 +5,7 @@ using Microsoft.Xna.Framework.Content;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
 	/// <summary>
 	/// Build settings for the pipe C model, with the same importer, processor and 0.01 scale as the

@@ -3,7 +3,7 @@ using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
 	/// <summary>
 	/// Research corner A prop: two plastic material slots on an existing model.

@@ -5,13 +5,13 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using System;
 using System.Collections.Generic;
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
     /// <summary>
     /// Scene piece for the research wall B, using the wall B model with four material slots and no
     /// lights or attached pieces.
     /// </summary>
-    public class AVBaseResearchWallBProp
+    public class AVBaseResearchWallBProp_
     {
         /// <summary>
         /// Sun settings for previewing or placing this piece. Every prop in this set returns the

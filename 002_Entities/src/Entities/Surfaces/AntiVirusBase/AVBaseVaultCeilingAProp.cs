@@ -5,12 +5,12 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using System;
 using System.Collections.Generic;
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
     /// <summary>
     /// Lit ceiling piece. It is the only prop here that carries its own light source.
     /// </summary>
-    public class AVBaseVaultCeilingAProp
+    public class AVBaseVaultCeilingAProp_
     {
         public static Dictionary<string, Object> GetMetadata(Engine engine)
         {

@@ -5,13 +5,13 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using System;
 using System.Collections.Generic;
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
     /// <summary>
     /// Import settings and loader for the circular edge A mesh. The two E edge props reuse this
     /// same model.
     /// </summary>
-    public class AVBaseVaultCircularEdgeAModel
+    public class AVBaseVaultCircularEdgeAModel_
     {
         public static Dictionary<string, Object> GetMetadata(Engine engine)
         {

@@ -5,12 +5,12 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using System;
 using System.Collections.Generic;
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
     /// <summary>
     /// Solid edge piece A with two material slots. Metal comes first and the caution stripe second.
     /// </summary>
-    public class AVBaseVaultCircularEdgeAProp
+    public class AVBaseVaultCircularEdgeAProp_
     {
         public static Dictionary<string, Object> GetMetadata(Engine engine)
         {

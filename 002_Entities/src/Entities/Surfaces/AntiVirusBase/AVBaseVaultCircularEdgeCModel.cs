@@ -5,12 +5,12 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using System;
 using System.Collections.Generic;
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
     /// <summary>
     /// Import settings and loader for the circular edge C mesh.
     /// </summary>
-    public class AVBaseVaultCircularEdgeCModel
+    public class AVBaseVaultCircularEdgeCModel_
     {
         public static Dictionary<string, Object> GetMetadata(Engine engine)
         {

@@ -5,12 +5,12 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using System;
 using System.Collections.Generic;
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
     /// <summary>
     /// Solid edge piece C with three material slots, in plastic, metal, caution order.
     /// </summary>
-    public class AVBaseVaultCircularEdgeCProp
+    public class AVBaseVaultCircularEdgeCProp_
     {
         public static Dictionary<string, Object> GetMetadata(Engine engine)
         {

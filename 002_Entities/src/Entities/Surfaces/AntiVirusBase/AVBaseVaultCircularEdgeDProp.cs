@@ -5,12 +5,12 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using System;
 using System.Collections.Generic;
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
     /// <summary>
     /// Solid edge piece D. Its materials match edge C slot for slot.
     /// </summary>
-    public class AVBaseVaultCircularEdgeDProp
+    public class AVBaseVaultCircularEdgeDProp_
     {
         public static Dictionary<string, Object> GetMetadata(Engine engine)
         {

@@ -5,12 +5,12 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using System;
 using System.Collections.Generic;
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
     /// <summary>
     /// Edge piece built on the A model, with one support beam attached as a child prop.
     /// </summary>
-    public class AVBaseVaultCircularEdgeEBraceProp
+    public class AVBaseVaultCircularEdgeEBraceProp_
     {
         public static Dictionary<string, Object> GetMetadata(Engine engine)
         {

@@ -5,12 +5,12 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using System;
 using System.Collections.Generic;
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
     /// <summary>
     /// Edge piece built on the A model, with two assembly supports attached at opposite heights.
     /// </summary>
-    public class AVBaseVaultCircularEdgeESupportProp
+    public class AVBaseVaultCircularEdgeESupportProp_
     {
         public static Dictionary<string, Object> GetMetadata(Engine engine)
         {

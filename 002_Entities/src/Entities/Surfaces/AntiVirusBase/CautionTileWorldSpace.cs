@@ -7,13 +7,13 @@ using Zendetix;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
 	/// <summary>
 	/// Floor prop that maps the FloorA model in world space and takes both caution and dark metal
 	/// materials.
 	/// </summary>
-	public class CautionTileWorldSpace
+	public class CautionTileWorldSpace_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

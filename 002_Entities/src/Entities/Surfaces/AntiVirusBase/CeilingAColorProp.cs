@@ -8,13 +8,13 @@ using Zendetix;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
 	/// <summary>
 	/// Same ceiling model and screen as CeilingAProp, plus two lights, with the screen set slightly
 	/// lower.
 	/// </summary>
-	public class CeilingAColorProp
+	public class CeilingAColorProp_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

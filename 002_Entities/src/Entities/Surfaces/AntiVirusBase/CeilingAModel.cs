@@ -7,12 +7,12 @@ using Zendetix;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
 	/// <summary>
 	/// Import settings and loader for the first ceiling mesh.
 	/// </summary>
-	public class CeilingAModel
+	public class CeilingAModel_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

@@ -8,13 +8,13 @@ using Zendetix;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
 	/// <summary>
 	/// Ceiling prop with the screen but no lights; it shares the model and materials with
 	/// CeilingAColorProp.
 	/// </summary>
-	public class CeilingAProp
+	public class CeilingAProp_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

@@ -7,13 +7,13 @@ using Zendetix;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
 	/// <summary>
 	/// World-space mapped ceiling with a single white ceramic material and no lights or attached
 	/// props.
 	/// </summary>
-	public class CeilingBProp
+	public class CeilingBProp_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

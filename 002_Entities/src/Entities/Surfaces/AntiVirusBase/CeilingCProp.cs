@@ -8,12 +8,12 @@ using Zendetix;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
 	/// <summary>
 	/// Object-mapped ceiling using concrete patch and dark metal in slot order.
 	/// </summary>
-	public class CeilingCProp
+	public class CeilingCProp_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

@@ -7,12 +7,12 @@ using Zendetix;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
 	/// <summary>
 	/// Same structure as CeilingBProp but built on the CeilingD model with white ceramic.
 	/// </summary>
-	public class CeilingDProp
+	public class CeilingDProp_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

@@ -8,13 +8,13 @@ using Zendetix;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
 	/// <summary>
 	/// Cell door built from the door model with a frame prop, a red light and three metal
 	/// materials.
 	/// </summary>
-	public class CellDoorProp
+	public class CellDoorProp_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

@@ -7,12 +7,12 @@ using Zendetix;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
 	/// <summary>
 	/// Column mesh loader; unlike the ceilings, it skips tangent generation.
 	/// </summary>
-	public class Column
+	public class Column_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

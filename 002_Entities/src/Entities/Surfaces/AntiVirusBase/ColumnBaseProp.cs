@@ -7,13 +7,13 @@ using Zendetix;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
 	/// <summary>
 	/// Column base prop; it is the only piece here with empty metadata, so no sun settings are
 	/// supplied for it.
 	/// </summary>
-	public class ColumnBaseProp
+	public class ColumnBaseProp_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

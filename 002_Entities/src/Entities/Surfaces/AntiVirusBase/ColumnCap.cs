@@ -7,12 +7,12 @@ using Zendetix;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Surfaces.AntiVirusBase
+namespace Entities__.Surfaces__.AntiVirusBase__
 {
 	/// <summary>
 	/// Column cap mesh import settings and loader.
 	/// </summary>
-	public class ColumnCap
+	public class ColumnCap_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

@@ -3,12 +3,12 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
-namespace Entities.Surfaces.ControlPanel
+namespace Entities__.Surfaces__.ControlPanel__
 {
     /// <summary>
     /// Pairs a mesh's content-pipeline import settings with the loader for the built asset.
     /// </summary>
-    public class OperationsPitSmallCableModel
+    public class OperationsPitSmallCableModel_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -3,12 +3,12 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
-namespace Entities.Surfaces.ControlPanel
+namespace Entities__.Surfaces__.ControlPanel__
 {
     /// <summary>
     /// Static cable scenery piece with one marker and three material slots.
     /// </summary>
-    public class OperationsPitSmallCableProp
+    public class OperationsPitSmallCableProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

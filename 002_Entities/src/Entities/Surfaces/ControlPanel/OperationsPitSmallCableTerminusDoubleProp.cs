@@ -3,12 +3,12 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
-namespace Entities.Surfaces.ControlPanel
+namespace Entities__.Surfaces__.ControlPanel__
 {
     /// <summary>
     /// Double terminus scenery piece with the same lighting and material slots as the plain cable.
     /// </summary>
-    public class OperationsPitSmallCableTerminusDoubleProp
+    public class OperationsPitSmallCableTerminusDoubleProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -3,12 +3,12 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
-namespace Entities.Surfaces.ControlPanel
+namespace Entities__.Surfaces__.ControlPanel__
 {
     /// <summary>
     /// Single terminus scenery piece, matching the double one except for marker depth.
     /// </summary>
-    public class OperationsPitSmallCableTerminusSingleProp
+    public class OperationsPitSmallCableTerminusSingleProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -3,13 +3,13 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
-namespace Entities.Surfaces.ControlPanel
+namespace Entities__.Surfaces__.ControlPanel__
 {
     /// <summary>
     /// The class is named without the Prop suffix that its file name carries, so lookups must use
     /// this exact name.
     /// </summary>
-    public class RefineryConveyorTiled
+    public class RefineryConveyorTiled_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -3,12 +3,12 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
-namespace Entities.Surfaces.ControlPanel
+namespace Entities__.Surfaces__.ControlPanel__
 {
     /// <summary>
     /// Import settings and loader for the I-beam mesh.
     /// </summary>
-    public class RefineryIBeamModel
+    public class RefineryIBeamModel_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -3,13 +3,13 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
-namespace Entities.Surfaces.ControlPanel
+namespace Entities__.Surfaces__.ControlPanel__
 {
     /// <summary>
     /// I-beam scenery piece that uses Auto usage and adds its material directly instead of through
     /// a populate method.
     /// </summary>
-    public class RefineryIBeamProp
+    public class RefineryIBeamProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

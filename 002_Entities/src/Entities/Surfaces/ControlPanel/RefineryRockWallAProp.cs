@@ -3,12 +3,12 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
-namespace Entities.Surfaces.ControlPanel
+namespace Entities__.Surfaces__.ControlPanel__
 {
     /// <summary>
     /// Rock wall A scenery piece with no markers and one material.
     /// </summary>
-    public class RefineryRockWallAProp
+    public class RefineryRockWallAProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -3,12 +3,12 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
-namespace Entities.Surfaces.ControlPanel
+namespace Entities__.Surfaces__.ControlPanel__
 {
     /// <summary>
     /// Rock wall B scenery piece with one rock material and no markers.
     /// </summary>
-    public class RefineryRockWallBProp
+    public class RefineryRockWallBProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -3,12 +3,12 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
-namespace Entities.Surfaces.ControlPanel
+namespace Entities__.Surfaces__.ControlPanel__
 {
     /// <summary>
     /// Rock wall C scenery piece, identical to A and B apart from its model.
     /// </summary>
-    public class RefineryRockWallCProp
+    public class RefineryRockWallCProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -5,9 +5,9 @@ using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Surfaces.Desktop
+namespace Entities__.Surfaces__.Desktop__
 {
-	public class GrassProp
+	public class GrassProp_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

@@ -4,9 +4,9 @@ using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Surfaces.EmailClient
+namespace Entities__.Surfaces__.EmailClient__
 {
-	public class CargoDoorEdgeAModel
+	public class CargoDoorEdgeAModel_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

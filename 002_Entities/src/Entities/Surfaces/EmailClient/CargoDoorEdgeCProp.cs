@@ -5,9 +5,9 @@ using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Surfaces.EmailClient
+namespace Entities__.Surfaces__.EmailClient__
 {
-	public class CargoDoorEdgeCProp
+	public class CargoDoorEdgeCProp_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

@@ -1,4 +1,4 @@
-namespace Entities.Surfaces.OperatingSystem
+namespace Entities__.Surfaces__.OperatingSystem__
 {
     #region Using Directives
 
@@ -13,7 +13,7 @@ namespace Entities.Surfaces.OperatingSystem
     /// Prop definition for the raised cloister floor, built from the engine's registered model and
     /// tile material.
     /// </summary>
-    public class CloisterFlooringRaisedProp
+    public class CloisterFlooringRaisedProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -1,4 +1,4 @@
-namespace Entities.Surfaces.OperatingSystem
+namespace Entities__.Surfaces__.OperatingSystem__
 {
     #region Using Directives
 
@@ -11,7 +11,7 @@ namespace Entities.Surfaces.OperatingSystem
     /// <summary>
     /// Import settings and loader for the roofing arch corner mesh.
     /// </summary>
-    public class CloisterRoofingArchCornerModel
+    public class CloisterRoofingArchCornerModel_
     {
         public static Dictionary<string, object> GetMetadata(
             Engine engine)

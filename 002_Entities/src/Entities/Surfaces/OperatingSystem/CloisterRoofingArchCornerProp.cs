@@ -1,4 +1,4 @@
-namespace Entities.Surfaces.OperatingSystem
+namespace Entities__.Surfaces__.OperatingSystem__
 {
     #region Using Directives
 
@@ -12,7 +12,7 @@ namespace Entities.Surfaces.OperatingSystem
     /// <summary>
     /// Buildable roofing arch corner prop with three material slots.
     /// </summary>
-    public class CloisterRoofingArchCornerProp
+    public class CloisterRoofingArchCornerProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

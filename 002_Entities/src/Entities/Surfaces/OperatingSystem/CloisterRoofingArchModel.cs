@@ -1,4 +1,4 @@
-namespace Entities.Surfaces.OperatingSystem
+namespace Entities__.Surfaces__.OperatingSystem__
 {
     #region Using Directives
 
@@ -11,7 +11,7 @@ namespace Entities.Surfaces.OperatingSystem
     /// <summary>
     /// Import settings and loader for the straight roofing arch mesh.
     /// </summary>
-    public class CloisterRoofingArchModel
+    public class CloisterRoofingArchModel_
     {
         public static Dictionary<string, object> GetMetadata(
             Engine engine)

@@ -1,4 +1,4 @@
-namespace Entities.Surfaces.OperatingSystem
+namespace Entities__.Surfaces__.OperatingSystem__
 {
     #region Using Directives
 
@@ -12,7 +12,7 @@ namespace Entities.Surfaces.OperatingSystem
     /// <summary>
     /// Buildable roofing arch with four material slots, filled through PopulateMaterials.
     /// </summary>
-    public class CloisterRoofingArchProp
+    public class CloisterRoofingArchProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

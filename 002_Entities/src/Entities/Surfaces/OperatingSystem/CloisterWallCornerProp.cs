@@ -1,4 +1,4 @@
-namespace Entities.Surfaces.OperatingSystem
+namespace Entities__.Surfaces__.OperatingSystem__
 {
     #region Using Directives
 
@@ -12,7 +12,7 @@ namespace Entities.Surfaces.OperatingSystem
     /// <summary>
     /// Buildable wall corner prop: old brick and two concrete slots.
     /// </summary>
-    public class CloisterWallCornerProp
+    public class CloisterWallCornerProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

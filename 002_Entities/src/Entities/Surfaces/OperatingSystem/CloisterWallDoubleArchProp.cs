@@ -1,4 +1,4 @@
-namespace Entities.Surfaces.OperatingSystem
+namespace Entities__.Surfaces__.OperatingSystem__
 {
     #region Using Directives
 
@@ -12,7 +12,7 @@ namespace Entities.Surfaces.OperatingSystem
     /// <summary>
     /// Buildable double arch wall with four slots: wood, then three concrete slots.
     /// </summary>
-    public class CloisterWallDoubleArchProp
+    public class CloisterWallDoubleArchProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -1,4 +1,4 @@
-namespace Entities.Surfaces.OperatingSystem
+namespace Entities__.Surfaces__.OperatingSystem__
 {
     #region Using Directives
 
@@ -12,7 +12,7 @@ namespace Entities.Surfaces.OperatingSystem
     /// <summary>
     /// Buildable single arch wall; its slot layout is the same as the double arch.
     /// </summary>
-    public class CloisterWallSingleArchProp
+    public class CloisterWallSingleArchProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -1,4 +1,4 @@
-namespace Entities.Surfaces.OperatingSystem
+namespace Entities__.Surfaces__.OperatingSystem__
 {
     #region Using Directives
 
@@ -12,7 +12,7 @@ namespace Entities.Surfaces.OperatingSystem
     /// <summary>
     /// Buildable wall support filled through PopulateMaterials.
     /// </summary>
-    public class CloisterWallSupportProp
+    public class CloisterWallSupportProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

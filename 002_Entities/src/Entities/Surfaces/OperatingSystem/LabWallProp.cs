@@ -1,4 +1,4 @@
-namespace Entities.Surfaces.OperatingSystem
+namespace Entities__.Surfaces__.OperatingSystem__
 {
     #region Using Directives
 
@@ -12,7 +12,7 @@ namespace Entities.Surfaces.OperatingSystem
     /// <summary>
     /// Static lab wall that carries its own light marker as well as two material slots.
     /// </summary>
-    public class LabWallProp
+    public class LabWallProp_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

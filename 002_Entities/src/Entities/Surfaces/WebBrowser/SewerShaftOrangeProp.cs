@@ -4,13 +4,13 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Surfaces.WebBrowser
+namespace Entities__.Surfaces__.WebBrowser__
 {
     /// <summary>
     /// Orange variant of the sewer shaft. It uses the shared SewerShaftBModel, one orange light and
     /// two materials.
     /// </summary>
-    public class SewerShaftOrangeProp
+    public class SewerShaftOrangeProp_
     {
 
         /// <summary>

@@ -4,12 +4,12 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Surfaces.WebBrowser
+namespace Entities__.Surfaces__.WebBrowser__
 {
     /// <summary>
     /// Purple variant of the sewer shaft. It shares SewerShaftBModel with the other shaft colours.
     /// </summary>
-    public class SewerShaftPurpleProp
+    public class SewerShaftPurpleProp_
     {
 
         /// <summary>

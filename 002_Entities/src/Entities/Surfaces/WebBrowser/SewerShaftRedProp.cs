@@ -4,12 +4,12 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Surfaces.WebBrowser
+namespace Entities__.Surfaces__.WebBrowser__
 {
     /// <summary>
     /// Red variant of the sewer shaft, built on the shared SewerShaftBModel.
     /// </summary>
-    public class SewerShaftRedProp
+    public class SewerShaftRedProp_
     {
 
         /// <summary>

@@ -4,12 +4,12 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Surfaces.WebBrowser
+namespace Entities__.Surfaces__.WebBrowser__
 {
     /// <summary>
     /// Blue tile variant. It uses SewerShaftTileModel rather than the shaft model.
     /// </summary>
-    public class SewerShaftTileBlueProp
+    public class SewerShaftTileBlueProp_
     {
 
         /// <summary>

@@ -4,12 +4,12 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Surfaces.WebBrowser
+namespace Entities__.Surfaces__.WebBrowser__
 {
     /// <summary>
     /// Dark tile variant. It has no lights, only sun settings and materials.
     /// </summary>
-    public class SewerShaftTileDarkProp
+    public class SewerShaftTileDarkProp_
     {
 
         /// <summary>

@@ -3,12 +3,12 @@ using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Surfaces.WebBrowser
+namespace Entities__.Surfaces__.WebBrowser__
 {
     /// <summary>
     /// Import settings for the shared tile model, plus its loader.
     /// </summary>
-    public class SewerShaftTileModel
+    public class SewerShaftTileModel_
     {
 
         public static Dictionary<string, object> GetMetadata(Zendetix.Paragon.Engine engine)

@@ -4,12 +4,12 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Surfaces.WebBrowser
+namespace Entities__.Surfaces__.WebBrowser__
 {
     /// <summary>
     /// Plain tile variant. It has no lights and uses the tile material instead of a tinted ceramic.
     /// </summary>
-    public class SewerShaftTileProp
+    public class SewerShaftTileProp_
     {
 
         /// <summary>

@@ -4,12 +4,12 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Surfaces.WebBrowser
+namespace Entities__.Surfaces__.WebBrowser__
 {
     /// <summary>
     /// Purple tile variant built on SewerShaftTileModel.
     /// </summary>
-    public class SewerShaftTilePurpleProp
+    public class SewerShaftTilePurpleProp_
     {
 
         /// <summary>

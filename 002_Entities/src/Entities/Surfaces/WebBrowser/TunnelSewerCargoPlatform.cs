@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Surfaces.WebBrowser
+namespace Entities__.Surfaces__.WebBrowser__
 {
 	/// <summary>
 	/// This is a pair of static factory methods. The class holds no state of its own, and every
 	/// call builds and returns new objects.
 	/// </summary>
-	public class TunnelSewerCargoPlatform
+	public class TunnelSewerCargoPlatform_
 	{
 		/// <summary>
 		/// This returns a new dictionary on each call. A caller can change it without affecting

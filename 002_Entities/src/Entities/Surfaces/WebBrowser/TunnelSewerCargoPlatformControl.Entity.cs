@@ -4,13 +4,13 @@ using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Surfaces.WebBrowser
+namespace Entities__.Surfaces__.WebBrowser__
 {
     /// <summary>
     /// Static factory for one prefabricated room. Its four methods return or fill data only;
     /// nothing in this class keeps state between calls, so each call builds fresh objects.
     /// </summary>
-    public class TunnelSewerCargoPlatformControl
+    public class TunnelSewerCargoPlatformControl_
     {
         /// <summary>
         /// Scene-level sun settings for this room, returned as a new dictionary on every call so

@@ -4,14 +4,14 @@ using Microsoft.Xna.Framework;
 using System;
 using System.Collections.Generic;
 
-namespace Entities.Weapons.Projectiles
+namespace Entities__.Weapons__.Projectiles__
 {
     /// <summary>
     /// Builds the enemy tracer prop: two lights, one sound cue, two particle systems split by
     /// layer, four materials and the layers "System" and "Virus". Each static member is an
     /// expression-bodied property or method, so every read returns a new instance.
     /// </summary>
-    public class EnemyTracer
+    public class EnemyTracer_
     {
         ////<summary>
         ////Generates the metadata object

@@ -3,13 +3,13 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using System.Collections.Generic;
 
-namespace Entities.Weapons.Projectiles
+namespace Entities__.Weapons__.Projectiles__
 {
     /// <summary>
     /// Builds the fire projectile prop: one area room light, one sound cue and one particle system,
     /// with no materials or layers.
     /// </summary>
-    public class Fire
+    public class Fire_
     {
         ////<summary>
         ////Generates the metadata object

@@ -3,13 +3,13 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using System.Collections.Generic;
 
-namespace Entities.Weapons.Projectiles
+namespace Entities__.Weapons__.Projectiles__
 {
     /// <summary>
     /// The basic gravity well has only one particle system, with no lights, sound, materials or
     /// layers.
     /// </summary>
-    public class GravityWell
+    public class GravityWell_
     {
         ////<summary>
         ////Generates the metadata object

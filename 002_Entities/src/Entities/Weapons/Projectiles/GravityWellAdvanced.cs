@@ -3,13 +3,13 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using System.Collections.Generic;
 
-namespace Entities.Weapons.Projectiles
+namespace Entities__.Weapons__.Projectiles__
 {
     /// <summary>
     /// Gravity well with a "Virus" and a "System" particle variant, a material and matching prop
     /// layers.
     /// </summary>
-    public class GravityWellAdvanced
+    public class GravityWellAdvanced_
     {
         ////<summary>
         ////Generates the metadata object

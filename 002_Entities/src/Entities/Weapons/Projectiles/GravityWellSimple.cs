@@ -3,13 +3,13 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using System.Collections.Generic;
 
-namespace Entities.Weapons.Projectiles
+namespace Entities__.Weapons__.Projectiles__
 {
     /// <summary>
     /// Same structure as GravityWellAdvanced, but it loads the "Adv002" particle assets and reuses
     /// the same entity identifiers as that class.
     /// </summary>
-    public class GravityWellSimple
+    public class GravityWellSimple_
     {
         ////<summary>
         ////Generates the metadata object

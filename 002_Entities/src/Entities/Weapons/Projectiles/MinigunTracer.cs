@@ -3,13 +3,13 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using System.Collections.Generic;
 
-namespace Entities.Weapons.Projectiles
+namespace Entities__.Weapons__.Projectiles__
 {
     /// <summary>
     /// Same layout as the EnemyTracer lights, with Boost halved to 0.5. Its single particle system
     /// has no per-system layers.
     /// </summary>
-    public class MinigunTracer
+    public class MinigunTracer_
     {
         ////<summary>
         ////Generates the metadata object

@@ -9,12 +9,12 @@ using Zendetix.AntiVirus.Hacking;
 using ModData;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Weapons.Projectiles
+namespace Entities__.Weapons__.Projectiles__
 {
     /// <summary>
     /// Entity Class (Do not directly instantiate)
     /// </summary>
-    public class NovaMissile
+    public class NovaMissile_
     {
         /// <summary>
         /// Metadata Setter Method

@@ -4,7 +4,7 @@ using Microsoft.Xna.Framework.Content;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.WindowElements.PerkIcons
+namespace Entities__.WindowElements__.PerkIcons__
 {
     public class PerkIcon013Texture2D_
     {

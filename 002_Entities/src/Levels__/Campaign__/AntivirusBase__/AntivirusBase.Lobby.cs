@@ -11,7 +11,7 @@ namespace Entities__.Levels__.Campaign__.AntivirusBase__
     /// object they are handed. Only the enemy methods use the engine argument; every other method
     /// takes it but never reads it.
     /// </summary>
-    public class Lobby_
+    public partial class Lobby_
     {
         /// <summary>
         /// Each PopulateLayersNN adds layer names to a set that belongs to one object. The set is a

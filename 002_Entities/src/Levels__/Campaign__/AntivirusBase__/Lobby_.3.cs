@@ -1,5 +1,5 @@
 namespace Entities__.Levels__.Campaign__.AntivirusBase__ {
-	public class Lobby_ {
+	public partial class Lobby_ {
 		/// <summary>
 		/// Adds six nodes in order from the origin, stepping 16 units along Z, with Y dropping to
 		/// -16 by the fourth node and then staying level.

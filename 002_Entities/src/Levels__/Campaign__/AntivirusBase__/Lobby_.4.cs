@@ -5,7 +5,7 @@ using Zendetix;
 
 namespace Entities__.Levels__.Campaign__.AntivirusBase__
 {
-public class Lobby_
+public partial class Lobby_
 {
 public static void PopulateLights( Zendetix.Paragon.ExtendedList<Zendetix.Paragon.Graphics.LightMarker> collection, Zendetix.Paragon.Engine engine )
 {             

@@ -45,7 +45,7 @@ namespace Entities__.Levels__.Campaign__.AntivirusBase__
     /// add to it, never clear it, so whatever the caller put there first stays. The engine argument
     /// is accepted but never read here.
     /// </summary>
-    public class Lobby_
+    public partial class Lobby_
     {
         #region Layers
 

@@ -11,7 +11,7 @@ using Zendetix.AntiVirus.Player;
 
 namespace Entities__.Levels__.Campaign__.AntivirusBase__
 {
-    public class Vault_
+    public partial class Vault_
     {
         /// <summary>
         /// Builds every scripted trigger for this level and appends it to the collection. Triggers

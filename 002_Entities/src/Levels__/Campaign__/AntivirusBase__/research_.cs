@@ -9,7 +9,7 @@ namespace Entities__.Levels__.Campaign__.AntivirusBase__
     /// Static placement data for one research area. Each Populate method fills either a list it is
     /// passed or an object it is passed, and none of them keeps any state between calls.
     /// </summary>
-    public class Research_
+    public partial class Research_
     {
         /// <summary>
         /// Appends exactly one tumor to the collection. The engine parameter is not used here, but

@@ -5,7 +5,7 @@ namespace Entities__.Levels__.Campaign__.Bios__ {
     using Zendetix.AntiVirus;
     using Zendetix.AntiVirus.Enemies;
     using Zendetix.AntiVirus.Interactives;
-    public class Abyss_ {
+    public partial class Abyss_ {
         /// <summary>
         /// Adds six path points in order. The order sets the sequence props follow along the path.
         /// The engine parameter is not read here.

@@ -10,7 +10,7 @@ using Microsoft.Xna.Framework.Input;
 
 namespace Entities__.Levels__.Campaign__.Bios__
 {
-	public class Abyss_
+	public partial class Abyss_
 	{
 		/// <summary>
 		/// Adds one node tumor with 35 health that starts in the spawning state and has no enemy

@@ -17,7 +17,7 @@ namespace Entities__.Levels__.Campaign__.Bios__
     /// Builds every trigger of this level. Each one is named, given its events, an optional
     /// condition and an ordered list of operations, and then added to the collection.
     /// </summary>
-    public class Abyss_
+    public partial class Abyss_
     {
         /// <summary>
         /// Nothing is read back from the collection here; triggers find each other only through the

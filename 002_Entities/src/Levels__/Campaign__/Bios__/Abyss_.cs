@@ -13,7 +13,7 @@ using Zendetix.Paragon.Graphics;
 #region≤Class Entities__.Levels__.Campaign__.Bios__.Abyss_
 namespace Entities__.Levels__.Campaign__.Bios__
 {
-    public class Abyss_
+    public partial class Abyss_
     {
         #region≤Class Methods
 

@@ -6,7 +6,7 @@ using Microsoft.Xna.Framework;
 
 namespace Entities__.Levels__.Campaign__.ControlPanel__
 {
-    public class Assembly_
+    public partial class Assembly_
     {
         /// <summary>
         /// Builds two growth nodes that use the same node template and the same scan settings, and

@@ -9,7 +9,7 @@ namespace Entities__.Levels__.Campaign__.ControlPanel__
     /// Static data for one level. Each Populate method fills the list it is given with freshly
     /// built objects, and no instance is shared between entries.
     /// </summary>
-    public class Assembly_
+    public partial class Assembly_
     {
         /// <summary>
         /// Writes straight into the caller's object through the alias def, so the method returns

@@ -8,7 +8,7 @@ using Zendetix.Paragon.Graphics;
 
 namespace Entities__.Levels__.Campaign__.ControlPanel__
 {
-    public class Assembly_
+    public partial class Assembly_
     {
         /// <summary>
         /// Builds every scripted trigger for this level and appends them to the collection in a

@@ -11,7 +11,7 @@ namespace Entities__.Levels__.Campaign__.ControlPanel__
 	/// given and never read or clear it, so calling either one twice adds every entry a second
 	/// time.
 	/// </summary>
-	public class Assembly_
+	public partial class Assembly_
 	{
 		/// <summary>
 		/// Registers this stage's only quest. The quest title is the player-facing text, and

@@ -5,7 +5,7 @@ using Microsoft.Xna.Framework;
 using Zendetix.Paragon.Graphics;
 namespace Entities__.Levels__.Campaign__.ControlPanel__
 {
-    public class Assembly_
+    public partial class Assembly_
     {
         /// <summary>
         /// Adds every room and arc of this level to collection, in the fixed order below. The

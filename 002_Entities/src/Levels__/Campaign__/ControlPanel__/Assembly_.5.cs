@@ -10,7 +10,7 @@ using Microsoft.Xna.Framework.Input;
 
 namespace Entities__.Levels__.Campaign__.ControlPanel__
 {
-  public class Assembly_
+  public partial class Assembly_
   {
     #region Methods
     

@@ -13,7 +13,7 @@ namespace Entities__.Levels__.Campaign__.ControlPanel__
     /// points or creep growths, appending only and never clearing, so calling one twice adds
     /// duplicate entries with the same entity identifiers.
     /// </summary>
-    public class Assembly_
+    public partial class Assembly_
     {
         public static void PopulateCreep07(ExtendedList<CreepGrowthInteractive> collection, Engine engine)
         {

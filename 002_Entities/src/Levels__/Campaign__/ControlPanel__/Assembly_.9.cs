@@ -5,7 +5,7 @@ namespace Entities__.Levels__.Campaign__.ControlPanel__
     /// this level area. None of them clears the list first, so calling a method twice adds
     /// duplicate entries.
     /// </summary>
-    public class Assembly_
+    public partial class Assembly_
     {
         /// <summary>
         /// This adds the waypoints of the first flow path in the order written. The list keeps

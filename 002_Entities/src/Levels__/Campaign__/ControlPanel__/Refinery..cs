@@ -4,7 +4,7 @@ using Microsoft.Xna.Framework;
 
 namespace Entities__.Levels__.Campaign__.ControlPanel__
 {
-    public class Refinery_
+    public partial class Refinery_
     {
         /// <summary>
         /// The engine argument is not read here.

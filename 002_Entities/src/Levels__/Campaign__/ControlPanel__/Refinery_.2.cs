@@ -12,7 +12,7 @@ namespace Entities__.Levels__.Campaign__.ControlPanel__
 	/// Holds the fixed zone data for one level; nothing is stored on the type, so calling
 	/// PopulateRegions again appends a second full set to whatever list it is given.
 	/// </summary>
-	public class Refinery_
+	public partial class Refinery_
 	{
 		/// <summary>
 		/// Only appends to collection and never clears or reads it, so entries already present stay

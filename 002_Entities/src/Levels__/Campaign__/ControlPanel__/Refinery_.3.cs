@@ -7,7 +7,7 @@ using Zendetix.Paragon.Graphics;
 using AW = Zendetix.AntiVirus.Triggers;
 
 namespace Entities__.Levels__.Campaign__.ControlPanel__ {
-    public class Refinery_ {
+    public partial class Refinery_ {
         /// <summary>
         /// Builds the eight triggers for this level. Six of them drive three gas vents, tagged
         /// Outgassing1, Outgassing2 and Outgassing4. Each vent has a Start trigger and a Stop

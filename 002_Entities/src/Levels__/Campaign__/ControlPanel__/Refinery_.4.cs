@@ -5,7 +5,7 @@ namespace Entities__.Levels__.Campaign__.ControlPanel__
     /// <summary>
     /// Holds no state or behaviour; instances carry only their type.
     /// </summary>
-    public class Refinery_
+    public partial class Refinery_
     {
         public Refinery_()
         {

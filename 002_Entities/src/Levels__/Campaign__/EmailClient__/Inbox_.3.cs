@@ -9,7 +9,7 @@ namespace Entities__.Levels__.Campaign__.EmailClient__
 	/// Holds level data only. Each static method appends one alternative path to the list it is
 	/// given and returns nothing.
 	/// </summary>
-	public class Inbox_
+	public partial class Inbox_
 	{
 		/// <summary>
 		/// Builds the base path of five nodes. Each node is added in path order, so moving or

@@ -14,7 +14,7 @@ namespace Entities__.Levels__.Campaign__.EmailClient__ {
   using Microsoft.Xna.Framework.Graphics;
   
   
-  public class Inbox_ {
+  public partial class Inbox_ {
     public static Dictionary<string, object> GetMetadata(Engine engine) {
       Dictionary<string, object> metadata = new Dictionary<string, object>();
       List<string> layers;

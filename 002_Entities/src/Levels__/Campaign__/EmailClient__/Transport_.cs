@@ -8,7 +8,7 @@ using Microsoft.Xna.Framework;
 
 namespace Entities__.Levels__.Campaign__.EmailClient__
 {
-    public class Transport_
+    public partial class Transport_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

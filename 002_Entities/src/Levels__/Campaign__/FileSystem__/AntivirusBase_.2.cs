@@ -4,7 +4,7 @@ namespace Entities__.Levels__.Campaign__.FileSystem__
     using global::Zendetix.Paragon.Graphics;
     using global::Microsoft.Xna.Framework;
 
-    public class AntivirusBase_
+    public partial class AntivirusBase_
     {
         public static void PopulateLights(ExtendedList<LightMarker> collection, Engine engine)
         {

@@ -10,7 +10,7 @@ namespace Entities__.Levels__.Campaign__.FileSystem__
     /// Stage data for this campaign level: layer names exposed as metadata plus one keyed colour
     /// filter restricted to a subset of those layers.
     /// </summary>
-    public class AntivirusBase_
+    public partial class AntivirusBase_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -7,7 +7,7 @@ using Microsoft.Xna.Framework.Graphics;
 
 namespace Entities__.Levels__.Campaign__.FileSystem__
 {
-    public class ControlPanel_
+    public partial class ControlPanel_
     { 
         /// <summary>
         /// Appends preset lights in a fixed order to an existing list; nothing is cleared first, so

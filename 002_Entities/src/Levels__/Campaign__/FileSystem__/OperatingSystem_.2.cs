@@ -11,7 +11,7 @@ namespace Entities__.Levels__.Campaign__.FileSystem__
     /// Static holder for this level's prop list with no state of its own. Positions, rotations,
     /// scales and identifiers are fixed literals, so every call asks for the same set.
     /// </summary>
-    public class OperatingSystem_
+    public partial class OperatingSystem_
     {
         /// <summary>
         /// Appends one PropMarker per call to the end of collection. It neither clears nor checks

@@ -9,7 +9,7 @@ using Microsoft.Xna.Framework.Graphics;
 
 namespace Entities__.Levels__.Campaign__.FileSystem__
 {
-    public class OperatingSystem_
+    public partial class OperatingSystem_
     {
         /// <summary>
         /// The returned dictionary has a single "Layers" entry. The engine parameter is unused

@@ -17,7 +17,7 @@ namespace Entities__.Levels__.Campaign__.FileSystem__
     /// Static holder for this level's placement data. It keeps no state of its own; every call
     /// builds new objects.
     /// </summary>
-    public class Sundial_
+    public partial class Sundial_
     {
         /// <summary>
         /// Appends every placed object of the level to collection, in the order written below.

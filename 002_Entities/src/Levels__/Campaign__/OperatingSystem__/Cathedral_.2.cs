@@ -8,7 +8,7 @@ namespace Entities__.Levels__.Campaign__.OperatingSystem__
     ///<summary>
     ///PropGroup for the cathedral area in Operating System.
     ///</summary>
-    public class Cathedral_ 
+    public partial class Cathedral_ 
     {
         /// <summary>
         /// Appends one marker per scenery piece to the end of the collection, in a fixed order;

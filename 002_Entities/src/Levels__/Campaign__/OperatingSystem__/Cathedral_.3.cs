@@ -4,7 +4,7 @@ namespace Entities__.Levels__.Campaign__.OperatingSystem__
     /// <summary>
     /// Empty marker class, carrying no state or behaviour, so other code can refer to it by type.
     /// </summary>
-    public class Cathedral_
+    public partial class Cathedral_
     {
         public Cathedral_()
         {

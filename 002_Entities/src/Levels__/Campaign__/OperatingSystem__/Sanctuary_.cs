@@ -8,7 +8,7 @@ using Microsoft.Xna.Framework.Graphics;
 
 namespace Entities__.Levels__.Campaign__.OperatingSystem__
 {
-    public class Sanctuary_
+    public partial class Sanctuary_
     {
         /// <summary>
         /// The engine parameter is unused here. The method always returns a new dictionary holding

@@ -13,7 +13,7 @@ using Zendetix.AntiVirus.Modules;
 
 namespace Entities__.Levels__.Campaign__.WebBrowser__
 {
-    public class Outbound_
+    public partial class Outbound_
     {
         #region Paragon Entities
 

@@ -17,7 +17,7 @@ namespace Entities__.Levels__.Campaign__.WebBrowser__
     /// two of them on the same list leaves both layouts back to back, and the node names then
     /// repeat, because every method reuses the names Node, Node2, Node3 and so on.
     /// </summary>
-    public class Industry_ 
+    public partial class Industry_ 
     {
         /// <summary>
         /// Nodes are added in the order they are written, and the list keeps that order. Inserting

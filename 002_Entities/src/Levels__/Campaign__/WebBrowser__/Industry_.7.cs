@@ -19,7 +19,7 @@ namespace Entities__.Levels__.Campaign__.WebBrowser__
     /// numbers in the method names pair each enemy group with its creep group and each creep node
     /// with its own tumour method.
     /// </summary>
-    public class Industry_
+    public partial class Industry_
     {
         /// <summary>
         /// Adds two enemy spawns in a fixed order, a shield bearer then an observer bot. Both are

@@ -10,7 +10,7 @@ namespace Entities__.Levels__.Campaign__.WebBrowser__
 	/// Static builders that fill caller-owned lists with this stage's objects; each method only
 	/// appends, so calling one twice adds duplicates with the same entity identifiers.
 	/// </summary>
-	public class Industry_
+	public partial class Industry_
 	{
 		public static void PopulateCreep05( ExtendedList<CreepGrowthInteractive> collection, Engine engine )
 		{

@@ -11,7 +11,7 @@ namespace Entities__.Levels__.Campaign__.WebBrowser__
 /// Static level data for this stage: metadata, the gifts that can be picked up and the colour
 /// filters, each filled in by its own method.
 /// </summary>
-public class Industry_
+public partial class Industry_
 {
 	#region Metadata
 

@@ -12,7 +12,7 @@ namespace Entities__.Levels__.Campaign__.WebBrowser__
     /// Static holder of this level's layout data. Each Populate method appends to the collection it
     /// is given and never clears it, so calling one twice adds its entries twice.
     /// </summary>
-    public class Outbound_   
+    public partial class Outbound_   
     {
         /// <summary>
         /// Appends 15 cue points in order. The order is kept, so moving a block changes the

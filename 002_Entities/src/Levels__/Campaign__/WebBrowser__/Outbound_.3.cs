@@ -9,7 +9,7 @@ namespace Entities__.Levels__.Campaign__.WebBrowser__
     /// <summary>
     /// Entity "Outbound" level "WebBrowser" campaign "Campaign"
     /// </summary>
-    public class Outbound_
+    public partial class Outbound_
     {
         /// <summary>
         /// Appends twelve lights to the given collection in a fixed order and never clears it

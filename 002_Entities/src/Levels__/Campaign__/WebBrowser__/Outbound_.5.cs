@@ -7,7 +7,7 @@ using Zendetix.Paragon;
 
 namespace Entities__.Levels__.Campaign__.WebBrowser__
 {
-    public class Outbound_
+    public partial class Outbound_
     {
         
         /// <summary>

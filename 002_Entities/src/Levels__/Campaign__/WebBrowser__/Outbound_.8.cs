@@ -2,7 +2,7 @@ namespace Entities__.Levels__.Campaign__.WebBrowser__
 {
     
     
-    public class Outbound_
+    public partial class Outbound_
     {
         
         public static void PopulateCreep06(Zendetix.Paragon.ExtendedList<Zendetix.AntiVirus.Interactives.CreepGrowthInteractive> collection, Zendetix.Paragon.Engine engine)

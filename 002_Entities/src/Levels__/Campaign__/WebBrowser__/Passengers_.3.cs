@@ -11,7 +11,7 @@ namespace Entities__.Levels__.Campaign__.WebBrowser__
     /// Each Populate method appends freshly built entities to the list it is given. Nothing already
     /// in the list is read, removed or replaced, so calling a method twice adds duplicates.
     /// </summary>
-    public class Passengers_
+    public partial class Passengers_
     {
         /// <summary>
         /// This method adds one standard, fully grown tumor with 35 health. It spawns no enemy and

@@ -6,7 +6,7 @@ using Microsoft.Xna.Framework;
 
 namespace Entities__.Levels__.Campaign__.WebBrowser__
 {
-	public class Passengers_
+	public partial class Passengers_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

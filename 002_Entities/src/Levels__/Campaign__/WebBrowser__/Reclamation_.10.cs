@@ -1,6 +1,6 @@
 namespace Entities__.Levels__.Campaign__.WebBrowser__
 {
-    public class Reclamation_
+    public partial class Reclamation_
     {
         /// <summary>
         /// Adds four creep growth spawners to the caller's list and fills each one's tumor list.

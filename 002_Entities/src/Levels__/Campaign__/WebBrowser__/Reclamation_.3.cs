@@ -13,7 +13,7 @@ namespace Entities__.Levels__.Campaign__.WebBrowser__
     /// Holds generated population methods for one stage. Each method only assigns values to the
     /// object or list it is given, so the caller owns creation and the order in which methods run.
     /// </summary>
-    public class Reclamation_
+    public partial class Reclamation_
     {
         /// <summary>
         /// Sets orientation for one switch trigger position. Every PopulateTriggerPosition method

@@ -11,7 +11,7 @@ namespace Entities__.Levels__.Campaign__.WebBrowser__
     /// Builds every geometry piece of this stage in one fixed order, so the list it fills matches
     /// that order.
     /// </summary>
-    public class Terminus_
+    public partial class Terminus_
     {
         /// <summary>
         /// Appends to the collection and never clears it; pieces already in it stay ahead of this

@@ -8,7 +8,7 @@ namespace Entities__.Levels__.Campaign__.WebBrowser__
     /// Level-specific light layout: a fixed list of point lights and spotlights added to the
     /// caller's collection, with no conditions or loops.
     /// </summary>
-    public class Terminus_
+    public partial class Terminus_
     {
         /// <summary>
         /// Appends to the collection without clearing it, so calling this twice adds every light

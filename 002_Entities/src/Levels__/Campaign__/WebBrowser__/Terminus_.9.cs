@@ -15,7 +15,7 @@ namespace Entities__.Levels__.Campaign__.WebBrowser__
     /// renaming any Tags.Name means updating every TagLocator that points at it, or the enable and
     /// disable steps will find nothing.
     /// </summary>
-    public class Terminus_
+    public partial class Terminus_
     {
         public static void PopulateTriggers(ExtendedList<Trigger> collection, Engine engine)
         {

@@ -6,7 +6,7 @@ using Zendetix.AntiVirus.Levels;
 
 namespace Entities__.Levels__.Campaign__.WebBrowser__
 {
-    public class Terminus_
+    public partial class Terminus_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -18,7 +18,7 @@ namespace Entities__.Levels__.Campaign__.Wormhole__
 	/// <summary>
 	/// Declares no members, so instances carry no state and inherit only the behaviour of object.
 	/// </summary>
-	public class Depths_
+	public partial class Depths_
 	{
 	}
 }

@@ -7,7 +7,7 @@ using Microsoft.Xna.Framework.Graphics;
 
 namespace Entities__.Levels__.Campaign__.Wormhole__
 {
-    public class Depths_
+    public partial class Depths_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -10,7 +10,7 @@ namespace Entities__.Levels__.Campaign__.Wormhole__
     /// suffix is the only link between a node list and its marker, so renumbering one side means
     /// renumbering the other.
     /// </summary>
-    public class Desktop_
+    public partial class Desktop_
     {
         /// <summary>
         /// Appends the points of cable 04 in path order, so the list order is the order the cable

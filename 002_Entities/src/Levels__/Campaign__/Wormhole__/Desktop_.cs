@@ -11,7 +11,7 @@ namespace Entities__.Levels__.Campaign__.Wormhole__ {
 	/// Builds one level from code: metadata, color filters, geometry cells and spline nodes, each
 	/// loaded from the same stored data path.
 	/// </summary>
-	public class Desktop_ {
+	public partial class Desktop_ {
 		public static Dictionary<string, object> GetMetadata(Engine engine) {
 			Dictionary<string, object> metadata = new Dictionary<string, object>();
 			List<string> layers = new List<string>();

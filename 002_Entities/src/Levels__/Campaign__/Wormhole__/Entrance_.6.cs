@@ -15,7 +15,7 @@ namespace Entities__.Levels__.Campaign__.Wormhole__
     /// every EntityTag.Create("Trigger", ...) that points at it, or those enable, disable and
     /// activate operations will miss.
     /// </summary>
-    public class Entrance_
+    public partial class Entrance_
     {
         //===== Campaign.Wormhole.Entrance =====
 

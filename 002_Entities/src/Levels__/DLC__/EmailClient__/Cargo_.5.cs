@@ -10,7 +10,7 @@ namespace Entities__.Levels__.DLC__.EmailClient__
     /// Holds no state. Its only member is a static method that fills a list the caller supplies, so
     /// the class is used without an instance.
     /// </summary>
-    public class Cargo_
+    public partial class Cargo_
     {
         /// <summary>
         /// Appends this level's scenery markers to collection, in the order they are written below.

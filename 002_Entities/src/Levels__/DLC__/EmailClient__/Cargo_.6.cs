@@ -1,6 +1,6 @@
 namespace Entities__.Levels__.DLC__.EmailClient__
 {
-    public class Cargo_
+    public partial class Cargo_
     {
         /// <summary>
         /// Adds 21 fixed point lights to the collection in a set order; it never clears the

@@ -7,7 +7,7 @@ namespace Entities__.Levels__.Multiplayer__.Moba__
     /// <summary>
     /// Holds metadata for one map; the engine parameter of GetMetadata is never read here.
     /// </summary>
-    public class BeltlineSWITCHING_
+    public partial class BeltlineSWITCHING_
     {
         static public Dictionary<string, object> GetMetadata(Engine engine)
         {

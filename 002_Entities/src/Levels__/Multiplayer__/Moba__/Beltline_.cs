@@ -6,7 +6,7 @@ using Microsoft.Xna.Framework.Graphics;
 
 namespace Entities__.Levels__.Multiplayer__.Moba__
 {
-    public class Beltline_
+    public partial class Beltline_
     {
         /// <summary>
         /// The engine parameter is not read here; each call returns a fresh dictionary.

@@ -5,7 +5,7 @@ namespace Entities__.Levels__.Multiplayer__.Moba__
     using Microsoft.Xna.Framework.Graphics;
     using Microsoft.Xna.Framework;
 
-    public class Complex_
+    public partial class Complex_
     {
         /// <summary>
         /// Appends eight markers in a fixed order: four orange ones, then four purple ones. Nothing

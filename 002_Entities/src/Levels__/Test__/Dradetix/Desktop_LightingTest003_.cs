@@ -16,7 +16,7 @@ using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
 
 
-namespace Entities__.Levels__.Test__.Dradetix
+namespace Entities__.Levels__.Test__.Dradetix__
 {
 	/// <summary>
 	/// Holds static level data for the cables of this lighting test. Each numbered PopulateNodes
@@ -24,7 +24,7 @@ namespace Entities__.Levels__.Test__.Dradetix
 	/// that cable's end marker. Nothing here keeps state, so the methods can run in any order and
 	/// on any thread that owns the objects passed in.
 	/// </summary>
-	public class Desktop_LightingTest003_
+	public partial class Desktop_LightingTest003_
 	{
             /// <summary>
             /// Appends the path nodes of cable 07 in travel order, so the list order is the path

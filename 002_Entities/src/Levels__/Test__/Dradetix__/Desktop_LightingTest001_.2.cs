@@ -7,7 +7,7 @@ using Zendetix.Paragon.Graphics;
 
 namespace Entities__.Levels__.Test__.Dradetix__
 {
-	public class Desktop_LightingTest001_
+	public partial class Desktop_LightingTest001_
 	{
 		/// <summary>
 		/// Fills the level's light list with ten markers in a fixed order; each marker is new,

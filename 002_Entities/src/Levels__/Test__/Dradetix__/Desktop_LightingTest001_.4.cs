@@ -11,7 +11,7 @@ namespace Entities__.Levels__.Test__.Dradetix__
     /// Holds fixed level data for this test stage: the ordered points of cable 03's path and the
     /// placement of its marker.
     /// </summary>
-    public class Desktop_LightingTest001_
+    public partial class Desktop_LightingTest001_
     {
         /// <summary>
         /// Adds the cable's path points to the collection one at a time, in the order they are

@@ -21,7 +21,7 @@ namespace Entities__.Levels__.Test__.Dradetix__
     /// Level data for this test stage: each static method fills one list or object with placed
     /// entities, reading shared prototypes by name through the engine.
     /// </summary>
-    public class Desktop_LightingTest001_
+    public partial class Desktop_LightingTest001_
     {
         /// <summary>
         /// One standalone tumour, loaded separately from any growth's Tumors list.

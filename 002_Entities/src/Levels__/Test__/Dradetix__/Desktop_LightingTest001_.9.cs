@@ -19,7 +19,7 @@ namespace Entities__.Levels__.Test__.Dradetix__
     /// Each Populate method fills a list that it is given and creates nothing else, so the caller
     /// controls when and in which list each set of triggers, events and operations is used.
     /// </summary>
-    public class Desktop_LightingTest001_
+    public partial class Desktop_LightingTest001_
     {
         /// <summary>
         /// This method populates final operations.

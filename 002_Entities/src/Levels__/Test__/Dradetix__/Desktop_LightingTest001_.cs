@@ -10,7 +10,7 @@ using System.Collections.Generic;
 
 namespace Entities__.Levels__.Test__.Dradetix__
 {
-	public class Desktop_LightingTest001_
+	public partial class Desktop_LightingTest001_
 	{
 		public static Dictionary<String, Object> GetMetadata(Engine engine)
 		{

@@ -7,7 +7,7 @@ using Zendetix.Paragon.Graphics;
 
 namespace Entities__.Levels__.Test__.Dradetix__
 {
-    public class Desktop_LightingTest002_
+    public partial class Desktop_LightingTest002_
     {
         /// <summary>
         /// Each marker gets a new instance before it is filled in and added. Reusing one instance

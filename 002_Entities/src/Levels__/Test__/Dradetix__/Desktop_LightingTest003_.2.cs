@@ -11,7 +11,7 @@ namespace Entities__.Levels__.Test__.Dradetix__
   /// Level data for the lighting test scene. PopulateLights adds the scene's ten lights in a fixed
   /// order.
   /// </summary>
-  public class Desktop_LightingTest003_
+  public partial class Desktop_LightingTest003_
     {
       /// <summary>
       /// The engine parameter is only passed on to PopulateProcesses.

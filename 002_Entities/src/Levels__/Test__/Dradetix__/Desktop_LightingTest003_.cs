@@ -32,7 +32,7 @@ namespace Entities__.Levels__.Test__.Dradetix__
 	/// <summary>
 	/// Level MetaData
 	/// </summary>
-	public class Desktop_LightingTest003_
+	public partial class Desktop_LightingTest003_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

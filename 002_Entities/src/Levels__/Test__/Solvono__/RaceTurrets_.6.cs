@@ -10,7 +10,7 @@ namespace Entities__.Levels__.Test__.Solvono__
     /// caller-supplied list, in the order the track is driven. Nothing here reads the points back,
     /// so their meaning comes from whoever consumes the list.
     /// </summary>
-    public class RaceTurrets_
+    public partial class RaceTurrets_
     {
         /// <summary>
         /// Appends to the list without clearing it, so any points already present stay ahead of

@@ -7,7 +7,7 @@ using Microsoft.Xna.Framework;
 namespace Entities__.Levels__.Test__.Solvono__
 {
 
-    public class RaceTurrets_
+    public partial class RaceTurrets_
     {
 
         public static Dictionary<string, object> GetMetadata(Engine engine)

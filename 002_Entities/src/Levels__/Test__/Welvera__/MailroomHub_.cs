@@ -8,7 +8,7 @@ using Zendetix.AntiVirus.Levels;
 
 namespace Entities__.Levels__.Test__.Welvera__
 {
-    public class MailroomHub_
+    public partial class MailroomHub_
     {
         public static Dictionary<String, Object> GetMetadata(Engine engine)
         {

@@ -24,12 +24,12 @@ using Zendetix.Paragon.Graphics;
 //
 #endregion
 
-namespace Entities.Design.Behaviors.Base
+namespace Entities__.Design__.Behaviors__.Base__
 {
     /// <summary>
     /// Template for a global behavior.
     /// </summary>
-    public class Global
+    public class Global_
     {
 
         #region - Methods -

@@ -25,12 +25,12 @@ using Zendetix.Paragon.Graphics;
 //
 #endregion
 
-namespace Entities.Design.Behaviors.Base
+namespace Entities__.Design__.Behaviors__.Base__
 {
     /// <summary>
     /// A base behavior for melee-attacking enemies.
     /// </summary>
-    public class Melee
+    public class Melee_
     {
 
         #region - Methods -

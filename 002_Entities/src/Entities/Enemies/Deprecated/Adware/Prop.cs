@@ -4,14 +4,14 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using System.Collections.Generic;
 
-namespace Entities.Enemies.Deprecated.Adware
+namespace Entities__.Enemies__.Deprecated__.Adware__
 {
     /// <summary>
     /// Both static methods are called with the same Engine. GetMetadata returns the scene lighting
     /// and GetEntity builds the figure, so the lighting tones and the white voxels are tuned
     /// together.
     /// </summary>
-    public class Prop
+    public class Prop_
     {
         /// <summary>
         /// A new dictionary is built on every call, so a caller may change the returned entries

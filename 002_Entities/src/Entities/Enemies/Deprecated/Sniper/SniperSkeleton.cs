@@ -5,13 +5,13 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Input;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Enemies.Deprecated.Sniper
+namespace Entities__.Enemies__.Deprecated__.Sniper__
 {
     /// <summary>
     /// Supplies import settings for the sniper skeleton and loads the processed result from
     /// content.
     /// </summary>
-    public class SniperSkeleton
+    public class SniperSkeleton_
     {
 
         /// <summary>

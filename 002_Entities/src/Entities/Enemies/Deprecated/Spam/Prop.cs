@@ -4,12 +4,12 @@ using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Enemies.Deprecated.Spam
+namespace Entities__.Enemies__.Deprecated__.Spam__
 {
     /// <summary>
     /// A small level prop: a lit block of sixteen voxels with four materials.
     /// </summary>
-    public class Prop
+    public class Prop_
     {
 
         /// <summary>

@@ -5,13 +5,13 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Zendetix.AntiVirus.Enemies;
 
-namespace Entities.Enemies.Deprecated.Spyware
+namespace Entities__.Enemies__.Deprecated__.Spyware__
 {
     /// <summary>
     /// Builds the Spyware enemy from a prop, a speed cap and a behaviour, each looked up by entity
     /// name.
     /// </summary>
-    public class Enemy
+    public class Enemy_
     {
 
         /// <summary>

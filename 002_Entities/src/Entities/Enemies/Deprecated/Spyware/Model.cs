@@ -5,12 +5,12 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Input;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Enemies.Deprecated.Spyware
+namespace Entities__.Enemies__.Deprecated__.Spyware__
 {
     /// <summary>
     /// Supplies the Spyware mesh import settings and loads the built model.
     /// </summary>
-    public class Model
+    public class Model_
     {
 
         /// <summary>

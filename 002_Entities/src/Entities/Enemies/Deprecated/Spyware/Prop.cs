@@ -2,13 +2,13 @@ using System.Collections.Generic;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Enemies.Deprecated.Spyware
+namespace Entities__.Enemies__.Deprecated__.Spyware__
 {
 	/// <summary>
 	/// Content definition for the Spyware prop. The engine reads its metadata and builds the prop
 	/// through these two static methods, and finds the entity by the namespace path.
 	/// </summary>
-	public class Prop
+	public class Prop_
 	{
 		/// <summary>
 		/// Sun lighting for this prop. The direct light is brighter than the ambient light: 191

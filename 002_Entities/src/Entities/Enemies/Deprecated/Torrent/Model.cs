@@ -3,12 +3,12 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework;
 using System.Collections.Generic;
 
-namespace Entities.Enemies.Deprecated.Torrent
+namespace Entities__.Enemies__.Deprecated__.Torrent__
 {
 	/// <summary>
 	/// Build settings and loader for the Torrent model.
 	/// </summary>
-	public class Model
+	public class Model_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

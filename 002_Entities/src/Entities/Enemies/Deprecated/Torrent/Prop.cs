@@ -2,13 +2,13 @@ using System.Collections.Generic;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Enemies.Deprecated.Torrent
+namespace Entities__.Enemies__.Deprecated__.Torrent__
 {
 	/// <summary>
 	/// Torrent prop definition. It has one light and one material, filled in through the populate
 	/// helpers.
 	/// </summary>
-	public class Prop
+	public class Prop_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

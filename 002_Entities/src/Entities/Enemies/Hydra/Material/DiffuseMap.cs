@@ -3,13 +3,13 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework;
 using System.Collections.Generic;
 
-namespace Entities.Enemies.Hydra.Material
+namespace Entities__.Enemies__.Hydra__.Material__
 {
 	/// <summary>
 	/// Diffuse texture for Hydra. All four channels are read from the same image, channel for
 	/// channel.
 	/// </summary>
-	public class DiffuseMap
+	public class DiffuseMap_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

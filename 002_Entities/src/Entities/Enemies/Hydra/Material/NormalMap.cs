@@ -3,13 +3,13 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework;
 using System.Collections.Generic;
 
-namespace Entities.Enemies.Hydra.Material
+namespace Entities__.Enemies__.Hydra__.Material__
 {
 	/// <summary>
 	/// Normal map for Hydra, packed together with height. The RGB channels come from Normal.png and
 	/// the alpha channel comes from Height.png.
 	/// </summary>
-	public class NormalMap
+	public class NormalMap_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

@@ -5,7 +5,7 @@ using Microsoft.Xna.Framework.Audio;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Enemies.Tender.Material
+namespace Entities__.Enemies__.Tender__.Material__
 {
     /// <summary>
     /// Builds the Tender normal map, packing the normal image's RGB with the height image's red

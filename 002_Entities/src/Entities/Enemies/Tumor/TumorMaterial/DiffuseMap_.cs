@@ -5,7 +5,7 @@ using Microsoft.Xna.Framework.Audio;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Enemies.Tumor.TumorMaterial
+namespace Entities__.Enemies__.Tumor__.TumorMaterial__
 {
     /// <summary>
     /// Builds the Tumor diffuse map as a direct RGBA copy of the diffuse image.

@@ -5,7 +5,7 @@ using Microsoft.Xna.Framework.Audio;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Enemies.Tumor.TumorMaterial
+namespace Entities__.Enemies__.Tumor__.TumorMaterial__
 {
     /// <summary>
     /// Builds the Tumor emissive map as an RGBA copy of the emissive image with alpha kept.

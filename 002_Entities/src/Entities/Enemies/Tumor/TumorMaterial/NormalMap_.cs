@@ -5,7 +5,7 @@ using Microsoft.Xna.Framework.Audio;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Enemies.Tumor.TumorMaterial
+namespace Entities__.Enemies__.Tumor__.TumorMaterial__
 {
     /// <summary>
     /// Builds the Tumor normal map, packing the normal image's RGB with the height image's red

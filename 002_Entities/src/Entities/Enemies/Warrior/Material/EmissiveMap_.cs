@@ -5,7 +5,7 @@ using Microsoft.Xna.Framework.Audio;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Enemies.Warrior.Material
+namespace Entities__.Enemies__.Warrior__.Material__
 {
     /// <summary>
     /// Builds the Warrior emissive map, kept uncompressed with no mipmaps, unlike the other

@@ -6,7 +6,7 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Zendetix.AntiVirus.Effects;
 
-namespace Entities.Enemies.Warrior.Weapon
+namespace Entities__.Enemies__.Warrior__.Weapon__
 {
     /// <summary>
     /// Defines an effect group made of the slice sound cue and the spit impact particles.

@@ -6,7 +6,7 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Zendetix.AntiVirus.Effects;
 
-namespace Entities.Enemies.Warrior.Weapon
+namespace Entities__.Enemies__.Warrior__.Weapon__
 {
     /// <summary>
     /// Defines an effect group made of the spit sound cue and the fire particles.

@@ -5,7 +5,7 @@ using Microsoft.Xna.Framework.Audio;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Enemies.Warrior.Weapon
+namespace Entities__.Enemies__.Warrior__.Weapon__
 {
     /// <summary>
     /// Defines a particle system with a single burst emitter for the spit shot.

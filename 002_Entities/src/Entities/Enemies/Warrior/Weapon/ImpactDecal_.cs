@@ -5,7 +5,7 @@ using Microsoft.Xna.Framework.Audio;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Enemies.Warrior.Weapon
+namespace Entities__.Enemies__.Warrior__.Weapon__
 {
     /// <summary>
     /// Defines a decal material with no texture maps, drawn only with flat colours.

@@ -3,9 +3,9 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Levels.Campaign.AntivirusBase
+namespace Entities__.Levels__.Campaign__.AntivirusBase__
 {
-    public class Lobby_
+    public partial class Lobby_
     {
         /// <summary>
         /// Adds every placed lobby prop to the collection, in a fixed order, and returns nothing.

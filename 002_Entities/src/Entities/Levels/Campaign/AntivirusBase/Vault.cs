@@ -5,9 +5,9 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Zendetix.AntiVirus;
 
-namespace Entities.Levels.Campaign.AntivirusBase
+namespace Entities__.Levels__.Campaign__.AntivirusBase__
 {
-    public partial class Vault
+    public partial class Vault_
     {
         /// <summary>
         /// Adds one marker per placed prop to the collection, in a fixed order, and returns

@@ -6,7 +6,7 @@ using Zendetix.AntiVirus.Gameplay;
 using Zendetix.AntiVirus.Effects;
 using Microsoft.Xna.Framework;
 using System;
-namespace Entities.Levels.Campaign.Bios
+namespace Entities__.Levels__.Campaign__.Bios__
 {
     public partial class Abyss_
     {

@@ -2,7 +2,7 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Levels.Campaign.Bios
+namespace Entities__.Levels__.Campaign__.Bios__
 {
 	public partial class Abyss_
 	{

@@ -5,9 +5,9 @@ using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Triggers;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Levels.Campaign.ControlPanel
+namespace Entities__.Levels__.Campaign__.ControlPanel__
 {
-	public partial class Assembly
+	public partial class Assembly_
 	{
 		/// <summary>
 		/// Builds the stage from scratch on each call. Every setting is assigned here, then the

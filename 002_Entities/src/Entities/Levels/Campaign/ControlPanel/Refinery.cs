@@ -15,14 +15,14 @@ using Microsoft.Xna.Framework.Input;
 using verticies = Microsoft.Xna.Framework.Vector3[];
 using Zendetix.AntiVirus.Graphics;
 
-namespace Entities.Levels.Campaign.ControlPanel
+namespace Entities__.Levels__.Campaign__.ControlPanel__
 {
     /// <summary>
     /// Holds the node chains for the refinery stage, one static method per route. Each method only
     /// calls Add and never clears the collection, so calling one twice, or two routes on the same
     /// list, leaves both chains in it.
     /// </summary>
-    public class Refinery
+    public partial class Refinery_
     {
         #region Nodes 00
         /// <summary>

@@ -2,13 +2,13 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Levels.Campaign.EmailClient
+namespace Entities__.Levels__.Campaign__.EmailClient__
 {
     /// <summary>
     /// Static holder for this level's scenery table; it keeps no state of its own, so every call
     /// works only on the list and engine it is given.
     /// </summary>
-    public class Inbox
+    public partial class Inbox_
     {
         /// <summary>
         /// Appends one marker per placed prop to the caller's list in a fixed order and never

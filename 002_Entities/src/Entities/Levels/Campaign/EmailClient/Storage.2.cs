@@ -13,9 +13,9 @@ using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Spawners;
 
-namespace Entities.Levels.Campaign.EmailClient
+namespace Entities__.Levels__.Campaign__.EmailClient__
 {
-    public class Storage
+    public partial class Storage_
     {
         /// <summary>
         /// Builds every scripted trigger for this level and appends it to the collection. Each

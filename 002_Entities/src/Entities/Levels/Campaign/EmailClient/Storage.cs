@@ -6,9 +6,9 @@ using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Gameplay;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Levels.Campaign.EmailClient
+namespace Entities__.Levels__.Campaign__.EmailClient__
 {
-    public class Storage
+    public partial class Storage_
     {
         /// <summary>
         /// Returns a fresh dictionary on every call, so callers may modify it without affecting

@@ -5,7 +5,7 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using System.Collections.Generic;
 
-namespace Entities.Levels.Campaign.EmailClient
+namespace Entities__.Levels__.Campaign__.EmailClient__
 {
     public partial class Storage_
     {

@@ -1,11 +1,11 @@
-namespace Entities.Levels.Campaign.EmailClient
+namespace Entities__.Levels__.Campaign__.EmailClient__
 {
 	/// <summary>
 	/// Builds the mission's triggers and its single quest. Triggers refer to each other and to
 	/// level objects only by tag name strings, so renaming a trigger, region, door or prop here, or
 	/// in the level, silently breaks any link that uses the old name.
 	/// </summary>
-	public class Transport
+	public partial class Transport_
 	{
 		/// <summary>
 		/// Adds triggers to the collection in a fixed order. Each one gets new event and operation

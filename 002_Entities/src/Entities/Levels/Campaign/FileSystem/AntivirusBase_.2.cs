@@ -2,7 +2,7 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Levels.Campaign.FileSystem
+namespace Entities__.Levels__.Campaign__.FileSystem__
 {
     public partial class AntivirusBase_
     {

@@ -11,7 +11,7 @@ using Zendetix.AntiVirus.Effects;
 
 using Zendetix.AntiVirus.Interactives;
 
-namespace Entities.Levels.Campaign.FileSystem
+namespace Entities__.Levels__.Campaign__.FileSystem__
 {
 	public partial class AntivirusBase_ 
 	{

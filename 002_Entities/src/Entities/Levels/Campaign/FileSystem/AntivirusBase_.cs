@@ -3,7 +3,7 @@ using Zendetix.Paragon;
 using Zendetix.AntiVirus.Levels;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Levels.Campaign.FileSystem
+namespace Entities__.Levels__.Campaign__.FileSystem__
 {
 	/// <summary>
 	/// This class contains data related to Antivirus

@@ -16,7 +16,7 @@ using Zendetix.AntiVirus.Interactives.ContextMenus;
 using Zendetix.AntiVirus.Effects;
 using Zendetix.Paragon.Rendering;
 
-namespace Entities.Levels.Campaign.FileSystem
+namespace Entities__.Levels__.Campaign__.FileSystem__
 {
 	public partial class ControlPanel_
 	{

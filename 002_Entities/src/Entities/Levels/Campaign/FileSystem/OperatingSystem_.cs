@@ -10,7 +10,7 @@ using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 
-namespace Entities.Levels.Campaign.FileSystem
+namespace Entities__.Levels__.Campaign__.FileSystem__
 {
 	public partial class OperatingSystem_
 	{

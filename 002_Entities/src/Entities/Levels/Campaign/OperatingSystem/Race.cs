@@ -1,8 +1,8 @@
-namespace Entities.Levels.Campaign.OperatingSystem { 
+namespace Entities__.Levels__.Campaign__.OperatingSystem__ { 
 	/// <summary>
 	/// Holds no state or behaviour, so every instance is interchangeable.
 	/// </summary>
-	public class Race {
+	public partial class Race_ {
 		public Race() {
 		}
 	}

@@ -7,7 +7,7 @@ using Zendetix.AntiVirus.Triggers;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Zendetix.AntiVirus;
-namespace Entities.Levels.Campaign.OperatingSystem
+namespace Entities__.Levels__.Campaign__.OperatingSystem__
 {
 	public partial class Race_
 	{

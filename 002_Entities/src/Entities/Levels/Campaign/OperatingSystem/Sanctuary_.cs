@@ -9,7 +9,7 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Levels.Campaign.OperatingSystem
+namespace Entities__.Levels__.Campaign__.OperatingSystem__
 {
     #region Entity Factory Methods
 

@@ -2,13 +2,13 @@ using Microsoft.Xna.Framework;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon;
 
-namespace Entities.Levels.Campaign.WebBrowser
+namespace Entities__.Levels__.Campaign__.WebBrowser__
 {
     /// <summary>
     /// Static holder for the guide-point data of this one campaign level. It keeps no state of its
     /// own, and every call builds new point objects.
     /// </summary>
-    public class Industry_
+    public partial class Industry_
     {
 
         /// <summary>

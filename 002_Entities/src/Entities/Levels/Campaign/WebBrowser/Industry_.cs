@@ -6,13 +6,13 @@ using Zendetix.Paragon;
 using Zendetix.AntiVirus;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Levels.Campaign.WebBrowser
+namespace Entities__.Levels__.Campaign__.WebBrowser__
 {
     /// <summary>
     /// Static holder for one level's scenery placement. It keeps no state: every call builds a
     /// fresh set of markers.
     /// </summary>
-    public class Industry_
+    public partial class Industry_
     {
         /// <summary>
         /// Appends one PropMarker per scenery object to the given collection, in the order listed.

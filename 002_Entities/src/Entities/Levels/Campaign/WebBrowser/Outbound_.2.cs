@@ -1,4 +1,4 @@
-namespace Entities.Levels.Campaign.WebBrowser
+namespace Entities__.Levels__.Campaign__.WebBrowser__
 {
     using Zendetix.AntiVirus.Levels;
     using Zendetix.Paragon;
@@ -10,7 +10,7 @@ namespace Entities.Levels.Campaign.WebBrowser
   /// layout always starts with a node named "Node" at the origin with zero segments, and the next
   /// node always sits 16 units ahead on Z with four segments.
   /// </summary>
-  public class Outbound_
+  public partial class Outbound_
   {
     /// <summary>
     /// Nodes are only appended, so a list that already holds nodes keeps them ahead of these. The

@@ -1,4 +1,4 @@
-namespace Entities.Levels.Campaign.WebBrowser
+namespace Entities__.Levels__.Campaign__.WebBrowser__
 {
   using Zendetix.Paragon;
   using Zendetix.Paragon.Graphics;

@@ -6,9 +6,9 @@ using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon.Graphics;
 
-namespace Entities.Levels.Campaign.WebBrowser
+namespace Entities__.Levels__.Campaign__.WebBrowser__
 {
-    public class Outbound_
+    public partial class Outbound_
     {
         public static Dictionary<string, object> GetMetadata(Engine engine)
         {

@@ -5,9 +5,9 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Levels.Campaign.WebBrowser
+namespace Entities__.Levels__.Campaign__.WebBrowser__
 {
-    public partial class Reclamation
+    public partial class Reclamation_
     {
         #region Entity
         /// <summary>

@@ -6,9 +6,9 @@ using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Triggers;
 
-namespace Entities.Levels.Campaign.WebBrowser
+namespace Entities__.Levels__.Campaign__.WebBrowser__
 {
-    public class Reclamation
+    public partial class Reclamation_
     {
         /// <summary>
         /// Builds every scripted trigger for this level and appends it to collection. Triggers

@@ -2,13 +2,13 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Levels.Campaign.WebBrowser
+namespace Entities__.Levels__.Campaign__.WebBrowser__
 {
     /// <summary>
     /// Stage data only: builds every light for this stage and appends it to the caller's list; the
     /// class holds no state of its own.
     /// </summary>
-    public class Reclamation_
+    public partial class Reclamation_
     {
         /// <summary>
         /// Appends nineteen markers in a fixed order and never clears the collection, so calling it

@@ -31,7 +31,7 @@ using pw = Zendetix.AntiVirus.Triggers;
 using pg = Zendetix.Paragon.Graphics;
 
 
-namespace Entities.Levels.Campaign.Wormhole
+namespace Entities__.Levels__.Campaign__.Wormhole__
 {
 	public partial class Desktop_
 	{

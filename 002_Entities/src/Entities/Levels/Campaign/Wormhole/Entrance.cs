@@ -16,9 +16,9 @@ using Microsoft.Xna.Framework;
 #endregion
 #endregion
 
-namespace Entities.Levels.Campaign.Wormhole
+namespace Entities__.Levels__.Campaign__.Wormhole__
 {
-	public partial class Entrance
+	public partial class Entrance_
 	{
 		/// <summary>
 		/// Builds the level metadata. The "Layers" key is always present, but its list stays empty

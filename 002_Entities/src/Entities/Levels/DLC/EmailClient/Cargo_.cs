@@ -7,7 +7,7 @@ using Microsoft.Xna.Framework.Graphics;
 using Paragon = Zendetix.Paragon;
 using System;
 
-namespace Entities.Levels.DLC.EmailClient {
+namespace Entities__.Levels__.DLC__.EmailClient__ {
 	public partial class Cargo_ {
 		/// <summary>
 		/// Fills the level's interactive collection: one player spawn, the preset encounters, the

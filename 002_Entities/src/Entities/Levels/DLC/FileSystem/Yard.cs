@@ -17,9 +17,9 @@ using Color = Microsoft.Xna.Framework.Color;
 using Keys = Microsoft.Xna.Framework.Input.Keys;
 using Point = Zendetix.Paragon.Point3;
 
-namespace Entities.Levels.DLC.FileSystem
+namespace Entities__.Levels__.DLC__.FileSystem__
 {
-    public partial class Yard
+    public partial class Yard_
     {
 
         /// <summary>

@@ -18,13 +18,13 @@ using Color = Microsoft.Xna.Framework.Color;
 using Point = Zendetix.Paragon.Point3;
 using Keys = Microsoft.Xna.Framework.Input.Keys;
 
-namespace Entities.Levels.Multiplayer.Deprecated
+namespace Entities__.Levels__.Multiplayer__.Deprecated__
 {
     /// <summary>
     /// Builds a deprecated multiplayer level. Its structure matches the other level builders:
     /// settings, collections, surface props, then AssignProps.
     /// </summary>
-    public class Abstract
+    public class Abstract_
     {
 
         /// <summary>

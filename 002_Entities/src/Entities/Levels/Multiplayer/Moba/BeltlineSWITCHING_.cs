@@ -8,7 +8,7 @@ using Zendetix.Paragon.Graphics;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.Paragon.Lights;
 using Zendetix.Paragon.Scripting;
-namespace Entities.Levels.Multiplayer.Moba
+namespace Entities__.Levels__.Multiplayer__.Moba__
 {
     public partial class BeltlineSWITCHING_
     {

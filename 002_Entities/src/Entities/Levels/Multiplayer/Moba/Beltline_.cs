@@ -4,7 +4,7 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Levels.Multiplayer.Moba
+namespace Entities__.Levels__.Multiplayer__.Moba__
 {
     public partial class Beltline_
     {

@@ -5,9 +5,9 @@ using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.AntiVirus.Levels;
 
-namespace Entities.Levels.Multiplayer.Moba
+namespace Entities__.Levels__.Multiplayer__.Moba__
 {
-    public partial class Complex
+    public partial class Complex_
     {
         /// <summary>
         /// Appends 36 cue points after whatever the list already holds, without clearing it, so

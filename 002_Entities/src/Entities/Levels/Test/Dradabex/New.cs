@@ -6,13 +6,13 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Levels.Test.Dradabex
+namespace Entities__.Levels__.Test__.Dradabex__
 {
 	/// <summary>
 	/// Level definition as code: the engine calls these static methods to build the test level,
 	/// with bulk geometry fetched from the packed data file by offset.
 	/// </summary>
-	public class New
+	public class New_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

@@ -1,4 +1,4 @@
-namespace Entities.Levels.Test.Dradetix
+namespace Entities__.Levels__.Test__.Dradetix__
 {
     using System;
     using Zendetix.Paragon;

@@ -10,7 +10,7 @@ using Paragon.Assets.Content;
 using Paragon.Engine.Settings;
 using Paragon.Engine.StateMachine;
 
-namespace Entities.Levels.Test.Dradetix
+namespace Entities__.Levels__.Test__.Dradetix__
 {
     public partial class Desktop_LightingTest003_
     {

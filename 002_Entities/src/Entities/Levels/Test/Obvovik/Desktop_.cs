@@ -10,7 +10,7 @@ using Zendetix.AntiVirus.Triggers;
 using Zendetix.AntiVirus.Interactives;
 using Microsoft.Xna.Framework;
 using Color = Microsoft.Xna.Framework.Color;
-namespace Entities.Levels.Test.Obvovik
+namespace Entities__.Levels__.Test__.Obvovik__
 {
 	public class Desktop_
 	{

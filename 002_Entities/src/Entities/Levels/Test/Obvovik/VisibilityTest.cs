@@ -11,13 +11,13 @@ using Zendetix.Paragon.Content;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Levels.Test.Obvovik
+namespace Entities__.Levels__.Test__.Obvovik__
 {
     /// <summary>
     /// Level definition built entirely from property assignments; geometry and visibility data come
     /// from the data manager under this level's path, keyed by numeric ids.
     /// </summary>
-    public class VisibilityTest
+    public class VisibilityTest_
     {
 		/// <summary>
 		/// Returns an empty dictionary: this level declares no folder names, prop folders or

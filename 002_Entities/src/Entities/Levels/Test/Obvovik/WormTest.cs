@@ -13,12 +13,12 @@ using Zendetix.Paragon.Content;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Levels.Test.Obvovik
+namespace Entities__.Levels__.Test__.Obvovik__
 {
     /// <summary>
     /// Test level with a boss worm, one enemy spawn, five lights and a single AI cue.
     /// </summary>
-    public class WormTest
+    public class WormTest_
     {
 		/// <summary>
 		/// Capacity 4 only presizes each list; the count is what was added, and Layers is an empty

@@ -1,4 +1,4 @@
-namespace Entities.Levels.Test.Solvono
+namespace Entities__.Levels__.Test__.Solvono__
 {
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
@@ -8,7 +8,7 @@ namespace Entities.Levels.Test.Solvono
     /// Populates the Map.
     /// Defines the <see cref="RaceTurrets_" />.
     /// </summary>
-    public class RaceTurrets_
+    public partial class RaceTurrets_
     {
         /// <summary>
         /// Populates the Map.

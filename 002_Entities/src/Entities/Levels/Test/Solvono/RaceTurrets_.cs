@@ -2,9 +2,9 @@ using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Levels.Test.Solvono
+namespace Entities__.Levels__.Test__.Solvono__
 {
-	public class RaceTurrets_
+	public partial class RaceTurrets_
 	{
 		/// <summary>
 		/// The path drops 16 units in y by z = 48, holds there until z = 64, then climbs back to y

@@ -5,13 +5,13 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 
-namespace Entities.Levels.Test.Welvera
+namespace Entities__.Levels__.Test__.Welvera__
 {
 	/// <summary>
 	/// Level definition as code for a single-room build test with no splines, interactives or
 	/// surface props.
 	/// </summary>
-	public class BuildTest
+	public class BuildTest_
 	{
 		public static Dictionary<string, object> GetMetadata(Engine engine)
 		{

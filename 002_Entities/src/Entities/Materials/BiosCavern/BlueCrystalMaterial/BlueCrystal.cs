@@ -7,13 +7,13 @@ using Zendetix.Paragon.Content;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Materials.BiosCavern.BlueCrystalMaterial
+namespace Entities__.Materials__.BiosCavern__.BlueCrystalMaterial__
 {
     /// <summary>
     /// Texture entity built from Diffuse.png; its metadata is identical to DiffuseMap's, so both
     /// load the same processed image under different asset names.
     /// </summary>
-    public class BlueCrystal
+    public class BlueCrystal_
     {
 		/// <summary>
 		/// Each output channel maps to the same channel of Diffuse.png, so colours pass through

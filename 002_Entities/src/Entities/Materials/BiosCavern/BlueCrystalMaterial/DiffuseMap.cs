@@ -7,13 +7,13 @@ using Zendetix.Paragon.Content;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Materials.BiosCavern.BlueCrystalMaterial
+namespace Entities__.Materials__.BiosCavern__.BlueCrystalMaterial__
 {
     /// <summary>
     /// Diffuse texture for the blue crystal; its settings match BlueCrystal exactly, channel for
     /// channel.
     /// </summary>
-    public class DiffuseMap
+    public class DiffuseMap_
     {
 		/// <summary>
 		/// Red, green, blue and alpha are each taken from the same channel of Diffuse.png.

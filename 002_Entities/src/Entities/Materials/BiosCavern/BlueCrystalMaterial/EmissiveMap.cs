@@ -7,12 +7,12 @@ using Zendetix.Paragon.Content;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-namespace Entities.Materials.BiosCavern.BlueCrystalMaterial
+namespace Entities__.Materials__.BiosCavern__.BlueCrystalMaterial__
 {
     /// <summary>
     /// Emissive texture for the blue crystal, built from Emissive.png with alpha kept.
     /// </summary>
-    public class EmissiveMap
+    public class EmissiveMap_
     {
 		/// <summary>
 		/// Unlike the diffuse map, alpha is used and is not premultiplied, so the stored colour is

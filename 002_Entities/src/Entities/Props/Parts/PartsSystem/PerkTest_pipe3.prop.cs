@@ -1,11 +1,11 @@
 using Microsoft.Xna.Framework;
 
-namespace Entities.Props.Parts.PartsSystem
+namespace Entities__.Props__.Parts__.PartsSystem__
 {
 	/// <summary>
 	/// A class for the PerkTest_pipe3 prop.
 	/// </summary>
-	public class PerkTest_pipe3Prop
+	public class PerkTest_pipe3Prop_
 	{
 		/// <summary>
 		/// Gets the metadata for the PerkTest_pipe3 prop.

@@ -1,9 +1,9 @@
-namespace Entities.Props.Parts.PartsSystem
+namespace Entities__.Props__.Parts__.PartsSystem__
 {
 	/// <summary>
 	/// A class for the PerkTest_sensor1 model.
 	/// </summary>
-	public class PerkTest_sensor1
+	public class PerkTest_sensor1_
 	{
 		/// <summary>
 		/// Gets the metadata for the PerkTest_sensor1 model.

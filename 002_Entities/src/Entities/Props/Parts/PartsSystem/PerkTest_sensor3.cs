@@ -1,9 +1,9 @@
-namespace Entities.Props.Parts.PartsSystem
+namespace Entities__.Props__.Parts__.PartsSystem__
 {
 	/// <summary>
 	/// A class for the PerkTest_sensor3 model.
 	/// </summary>
-	public class PerkTest_sensor3
+	public class PerkTest_sensor3_
 	{
 		/// <summary>
 		/// Gets the metadata for the PerkTest_sensor3 model.

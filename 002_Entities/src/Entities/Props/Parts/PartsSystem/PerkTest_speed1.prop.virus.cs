@@ -1,11 +1,11 @@
 using Microsoft.Xna.Framework;
 
-namespace Entities.Props.Parts.PartsSystem
+namespace Entities__.Props__.Parts__.PartsSystem__
 {
 	/// <summary>
 	/// A class for the PerkTest_speed1 prop.
 	/// </summary>
-	public class PerkTest_speed1PropVIRUS
+	public class PerkTest_speed1PropVIRUS_
 	{
 		/// <summary>
 		/// Gets the metadata for the PerkTest_speed1 prop.

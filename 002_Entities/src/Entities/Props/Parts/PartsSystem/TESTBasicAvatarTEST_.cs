@@ -1,4 +1,4 @@
-namespace Entities.Props.Parts.PartsSystem
+namespace Entities__.Props__.Parts__.PartsSystem__
 {
     using Zendetix.Paragon;
     using Microsoft.Xna.Framework;

@@ -1,4 +1,4 @@
-namespace Entities.Props.Parts.PartsVirus
+namespace Entities__.Props__.Parts__.PartsVirus__
 {
     using Zendetix.Paragon;
     using Microsoft.Xna.Framework;

@@ -1,4 +1,4 @@
-namespace Entities.Props.Terrain.Bios_Crystals
+namespace Entities__.Props__.Terrain__.Bios_Crystals__
 {
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 using Zendetix.Paragon.UserInterface;
 
-namespace Entities.Windows.TestMenu.Dradetix
+namespace Entities__.Windows__.TestMenu__.Dradetix__
 {
     /// <summary>
     /// Static factory for the host-game window. GetEntity builds the root WindowMarker,
@@ -10,7 +10,7 @@ namespace Entities.Windows.TestMenu.Dradetix
     /// Controls never hold literal values. Every property is a Binding to a string key, and
     /// GetEntity gives each key its default through SetDefault.
     /// </summary>
-    public class HostGame001
+    public class HostGame001_
     {
         /// <summary>
         /// Returns a new, empty dictionary on every call, so callers may add to it without

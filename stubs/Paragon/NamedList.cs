@@ -6,7 +6,7 @@ namespace Zendetix.Paragon
 	/// <summary>
 	/// A list of items that each carry a Name.
 	/// </summary>
-	public class NamedList<T> : List<T>
+	public class NamedList<T> : ExtendedList<T>
 	{
 	}
 }

@@ -1,0 +1,10 @@
+// Stand-in for the engine (Zendetix.Paragon): a particle system.
+namespace Zendetix.Paragon.Graphics
+{
+	/// <summary>
+	/// A particle system.
+	/// </summary>
+	public class ParticleSystem
+	{
+	}
+}

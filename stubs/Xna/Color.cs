@@ -1,0 +1,22 @@
+// Stand-in for XNA 4.0 (Microsoft.Xna.Framework): a colour of four bytes.
+namespace Microsoft.Xna.Framework
+{
+	/// <summary>
+	/// A colour: red, green, blue and alpha, each 0 to 255.
+	/// </summary>
+	public struct Color
+	{
+		public Color(int r, int g, int b, int a)
+		{
+			R = (byte)r;
+			G = (byte)g;
+			B = (byte)b;
+			A = (byte)a;
+		}
+
+		public byte R { get; set; }
+		public byte G { get; set; }
+		public byte B { get; set; }
+		public byte A { get; set; }
+	}
+}

@@ -1,4 +1,5 @@
 using Zendetix.AntiVirus;
+using Entities = Zendetix.AntiVirus.Entities;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Steamworks;
 using System;

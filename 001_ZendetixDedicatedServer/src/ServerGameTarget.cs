@@ -5,7 +5,6 @@ using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Network;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Audio;
-using Zendetix.Paragon.Mathematics;
 using Zendetix.Paragon.Network;
 using Zendetix.Paragon.Steamworks;
 using System;

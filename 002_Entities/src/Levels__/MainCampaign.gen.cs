@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Data;
-using Zendetix.Paragon.Messaging;
 
 namespace Entities__.Levels__
 {

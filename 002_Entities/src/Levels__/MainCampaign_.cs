@@ -6,10 +6,7 @@ using Zendetix.Paragon;
 using Zendetix.AntiVirus;
 using Zendetix.Paragon.Content;
 using Zendetix.AntiVirus.Gameplay;
-using Zendetix.Paragon.Entities;
 
-using Entities__.Constants__;
-using Entities__.Enumerations__;
 
 namespace Entities__.Levels__
 {

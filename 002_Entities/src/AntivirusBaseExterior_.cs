@@ -3,7 +3,6 @@ using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Physics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon.Content;

@@ -1,6 +1,4 @@
 using Zendetix.Paragon;
-using Zendetix.Paragon.Components;
-using Zendetix.Paragon.Processing;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-using System; using System.Collections.Generic; using System.Linq; using System.Text; using Microsoft.Xna.Framework.Graphics; using Zendetix.Paragon; using Zendetix.AntiVirus.Gameplay; using Zendetix.AntiVirus.Levels; using Zendetix.Paragon.Graphics; using Zendetix.AntiVirus.Interactives; using Zendetix.Paragon.Serialization; namespace Entities__.Levels__.Multiplayer__ { public class DomCathedral_ { 
+using System; using System.Collections.Generic; using System.Linq; using System.Text; using Microsoft.Xna.Framework.Graphics; using Zendetix.Paragon; using Zendetix.AntiVirus.Gameplay; using Zendetix.AntiVirus.Levels; using Zendetix.Paragon.Graphics; using Zendetix.AntiVirus.Interactives; namespace Entities__.Levels__.Multiplayer__ { public class DomCathedral_ { 
         /// <summary>
         /// Returns the list of modes this map offers before the full level is built. The strings
         /// must match, character for character, the layer names used in the Populate methods below.

@@ -1,12 +1,6 @@
-using Microsoft.Xna.Framework.Media;
-using Zendetix.Paragon.Interface_;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Storage;
-using Microsoft.Xna.Framework.Input;
 
 namespace Entities__
 {

@@ -9,5 +9,14 @@ namespace Zendetix.Paragon
 	public class EntityTags : List<EntityTag>
 	{
 		public string Name { get; set; }
+
+		public EntityTags()
+		{
+		}
+
+		public EntityTags(params EntityTag[] tags)
+		{
+			AddRange(tags);
+		}
 	}
 }

@@ -1,3 +1,4 @@
+using Microsoft.Xna.Framework.Graphics;
 // Stand-in for the engine (Zendetix.Paragon): a table of game text.
 namespace Zendetix.Paragon
 {
@@ -6,5 +7,16 @@ namespace Zendetix.Paragon
 	/// </summary>
 	public class TextTable
 	{
+		public bool IsSynced { get; set; }
+
+		public Entity<SpriteFont> SubtitleFont { get; set; }
+
+		public float SubtitleWidth { get; set; }
+
+		public string SyncDocumentId { get; set; }
+
+		public void Add(TextEntry textEntry)
+		{
+		}
 	}
 }

@@ -18,5 +18,12 @@ namespace Microsoft.Xna.Framework
 		public byte G { get; set; }
 		public byte B { get; set; }
 		public byte A { get; set; }
+
+		public uint PackedValue { get; set; }
+
+		public static object FromNonPremultiplied(int value, int value2, int value3, int value4)
+		{
+			return default(object);
+		}
 	}
 }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Zendetix.AntiVirus.Cinematics;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Cinematics;
 using Zendetix.Paragon.UserInterface;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;

@@ -1,26 +1,15 @@
 using System.Collections.Generic;
 using Zendetix;
-using Zendetix.Collections;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Media;
-using Zendetix.Collections;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Effects;
 using Zendetix.AntiVirus.Enemies;
-using Zendetix.AntiVirus.Progression;
-using Zendetix.Graphics;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Input;
-using Zendetix.Paragon.Physics;
-using Zendetix.Paragon.Sound;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 
 namespace Entities__.Cinematics__
 {

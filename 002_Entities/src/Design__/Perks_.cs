@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
-using Zendetix.Paragon.Modules;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Audio;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.Reflection;
 using Microsoft.Xna.Framework;
-using Zendetix.Paragon.Net;
 using Zendetix.AntiVirus.Player;
 
 namespace Entities__.Design__

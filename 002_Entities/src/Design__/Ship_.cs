@@ -1,17 +1,12 @@
 using System;
 using System.Collections.Generic;
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Controllers;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework;
 using Zendetix.AntiVirus.Effects;
 using Zendetix.AntiVirus.Attachments;
-using Zendetix.AntiVirus.Splashes;
-using Zendetix.Paragon.Collisions;
-using Zendetix.Paragon.Controllers;
-using Zendetix.Paragon.Weapons;
 using Zendetix.Paragon.Audio;
 
 namespace Entities__.Design__

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Attributes;
 using Microsoft.Xna.Framework;
 
 namespace Entities__.Design__ {

@@ -3,7 +3,6 @@ namespace Entities__.WindowElements__
 {
 	using Zendetix.Paragon;
 	using Microsoft.Xna.Framework.Graphics;
-	using PAssets_ = Zendetix.Paragon.Assets;
 	/// <summary>
 	/// Loads the texture built from Advisor.png; the asset name differs from the source file name,
 	/// so both must change together when renaming.

@@ -5,7 +5,6 @@ namespace Entities__.WindowElements__
 	using Zendetix.Paragon.UserInterface;
 	using Microsoft.Xna.Framework;
 	using Microsoft.Xna.Framework.Graphics;
-	using PAssets_ = Zendetix.Paragon.Assets;
 	/// <summary>
 	/// Nine-slice border around the checkpoint-complete icon; only the idle state has a texture.
 	/// </summary>

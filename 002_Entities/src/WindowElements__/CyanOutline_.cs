@@ -5,7 +5,6 @@ namespace Entities__.WindowElements__
 	using Zendetix.Paragon.UserInterface;
 	using Microsoft.Xna.Framework;
 	using Microsoft.Xna.Framework.Graphics;
-	using PAssets_ = Zendetix.Paragon.Assets;
 	/// <summary>
 	/// Outline border whose drawn edges are larger than its source crop, so corners are scaled up.
 	/// </summary>

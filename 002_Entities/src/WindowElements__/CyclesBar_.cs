@@ -5,7 +5,6 @@ namespace Entities__.WindowElements__
 	using Zendetix.Paragon.UserInterface;
 	using Microsoft.Xna.Framework;
 	using Microsoft.Xna.Framework.Graphics;
-	using PAssets_ = Zendetix.Paragon.Assets;
 	/// <summary>
 	/// Bar border with only a right edge set; the other sides keep whatever defaults Border gives.
 	/// </summary>

@@ -5,7 +5,6 @@ namespace Entities__.WindowElements__
 	using Zendetix.Paragon.UserInterface;
 	using Microsoft.Xna.Framework;
 	using Microsoft.Xna.Framework.Graphics;
-	using PAssets_ = Zendetix.Paragon.Assets;
 	/// <summary>
 	/// Nine-slice border built on the Fade texture, with uneven edges and no crop or bleed set.
 	/// </summary>

@@ -3,7 +3,6 @@ namespace Entities__.WindowElements__
 {
 	using Zendetix.Paragon;
 	using Microsoft.Xna.Framework.Graphics;
-	using PAssets_ = Zendetix.Paragon.Assets;
 	/// <summary>
 	/// Loads the Fade texture, which FadeBorder uses through "WindowElements.Fade".
 	/// </summary>

@@ -4,7 +4,6 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.UserInterface;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Zendetix.Paragon.Algorithms;
 
 namespace Entities__.Windows__
 {

@@ -3,8 +3,6 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Zendetix.Paragon.Timelines;
-using Zendetix.AntiVirus.Scripting;
 
 namespace Entities__.Windows__
 {

@@ -1,9 +1,6 @@
 namespace Entities__.Windows__
 {
     using Zendetix.Paragon.UserInterface;
-    using Zendetix.Paragon.Ecosystems;
-    using Zendetix.Paragon.Entities;
-    using Zendetix.Paragon.MemberServices;
     using Zendetix.Paragon;
     using Microsoft.Xna.Framework.Graphics;
     using Microsoft.Xna.Framework;

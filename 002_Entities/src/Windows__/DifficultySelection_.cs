@@ -2,7 +2,6 @@ namespace Entities__.Windows__ {
     using Zendetix.Paragon;
     using Zendetix.Paragon.UserInterface;
     using Microsoft.Xna.Framework;
-    using Microsoft.Xna.Framework.Audio;
     using Microsoft.Xna.Framework.Graphics;
     using System.Collections.Generic;
 

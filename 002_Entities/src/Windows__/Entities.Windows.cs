@@ -2,15 +2,10 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
 using Zendetix.Paragon.UserInterface;
-using Zendetix.Paragon.Physics3D;
-using Zendetix.Paragon.Terrain;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Composition;
-using Zendetix.Paragon.Rendering;
 namespace Entities__.Windows__
 {
 	public class CampaignSpawn_

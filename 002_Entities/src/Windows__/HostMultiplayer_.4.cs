@@ -1,14 +1,6 @@
 using Zendetix;
-using Zendetix.Controls;
-using Codeworx.Console.XNA;
 using Microsoft.Xna.Framework.Graphics;
-using Zendetix.Collections;
-using Zendetix.Net.Sockets;
-using Zendetix.Net;
-using Zendetix.Net.Server;
-using Microsoft.Xna.Framework.Input;
 
-using Zendetix.Net.Client;
 
 namespace Entities__.Windows__
 {

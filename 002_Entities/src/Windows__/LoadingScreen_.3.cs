@@ -1,19 +1,7 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix;
-using Zendetix.Collections;
-using Zendetix.Content;
-using Zendetix.Framework;
-using Zendetix.Graphics;
-using Zendetix.Input;
-using Zendetix.Network;
-using Zendetix.Window;
 using Microsoft.Xna.Framework.Content;
-using Zendetix.Audio;
-using Microsoft.Xna.Framework.Input;
-using Zendetix.Window.Graphics;
-using Help;
-using Help.Confirmation;
 namespace Entities__.Windows__
 {
 	public partial class LoadingScreen_

@@ -2,9 +2,6 @@ using System.Collections.Generic;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.DataModel;
-using Zendetix.Paragon.IO;
-using Zendetix.Paragon.UI;
 using Microsoft.Xna.Framework;
 namespace Entities__.Windows__ {
   public partial class LoadingScreen_ {

@@ -1,3 +1,4 @@
+using Zendetix.Paragon;
 namespace Zendetix.AntiVirus.Effects
 {
 	/// <summary>
@@ -5,5 +6,6 @@ namespace Zendetix.AntiVirus.Effects
 	/// </summary>
 	public class EffectGroup
 	{
+		public ExtendedList<EffectBase> Effects { get; set; } = new ExtendedList<EffectBase>();
 	}
 }

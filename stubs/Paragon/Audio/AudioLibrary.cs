@@ -1,3 +1,4 @@
+using Zendetix.Paragon;
 // Stand-in for the engine (Zendetix.Paragon): a library of sounds.
 namespace Zendetix.Paragon.Audio
 {
@@ -6,5 +7,14 @@ namespace Zendetix.Paragon.Audio
 	/// </summary>
 	public class AudioLibrary
 	{
+		public AudioLibrary(string text, Engine engine)
+		{
+		}
+
+		public object Category { get; set; }
+
+		public NamedList<AudioCue> Cues { get; set; } = new NamedList<AudioCue>();
+
+		public float Volume { get; set; }
 	}
 }

@@ -1,3 +1,4 @@
+using Zendetix.Paragon;
 // Stand-in for the engine (Zendetix.Paragon): a particle system.
 namespace Zendetix.Paragon.Graphics
 {
@@ -6,5 +7,6 @@ namespace Zendetix.Paragon.Graphics
 	/// </summary>
 	public class ParticleSystem
 	{
+		public NamedList<ParticleEmitter> Emitters { get; set; } = new NamedList<ParticleEmitter>();
 	}
 }

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Utilities;
-using Zendetix.Paragon.Abstractions;
-using Zendetix.PipelineData;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 

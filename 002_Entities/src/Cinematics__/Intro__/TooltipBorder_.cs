@@ -1,11 +1,8 @@
 using Zendetix.Paragon;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework.Graphics;
-using Entities__.Assets__.Fonts__;
-using Entities__.Assets__.Backgrounds__.Cinematics__;
-using Zendetix.Paragon.Diagnostic;
 using Zendetix.Paragon.UserInterface;
-using Zendetix.Paragon.Content;using Zendetix.Paragon.Graphics;using Zendetix.Paragon.Serialization;using Microsoft.Xna.Framework;
+using Zendetix.Paragon.Content;using Zendetix.Paragon.Graphics;using Microsoft.Xna.Framework;
 namespace Entities__.Cinematics__.Intro__ {
 using Color = Microsoft.Xna.Framework.Color;
 /// <summary>

@@ -2,10 +2,6 @@ using System;
 using Zendetix.AntiVirus.Behaviors;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Elements;
-using Zendetix.Paragon.Elements.Data;
-using Zendetix.Paragon.Elements.Input;
-using Zendetix.Paragon.Elements.Tagging;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 

@@ -1,16 +1,7 @@
 using Zendetix.Paragon;
-using Zendetix.Paragon.AntiVirus;
 using Zendetix.Paragon.Audio;
-using Zendetix.Paragon.Audio.Stack;
-using Zendetix.Paragon.Direction;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Graphics.Animations;
 using Zendetix.Paragon.Input;
-using Zendetix.Paragon.Levels;
-using Zendetix.Paragon.Manipulate;
-using Zendetix.Paragon.Motion;
-using Zendetix.Paragon.Physics;
-using Zendetix.Paragon.Processes;
 using Microsoft.Xna.Framework;
 
 namespace Entities__.Cinematics__.Levels__

@@ -1,14 +1,7 @@
 using Zendetix.AntiVirus;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Audio;
-using Zendetix.Paragon.Audio.Playback;
-using Zendetix.Paragon.Collisions;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Languages;
-using Zendetix.Paragon.Levels;
-using Zendetix.Paragon.UserInterfaces;
-using Zendetix.Paragon.UserInterfaces.HeadsUpDisplay;
-using Zendetix.Paragon.UserInterfaces.Menus;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 

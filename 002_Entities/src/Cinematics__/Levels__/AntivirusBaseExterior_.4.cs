@@ -1,27 +1,14 @@
 using System.Collections.Generic;
-using Zendetix.AntiVirus.Actors;
 using Zendetix.AntiVirus.Cinematics;
-using Zendetix.AntiVirus.NamedDrawables;
 using Zendetix.AntiVirus.Triggers;
 using Zendetix.Paragon;
-using Zendetix.Paragon.SimpleSprites;
-using Zendetix.Paragon.Sounds;
-using Zendetix.Paragon.Triggers;
 using Microsoft.Xna.Framework;
 using System.Diagnostics;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Animations;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.Saving;
-using Zendetix.Paragon.Modules;
-using Zendetix.AntiVirus.Monitors;
-using EntityMonitors = Zendetix.AntiVirus.Monitors;
 using Cinematics = Zendetix.AntiVirus.Cinematics;
 using Cinetronics = Zendetix.AntiVirus.Cinematics;
-using Components = Zendetix.AntiVirus.Components;
 using Framework = Zendetix.Paragon;
-using Media = Zendetix.AntiVirus.Media;
-using NamedDrawables = Zendetix.AntiVirus.NamedDrawables;
 using Operations = Zendetix.AntiVirus.Triggers;
 
 namespace Entities__.Cinematics__.Levels__

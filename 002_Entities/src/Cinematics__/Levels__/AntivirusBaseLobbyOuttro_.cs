@@ -1,15 +1,10 @@
 using System.Collections.Generic;
 using Zendetix.AntiVirus.Entities;
-using Zendetix.AntiVirus.Generic;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
 using Zendetix.Paragon.Entity;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Graphics.Sprites;
-using Zendetix.Paragon.Resources;
-using Zendetix.Paragon.Resources.Description.Timer;
-using Zendetix.Paragon.Scripting;
 using Microsoft.Xna.Framework;
 
 namespace Entities__.Cinematics__.Levels__

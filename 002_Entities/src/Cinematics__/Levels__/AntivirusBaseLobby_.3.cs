@@ -2,7 +2,6 @@ using System;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
-using Zendetix.Paragon.Graphics.Particles;
 
 namespace Entities__.Cinematics__.Levels__
 {

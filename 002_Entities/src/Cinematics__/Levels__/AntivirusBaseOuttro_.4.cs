@@ -4,12 +4,8 @@ using Zendetix.Paragon;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
-using Zendetix.AntiVirus.Graphics;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Gameplay;
-using Zendetix.AntiVirus.Quests;
-using Zendetix.AntiVirus.Quests.Goals;
-using Zendetix.Paragon.Events;
 using Zendetix.AntiVirus.Enemies;
 
 namespace Entities__.Cinematics__.Levels__

@@ -1,15 +1,11 @@
 using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Graphics.Isosurface;
-using Zendetix.Paragon.Physics;
 using Color = Microsoft.Xna.Framework.Color;
 using Vector3 = Microsoft.Xna.Framework.Vector3;
 
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Media;
 
 namespace Entities__.Cinematics__.Levels__
 {

@@ -1,6 +1,5 @@
 using Zendetix;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.AntiVirus;
 using Zendetix.Paragon;

@@ -2,7 +2,6 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using Zendetix;
-using Zendetix.Collections;
 
 using Microsoft.Xna.Framework;
 using Zendetix.AntiVirus;
@@ -10,17 +9,9 @@ using Zendetix.Paragon;
 namespace Entities__.Cinematics__.Levels__
 {
 	using Zendetix.AntiVirus.Levels;
-	using Zendetix.Paragon.Collision;
-	using Zendetix.Paragon.Forms;
 	using Zendetix.Paragon.Content;
-	using Zendetix.Paragon.Game;
 	using Zendetix.Paragon.Graphics;
 	using Zendetix.Paragon.Input;
-	using Zendetix.Paragon.Levels;
-	using Zendetix.Paragon.Navigation;
-	using Zendetix.Paragon.Scripting;
-	using Zendetix.Paragon.Sound;
-    using Zendetix.Paragon.Programming;
 	
 	
 	public partial class Inbox_

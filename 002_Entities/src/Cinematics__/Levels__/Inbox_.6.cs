@@ -2,7 +2,6 @@ using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.Audio;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Interactives;
 

@@ -3,7 +3,6 @@ using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.Media;
 using Zendetix.AntiVirus.Levels;
 
 namespace Entities__.Cinematics__.Levels__

@@ -3,31 +3,16 @@ using System.Collections.Generic;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Zendetix.Paragon.Cinematics;
 using Entities__.Props__;
-using Entities__.Cinematics__.Props__;
 using Entities__.Cinematics__;
-using Zendetix.Paragon.Properties;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Data;
-using Abs__;
 using Entities__.Effects__;
-using Entities__.Effects__.Props__;
-using Entities__.Trailers__;
-using Entities__.Trailers__.Props__;
-using Zendetix.Paragon.CommandConsoles;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Entities;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Cinematics;
-using Zendetix.AntiVirus.Drama;
-using Zendetix.AntiVirus.Entities.HP;
-using Zendetix.AntiVirus.Entities.Trailers;
 using Zendetix.AntiVirus.Effects;
-using Zendetix.AntiVirus.Animations;
-using Zendetix.AntiVirus.Ambients;
-using Zendetix.Paragon.Collections;
 
 namespace Entities__.Cinematics__.Levels__
 {

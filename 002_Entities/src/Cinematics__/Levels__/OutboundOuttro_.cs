@@ -1,6 +1,5 @@
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Templates;
 
 namespace Entities__.Cinematics__.Levels__
 {

@@ -1,7 +1,6 @@
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.Interactives.Events;
 
 
 

@@ -1,16 +1,12 @@
 using System.Collections.Generic;
-using Zendetix.AntiVirus.Hud;
 using Zendetix;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Media;
 using Zendetix.AntiVirus.Weapons;
 using Zendetix.AntiVirus.Entities;
 using Zendetix.AntiVirus.Enemies;
-using Zendetix.AntiVirus.UI;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 
 namespace Entities__.Cinematics__.Levels__
 {

@@ -5,7 +5,6 @@ using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Color = Microsoft.Xna.Framework.Color;
-using Rectangle = Microsoft.Xna.Framework.Rectangle;
 
 namespace Entities__.Cinematics__.Levels__
 {

@@ -1,13 +1,8 @@
 using Microsoft.Xna.Framework;
 using System;
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.DataObjects;
-using Zendetix.AntiVirus.GameObjects;
-using Zendetix.AntiVirus.Units;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Collections;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.IO;
 using System.Collections.Generic;
 using Zendetix.AntiVirus.Levels;
 

@@ -1,12 +1,8 @@
 using System.Collections.Generic;
-using Zendetix.Objects;
 using Zendetix;
 using Microsoft.Xna.Framework;
-using Zendetix.Entities;
 
-using Zendetix.Levels.Layers;
 
-using Zendetix.Entities;
 
 using Microsoft.Xna.Framework;
 

@@ -4,17 +4,9 @@ namespace Entities__.Design__.Encounters__
 	using System.Collections.Generic;
 	using Microsoft.Xna.Framework;
 	using Zendetix;
-	using Zendetix.Collections;
 	using Zendetix.AntiVirus;
 	using Zendetix.AntiVirus.Enemies;
 	using Zendetix.AntiVirus.Interactives;
-	using Zendetix.Audio;
-	using Zendetix.Particles;
-	using Zendetix.Primitives;
-	using Zendetix.Video;
-	using Zendetix.Debug;
-	using Zendetix.Parallel;
-	using Zendetix.Resources;
 	
 	/// <summary>
 	/// Builds the preset encounter with one tier of sixteen active enemies: four Tender, ten Leech,

@@ -4,17 +4,9 @@ namespace Entities__.Design__.Encounters__
 	using System.Collections.Generic;
 	using Microsoft.Xna.Framework;
 	using Zendetix;
-	using Zendetix.Collections;
 	using Zendetix.AntiVirus;
 	using Zendetix.AntiVirus.Enemies;
 	using Zendetix.AntiVirus.Interactives;
-	using Zendetix.Audio;
-	using Zendetix.Particles;
-	using Zendetix.Primitives;
-	using Zendetix.Video;
-	using Zendetix.Debug;
-	using Zendetix.Parallel;
-	using Zendetix.Resources;
 	
 	/// <summary>
 	/// Encounter with one tier of three active enemies: one Bifurcator and two Carriers, each given

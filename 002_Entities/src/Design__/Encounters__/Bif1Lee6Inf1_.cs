@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Zendetix;
 using Zendetix.Paragon;
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.World;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Enemies;
 

@@ -5,8 +5,6 @@ using Zendetix.Paragon;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Players;
-using Zendetix.AntiVirus.PowerUps;
 
 
 namespace Entities__.Design__.Encounters__

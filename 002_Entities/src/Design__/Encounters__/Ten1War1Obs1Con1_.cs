@@ -1,9 +1,6 @@
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Animations;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.Movement;
-using Zendetix.AntiVirus.Towers;
 using Zendetix.AntiVirus.Weapons;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;

@@ -3,18 +3,8 @@ namespace Entities__.Design__.Encounters__
   using System.Collections.Generic;
   using Zendetix.AntiVirus;
   using Zendetix.AntiVirus.Enemies;
-  using Zendetix.AntiVirus.Environment;
   using Zendetix.AntiVirus.Interactives;
-  using Zendetix.AntiVirus.UI;
   using Zendetix.Paragon;
-  using Zendetix.Paragon.Content.Animations;
-  using Zendetix.Paragon.Content.Audio;
-  using Zendetix.Paragon.Content.Graphics;
-  using Zendetix.Paragon.Entities;
-  using Zendetix.Paragon.Entities.Collisions;
-  using Zendetix.Paragon.Scripts.Actions;
-  using Zendetix.Paragon.Scripts.Conditions;
-  using Zendetix.Paragon.UI;
   using Microsoft.Xna.Framework.Graphics;
   using my = Entities.Generation.Code.CSharp;
   using static Zendetix.Paragon.Scripts.Actions.ActionExtensions;

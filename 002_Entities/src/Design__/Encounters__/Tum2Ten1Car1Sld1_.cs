@@ -2,12 +2,8 @@ using System.Collections.Generic;
 using System.ComponentModel.Design.Serialization;
 using System.ComponentModel.Design;
 using Microsoft.Xna.Framework;
-using Zendetix.Collections;
-using Zendetix.Collections.Generic;
-using Zendetix.Framework;
 using Zendetix.Paragon;
 
-using Zendetix.Paragon.Units;
 
 using Zendetix.AntiVirus.Interactives;
 

@@ -1,12 +1,7 @@
 using System.Collections.Generic;
 
-using Zendetix.AntiVirus.Achievements;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.Items;
-using Zendetix.AntiVirus.NonPlayerCharacters;
-using Zendetix.AntiVirus.Production;
-using Zendetix.AntiVirus.Spells;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;

@@ -1,22 +1,14 @@
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Media;
-using Microsoft.Xna.Framework.Net;
-using Microsoft.Xna.Framework.Storage;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.Utility;
 using Zendetix;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Entities;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.Interactives.Cinematics;
 
 
 namespace Entities__.Design__.Encounters__ 

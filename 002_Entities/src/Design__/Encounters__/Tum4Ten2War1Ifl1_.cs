@@ -5,7 +5,6 @@ using Zendetix.AntiVirus.Effects;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Drawing;
 
 namespace Entities__.Design__.Encounters__
 {

@@ -3,11 +3,9 @@ namespace Entities__.Design__.Items__
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
     using Zendetix.AntiVirus;
-    using Zendetix.AntiVirus.Agents;
     using Zendetix.AntiVirus.Interactives;
     using Zendetix.AntiVirus.Gameplay;
     using Zendetix.AntiVirus.Effects;
-    using Zendetix.AntiVirus.Renderables;
 
     using Microsoft.Xna.Framework.Graphics;
     using Microsoft.Xna.Framework;

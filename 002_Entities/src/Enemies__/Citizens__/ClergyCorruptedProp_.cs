@@ -5,7 +5,6 @@ namespace Entities__.Enemies__.Citizens__
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Content;
     using Microsoft.Xna.Framework.Graphics;
-    using Microsoft.Xna.Framework.Input;
     using Zendetix;
     using Zendetix.AntiVirus;
     using Zendetix.AntiVirus.Enemies;

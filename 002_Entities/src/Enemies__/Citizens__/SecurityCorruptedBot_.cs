@@ -5,26 +5,11 @@ namespace Entities__.Enemies__.Citizens__
 	using Microsoft.Xna.Framework;
 	using Zendetix.Paragon;
 	using Zendetix.Paragon.Graphics;
-	using Zendetix.Paragon.Graphics.LightingEngine;
-	using Zendetix.Paragon.Graphics.ShadowMapping;
-	using Zendetix.Paragon.Persistence;
-	using Zendetix.Paragon.Physics;
-	using Zendetix.Paragon.AI;
 	using Zendetix.Paragon.Input;
 	using Zendetix.Paragon.Network;
-	using Zendetix.Paragon.Debug;
-	using Zendetix.Paragon.Utilities;
 	using Zendetix.AntiVirus;
 	using Zendetix.AntiVirus.Enemies;
-	using Zendetix.AntiVirus.Denizens;
 	using Zendetix.AntiVirus.Effects;
-	using Zendetix.AntiVirus.Interfaces;
-	using Zendetix.AntiVirus.Lobby;
-	using Zendetix.AntiVirus.Localization;
-	using Zendetix.AntiVirus.Map;
-	using Zendetix.AntiVirus.Particles;
-	using Zendetix.AntiVirus.States;
-	using Zendetix.AntiVirus.Vendors;
 
 	/// <summary>
 	/// Enemy definition for the corrupted security bot, built from a prop, a behavior and one

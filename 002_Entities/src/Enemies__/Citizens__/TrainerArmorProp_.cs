@@ -5,15 +5,8 @@ namespace Entities__.Enemies__.Citizens__
 	using Microsoft.Xna.Framework;
 	using Zendetix.Paragon;
 	using Zendetix.Paragon.Graphics;
-	using Zendetix.Paragon.Graphics.LightingEngine;
-	using Zendetix.Paragon.Graphics.ShadowMapping;
-	using Zendetix.Paragon.Persistence;
-	using Zendetix.Paragon.Physics;
-	using Zendetix.Paragon.AI;
 	using Zendetix.Paragon.Input;
 	using Zendetix.Paragon.Network;
-	using Zendetix.Paragon.Debug;
-	using Zendetix.Paragon.Utilities;
 
 	/// <summary>
 	/// Prop for the armored trainer: the observer model with its animation, a gift marker, a small

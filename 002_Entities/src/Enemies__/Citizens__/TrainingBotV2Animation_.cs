@@ -4,16 +4,9 @@ namespace Entities__.Enemies__.Citizens__
 	using System.Collections.Generic;
 	using Microsoft.Xna.Framework;
 	using Zendetix.Paragon;
-	using Zendetix.Paragon.Physics;
 	using Zendetix.Paragon.Input;
 	using Zendetix.Paragon.Network;
-	using Zendetix.Paragon.Debug;
-	using Zendetix.Paragon.Utilities;
 	using Zendetix.Paragon.Graphics;
-	using Zendetix.Paragon.Graphics.LightingEngine;
-	using Zendetix.Paragon.Graphics.ShadowMapping;
-	using Zendetix.Paragon.Persistence;
-	using Zendetix.Paragon.AI;
 
 	/// <summary>
 	/// Splits the single "Take 001" take from the FBX file into named clips by frame range.

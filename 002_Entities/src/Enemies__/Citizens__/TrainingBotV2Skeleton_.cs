@@ -5,16 +5,9 @@ namespace Entities__.Enemies__.Citizens__
 	using Microsoft.Xna.Framework.Graphics;
 	using Microsoft.Xna.Framework.Content;
 	using Zendetix.Paragon;
-	using Zendetix.Paragon.Physics;
 	using Zendetix.Paragon.Input;
 	using Zendetix.Paragon.Network;
-	using Zendetix.Paragon.Debug;
-	using Zendetix.Paragon.Utilities;
 	using Zendetix.Paragon.Graphics;
-	using Zendetix.Paragon.Graphics.LightingEngine;
-	using Zendetix.Paragon.Graphics.ShadowMapping;
-	using Zendetix.Paragon.Persistence;
-	using Zendetix.Paragon.AI;
 
 	/// <summary>
 	/// Skeleton taken from the same FBX file as the V2 model and animation.

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Coordination;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
-using Zendetix.Paragon.Graphics.Materials;
-using Zendetix.Paragon.Utilities;
 
 namespace Entities__.Enemies__.Citizens__
 {

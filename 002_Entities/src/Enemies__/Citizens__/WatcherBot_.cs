@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Coordination;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
-using Zendetix.Paragon.Graphics.Materials;
-using Zendetix.Paragon.Utilities;
 using Zendetix.AntiVirus.Enemies;
 
 namespace Entities__.Enemies__.Citizens__

@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Sound;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Effects;
-using Zendetix.AntiVirus.Gems;
-using Zendetix.AntiVirus.Upgrades;
-using Zendetix.AntiVirus.Sound;
 using Microsoft.Xna.Framework;
 
 namespace Entities__.Enemies__.Citizens__

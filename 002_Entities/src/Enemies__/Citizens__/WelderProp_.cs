@@ -5,7 +5,6 @@ using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Assets;
 using Zendetix.Paragon.Gameplay;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Interactives;

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Physics;
-using Zendetix.Paragon.Rendering;
 using Zendetix;
 using Microsoft.Xna.Framework;
 namespace Entities__.Enemies__.CreepCluster__

@@ -1,18 +1,9 @@
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Audio;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Net;
-using Microsoft.Xna.Framework.Media;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Collision;
-using Zendetix.Paragon.Event;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Input;
-using Zendetix.Paragon.Items;
-using Zendetix.Paragon.Physics;
-using Zendetix.Paragon.Serialization;
 
 namespace Entities__.Enemies__.CreepCluster__
 {

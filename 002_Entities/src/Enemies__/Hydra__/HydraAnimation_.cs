@@ -1,16 +1,10 @@
 using System.Collections.Generic;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.Parsing;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Gameplay;
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Commands;
-using Zendetix.AntiVirus.Challenges;
-using Zendetix.AntiVirus.Containers;
-using Zendetix.AntiVirus.Components;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.Constructors;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Effects;
 using Zendetix.AntiVirus.Weapons;

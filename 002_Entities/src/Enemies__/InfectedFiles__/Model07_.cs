@@ -4,8 +4,6 @@ using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Services;
-using Zendetix.Paragon.Processors;
 
 namespace Entities__.Enemies__.InfectedFiles__
 {

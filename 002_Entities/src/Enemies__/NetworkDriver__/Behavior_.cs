@@ -1,7 +1,6 @@
 using System;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Gameplay;
-using Zendetix.Paragon.Gameplay.Events;
 using System.Collections.Generic;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;

@@ -1,6 +1,5 @@
 using Zendetix.AntiVirus.Enemies;
 using Microsoft.Xna.Framework;
-using Zendetix.AntiVirus.Powerups;
 using Zendetix.AntiVirus.Weapons;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;

@@ -1,11 +1,7 @@
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Graphics.Constructors;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Zendetix.Paragon.Tools;
-using ContentProcessors;
-using Zendetix.Paragon.Tools.Common;
 
 
 namespace Entities__.Enemies__.OSDefender__

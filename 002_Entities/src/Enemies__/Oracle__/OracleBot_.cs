@@ -1,16 +1,10 @@
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
 using Zendetix.AntiVirus.Enemies;
-using Zendetix.AntiVirus.Cursors;
-using Zendetix.AntiVirus.Projectiles;
-using Zendetix.AntiVirus.Buffs;
-using Zendetix.AntiVirus.Players;
-using Zendetix.AntiVirus.Items;
 using Entities__.Enemies__.OSDefender__;
 namespace Entities__.Enemies__.Oracle__
 {

@@ -1,12 +1,9 @@
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Graphics.Constructors;
-using Zendetix.Paragon.Tools;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using System.Collections.Generic;
-using PropMappingControlAttribute = Zendetix.Paragon.Graphics.Constructors.MappingControlAttribute;
 
 namespace Entities__.Enemies__.PetrifiedCreep__
 {

@@ -4,7 +4,6 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Gameplay;
 using Zendetix.Paragon.Functions;
-using Zendetix.Paragon.Scripting;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Effects;
 using Microsoft.Xna.Framework;

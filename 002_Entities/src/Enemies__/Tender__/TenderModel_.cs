@@ -4,7 +4,6 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
 
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Content;
 
 namespace Entities__.Enemies__.Tender__

@@ -6,7 +6,6 @@ using Zendetix.Paragon.Graphics;
 
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Content;
 
 namespace Entities__.Enemies__.Tendril__

@@ -7,7 +7,6 @@ using Zendetix.Paragon.Content;
 
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Content;
 
 namespace Entities__.Enemies__.Tendril__

@@ -4,7 +4,6 @@ using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Effects;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Physics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 

@@ -4,7 +4,6 @@ namespace Entities__.Enemies__.Tumor__
 	using System.Collections.Generic;
 	using Microsoft.Xna.Framework;
 	using Microsoft.Xna.Framework.Graphics;
-	using Microsoft.Xna.Framework.Design;
 	using Zendetix.Paragon;
 	using Zendetix;
 	using Zendetix.Paragon.Graphics;

@@ -3,13 +3,10 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 using Zendetix.Paragon;
-using Zendetix.Paragon.View;
 using Zendetix.Paragon.Input;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Audio;
-using Zendetix.Paragon.Physics;
 #endregion
 
 namespace Entities__.Enemies__.Warrior__

@@ -2,15 +2,10 @@ using System.Collections.Generic;
 
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Content;
 
 using Zendetix.Paragon;
-using Zendetix.Paragon.Geometry;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Physics;
-using Zendetix.Paragon.Tweening;
-using Zendetix.Paragon.Geometry.Colliders;
 
 namespace Entities__.Icons__.Levels__ {
 	/// <summary>

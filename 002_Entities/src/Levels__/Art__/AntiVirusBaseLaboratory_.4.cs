@@ -1,21 +1,11 @@
 using System;
-using Zendetix.Paragon.Utility;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Frames;
-using Zendetix.Paragon.Physics;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Actors;
-using Zendetix.Paragon.Controllers;
 using Zendetix.AntiVirus.Interactives;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework;
 using Zendetix.AntiVirus.Triggers;
-using Zendetix.AntiVirus.Interactives.Behaviors;
-using Zendetix.Paragon.Graphics.Paths;
-using Zendetix.Paragon.Shapes;
-using Zendetix.Paragon.Utility.Lights;
 using Zendetix.AntiVirus;
-using Zendetix.Paragon.IO.Formats;
 
 namespace Entities__.Levels__.Art__
 {

@@ -8,7 +8,6 @@ using Microsoft.Xna.Framework.Graphics;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.Actors;
 
 namespace Entities__.Levels__.Art__
 {

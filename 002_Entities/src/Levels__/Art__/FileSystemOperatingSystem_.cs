@@ -6,7 +6,6 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Actors;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
 

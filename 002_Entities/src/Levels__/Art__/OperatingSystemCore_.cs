@@ -4,7 +4,6 @@ namespace Entities__.Levels__.Art__
     using Zendetix.AntiVirus.Levels;
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
-    using Zendetix.Paragon.Resources;
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Graphics;
     using System;

@@ -2,7 +2,6 @@ using System;
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.AntiVirus.RealTimeEffects;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Interactives;
 

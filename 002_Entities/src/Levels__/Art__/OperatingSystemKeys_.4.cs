@@ -1,20 +1,9 @@
 using System;
 
-using Zendetix.Collections;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Objects.Interactives;
-using Zendetix.AntiVirus.Objects.Partitions;
-using Zendetix.AntiVirus.Objects.Props;
-using Zendetix.AntiVirus.Objects.Props.Lights;
-using Zendetix.AntiVirus.Similarities;
-using Zendetix.AntiVirus.Similarities.Menu;
-using Zendetix.AntiVirus.Surfaces.UserInterface;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Triggers;
-using Zendetix.Paragon.Triggers.Actions;
-using Zendetix.Paragon.Tweening;
 using Microsoft.Xna.Framework;
 
 namespace Entities__.Levels__.Art__

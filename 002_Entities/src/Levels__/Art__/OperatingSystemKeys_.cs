@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using Zendetix;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Objects;
 using Microsoft.Xna.Framework;
-using Zendetix.Metadata;
 
 namespace Entities__.Levels__.Art__
 {

@@ -1,6 +1,4 @@
 using Zendetix;
-using Zendetix.Collections;
-using Zendetix.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon;

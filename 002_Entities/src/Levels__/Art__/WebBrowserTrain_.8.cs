@@ -3,7 +3,6 @@ using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Input;
-using Zendetix.Paragon.Media;
 using Microsoft.Xna.Framework;
 using Entities__.Levels__.Art__;
 

@@ -3,11 +3,8 @@ namespace Entities__.Levels__.Art__
     #region Using Directives
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Graphics;
-    using Microsoft.Xna.Framework.Graphics.PackedVector;
     using Zendetix.Paragon;
-    using Zendetix.Paragon.Plasma;
     using Zendetix.Paragon.Graphics;
-    using Zendetix.Plasma;
     #endregion
     public partial class WebBrowserTrain_
     {

@@ -1,14 +1,11 @@
 using System;
 
 using Zendetix;
-using Zendetix.Carbon;
 using Zendetix.Paragon;
-using Zendetix.Collections;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Player;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Triggers;
-using Zendetix.AntiVirus.Zones;
 
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;

@@ -4,37 +4,14 @@ namespace Entities__.Levels__.Challenge__
 	using global::System.Collections.Generic;
 	using global::System.Linq;
 	using global::System.Text;
-	using global::Microsoft.Xna.Framework.Input;
-	using global::Microsoft.Xna.Framework.Storage;
 	using global::Microsoft.Xna.Framework.Graphics;
-	using global::Microsoft.Xna.Framework.Audio;
-	using global::Microsoft.Xna.Framework.Media;
 	using global::Microsoft.Xna.Framework;
 	using global::Zendetix.AntiVirus;
 	using global::Zendetix.Paragon;
-	using global::Zendetix.Paragon.Assets;
 	using global::Zendetix.Paragon.Graphics;
-	using global::Zendetix.Paragon.Sounds;
 	using global::Zendetix.Paragon.Content;
-	using global::Zendetix.Paragon.Physics;
-	using global::Zendetix.AntiVirus.Assets;
-	using global::Zendetix.AntiVirus.Dialogs;
 	using global::Zendetix.AntiVirus.Enemies;
-	using global::Zendetix.AntiVirus.Factions;
-	using global::Zendetix.AntiVirus.Firearms;
-	using global::Zendetix.AntiVirus.Graphics;
 	using global::Zendetix.AntiVirus.Interactives;
-	using global::Zendetix.AntiVirus.Abilities;
-	using global::Zendetix.AntiVirus.Abilities__;
-	using global::Zendetix.AntiVirus.Dialogs__;
-	using global::Zendetix.AntiVirus.Enemies__;
-	using global::Zendetix.AntiVirus.Factions__;
-	using global::Zendetix.AntiVirus.Liquids__;
-	using global::Zendetix.AntiVirus.Firearms__;
-	using global::Zendetix.AntiVirus.Curves__;
-	using global::Zendetix.AntiVirus.Graphics__;
-	using global::Zendetix.AntiVirus.Interactives__;
-	using global::Zendetix.AntiVirus.Specials;
 	using global::Entities__.Levels__.Challenge__;
 
 	public partial class BlockedTubes_

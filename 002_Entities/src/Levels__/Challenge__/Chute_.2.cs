@@ -1,7 +1,6 @@
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Content;
-using Zendetix.AntiVirus.Particles;
 using Zendetix.AntiVirus.Levels;
 using Microsoft.Xna.Framework;
 using System.Collections.Generic;

@@ -5,31 +5,7 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
 using Zendetix.AntiVirus;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Collections;
-using Zendetix.AntiVirus.Cells;
-using Zendetix.AntiVirus.Cells.Specialized;
-using Zendetix.AntiVirus.Cells.Transformations;
-using Zendetix.AntiVirus.Cells.Transformations.Color;
-using Zendetix.AntiVirus.Cells.Transformations.Scale;
-using Zendetix.AntiVirus.Events;
-using Zendetix.AntiVirus.Levels.Continuous;
-using Zendetix.AntiVirus.Levels.Continuous.Dependents;
-using Zendetix.AntiVirus.Modifiers.Automatic;
-using Zendetix.AntiVirus.Modifiers.Automatic.Environment;
-using Zendetix.AntiVirus.Modifiers.Boolean;
-using Zendetix.AntiVirus.Modifiers.Polymorphism;
-using Zendetix.AntiVirus.Modifiers.Sensory.Action;
-using Zendetix.AntiVirus.Modifiers.Sensory.Action.Splines;
-using Zendetix.AntiVirus.Modifiers.Sensory.Variable;
-using Zendetix.AntiVirus.Modifiers.Sensory.Variable.Values;
-using Zendetix.AntiVirus.Modifiers.Sensory.Variable.Vectors;
-using Zendetix.AntiVirus.Modifiers.Structured;
-using Zendetix.AntiVirus.Modifiers.Timed;
-using Zendetix.AntiVirus.Parameters;
-using Zendetix.AntiVirus.Strings;
 using Zendetix.AntiVirus.Player;
-using Zendetix.AntiVirus.Visuals.Lighting;
-using Zendetix.AntiVirus.Visuals.Past;
 namespace Entities__.Levels__.Challenge__
 {
 	public partial class Chute_

@@ -5,26 +5,12 @@ namespace Entities__.Levels__.Challenge__
    using Microsoft.Xna.Framework;
 
    using Zendetix;
-   using Zendetix.Assets;
-   using Zendetix.Collections;
    using Zendetix.Paragon;
-   using Zendetix.Paragon.Models;
    using Zendetix.Paragon.Graphics;
    using Zendetix.Paragon.Content;
-   using Zendetix.Net;
    using Zendetix.Paragon.Input;
-   using Zendetix.Paragon.Physics2;
-   using Zendetix.Paragon.Rendering;
-   using Zendetix.Paragon.Serialization;
-   using Zendetix.Paragon.Collision;
    using Zendetix.AntiVirus.Entities;
    using Zendetix.AntiVirus.Levels;
-   using Zendetix.AntiVirus.Screens;
-   using Zendetix.AntiVirus.Terrain;
-   using Zendetix.Paragon.Graphics.Particles;
-   using Zendetix.AntiVirus.Tags;
-   using Zendetix.Paragon.Animation;
-   using Zendetix.Paragon.Physics2.Joints;
 
 
    public partial class Chute_

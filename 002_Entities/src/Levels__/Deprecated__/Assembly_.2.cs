@@ -2,8 +2,6 @@ using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Levels.Entities;
-using Zendetix.AntiVirus.Levels.Entities.Primitives;
 
 namespace Entities__.Levels__.Deprecated__
 {

@@ -7,13 +7,10 @@ using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Gameplay;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Services;
 using Zendetix.AntiVirus.Triggers;
 using Zendetix.AntiVirus.Weapons;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Code;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Maths;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 

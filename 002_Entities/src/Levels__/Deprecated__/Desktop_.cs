@@ -4,7 +4,6 @@ using Zendetix.AntiVirus.Interactives;
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Geometry;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Triggers;

@@ -7,7 +7,6 @@ using scg=System.Collections.Generic;
 using sio=System.IO;
 using sys=System;
 using txt=System.Text;
-using xdf=Zendetix.Paragon.Definitions;
 using xgm=Microsoft.Xna.Framework;
 using xnf=Microsoft.Xna.Framework.Graphics;
 using xiv=Zendetix.AntiVirus;

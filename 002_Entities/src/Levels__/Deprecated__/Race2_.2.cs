@@ -5,7 +5,6 @@ using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Gameplay;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Triggers;
-using Zendetix.Paragon.Math;
 namespace Entities__.Levels__.Deprecated__
 {
     public partial class Race2_

@@ -1,7 +1,6 @@
 using System;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Components;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Input;
 using Microsoft.Xna.Framework;

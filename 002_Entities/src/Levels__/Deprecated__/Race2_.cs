@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Utilities;
 using Microsoft.Xna.Framework;
 using Zendetix.AntiVirus.Levels;
 

@@ -1,7 +1,5 @@
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
-using Entities__.Primitives__;
-using Zendetix.AntiVirus.Controllers;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Triggers;
 

@@ -3,12 +3,8 @@ using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.Animations;
-using Zendetix.Paragon.Bindings;
-using Zendetix.Paragon.Physics;
 using Zendetix.Paragon.UserInterface;
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Navigation;
 
 namespace Entities__.Levels__.Deprecated__ {
   /// <summary>

@@ -2,29 +2,10 @@ using System.Collections.Generic;
 using Zendetix;
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
-using Zendetix.Monogame;
 using Microsoft.Xna.Framework.Graphics;
-using Entities__.Statuses;
-using Entities__.Weapons;
 using System.IO;
-using Zendetix.AntiVirus.Selectors;
-using Zendetix.AntiVirus.Renderers;
-using Zendetix.AntiVirus.Actions.Input;
-using Zendetix.AntiVirus.ObjectModel.Components.Debug;
-using Zendetix.AntiVirus.Rewards;
-using Zendetix.AntiVirus.BoardObjects.Alerts;
-using Zendetix.AntiVirus.Animations;
-using Microsoft.Xna.Framework.Audio;
-using Entities__.Dialogue;
-using Zendetix.AntiVirus.Rewards.Items;
-using Zendetix.AntiVirus.BoardObjects.Containers;
-using Zendetix.AntiVirus.SFX;
-using Zendetix.AntiVirus.Interactives.Triggers;
-using Zendetix.AntiVirus.Actions.Flags;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Triggers;
-using Zendetix.AntiVirus.Actions.Map;
-using Zendetix.AntiVirus.Actions.Entities;
 
 namespace Entities__.Levels__.Deprecated__
 {

@@ -1,12 +1,5 @@
 using Zendetix;
-using Zendetix.Collections;
-using Zendetix.Graphics;
-using Entities__.blocks;
-using Entities__.Levels__.Blocks;
-using Entities__.Levels__.Pickups;
 using Entities__.Levels__.Projectiles.@base;
-using Entities__.Levels__.Projectiles;
-using Zendetix__;
 using Microsoft.Xna.Framework;
 
 namespace Entities__.Levels__.Deprecated__ {

@@ -9,7 +9,6 @@ using Zendetix.AntiVirus.Triggers;
 using Zendetix.AntiVirus;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.AntiVirus.FileSystems;
 using Zendetix.AntiVirus.Characters;
 using Zendetix.Paragon.Audio;
 

@@ -8,9 +8,6 @@ using Zendetix.AntiVirus.Levels;
 using Microsoft.Xna.Framework.Content;
 using Zendetix.AntiVirus;
 using Zendetix.Paragon.Content;
-using Zendetix.AntiVirus.Commands;
-using Zendetix.AntiVirus.Parsers;
-using Zendetix.AntiVirus.Windows;
 
 namespace Entities__.Levels__.Example__
 {

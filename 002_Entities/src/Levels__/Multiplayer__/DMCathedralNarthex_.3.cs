@@ -4,11 +4,9 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Physics;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Triggers;
 using Zendetix.AntiVirus.Entities;
-using Zendetix.AntiVirus.Entities.Enemies;
 
 namespace Entities__.Levels__.Multiplayer__
 {

@@ -4,15 +4,8 @@ namespace Entities__.Levels__.Multiplayer__ {
     using Microsoft.Xna.Framework.Graphics;
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
-    using Zendetix.Paragon.Collections;
     using Zendetix.AntiVirus.Entities;
     using Zendetix.AntiVirus.Levels;
-    using Zendetix.AntiVirus.Hacking;
-    using Zendetix.AntiVirus.Entities.Prototypes;
-    using Zendetix.AntiVirus.Entities.Prototypes.Connections;
-    using Zendetix.AntiVirus.Properties;
-    using Zendetix.AntiVirus.Serialization;
-    using Zendetix.AntiVirus.TileEngine;
     public partial class DMCathedralNarthex_ {
         /// <summary>
         /// Returns a <see cref="Dictionary{TKey, TValue}"/> containing additional information about the level, not handled by the serializer.

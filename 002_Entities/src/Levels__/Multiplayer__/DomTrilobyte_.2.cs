@@ -1,16 +1,9 @@
 using Zendetix;
-using Zendetix.Collections;
 using Zendetix.Paragon;
-using C = Zendetix.Paragon.Core;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Media;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Materials;
 using Zendetix.Paragon.Content;
 
 

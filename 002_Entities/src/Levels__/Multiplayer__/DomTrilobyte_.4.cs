@@ -1,13 +1,9 @@
 using System.Collections.Generic;
 using Zendetix;
-using Zendetix.Collections;
 using Zendetix.Paragon;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.Paragon.Entities;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework;
-using Entities.Levels.BattleArena;
-using Zendetix.Collections.Graphs;
 using Zendetix.AntiVirus.Triggers;
 
 namespace Entities__.Levels__.Multiplayer__

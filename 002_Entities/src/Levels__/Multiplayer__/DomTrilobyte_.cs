@@ -3,17 +3,10 @@ namespace Entities__.Levels__.Multiplayer__
     using System;
     using System.Collections.Generic;
     using Zendetix.AntiVirus;
-    using Zendetix.AntiVirus.Graphics;
     using Zendetix.AntiVirus.Levels;
-    using Zendetix.AntiVirus.Prefabs;
-    using Zendetix.AntiVirus.Scripting;
     using Zendetix.Paragon;
     using Zendetix.Paragon.Content;
     using Zendetix.Paragon.Graphics;
-    using Zendetix.Paragon.Interface;
-    using Zendetix.Paragon.Particles;
-    using Zendetix.Paragon.Particles.Emitters;
-    using Zendetix.Paragon.Scripting;
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Graphics;
 

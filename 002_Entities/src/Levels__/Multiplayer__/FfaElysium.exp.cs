@@ -1,18 +1,11 @@
 namespace Entities__.Levels__.Multiplayer__
 {
     using Zendetix.AntiVirus;
-    using Zendetix.AntiVirus.Diagnostics;
-    using Zendetix.AntiVirus.IO;
     using Zendetix.Paragon;
     using Zendetix.Paragon.Content;
     using Zendetix.Paragon.Graphics;
-    using Zendetix.Paragon.IO;
-    using Zendetix.Paragon.Net;
-    using Zendetix.Paragon.Physics;
-    using Zendetix.Paragon.UI;
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Graphics;
-    using Microsoft.Xna.Framework.Input;
     
     
     /// <summary>

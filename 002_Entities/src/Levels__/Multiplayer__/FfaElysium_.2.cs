@@ -4,16 +4,11 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
-using Zendetix.Paragon.Forms;
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Actors;
-using Zendetix.AntiVirus.Projectiles;
 using Zendetix.AntiVirus.Characters;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Gameplay;
-using Zendetix.AntiVirus.Vehicles;
 using Microsoft.Xna.Framework.Graphics;
-using Zendetix.Paragon.Names;
 
 namespace Entities__.Levels__.Multiplayer__
 {

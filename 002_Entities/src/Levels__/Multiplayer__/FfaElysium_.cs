@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Entities;
 
 namespace Entities__.Levels__.Multiplayer__
 {

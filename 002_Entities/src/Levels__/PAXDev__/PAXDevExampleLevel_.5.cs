@@ -3,25 +3,11 @@ namespace Entities__.Levels__.PAXDev__
     using Zendetix.AntiVirus;
     using Zendetix.AntiVirus.Enemies;
     using Zendetix.AntiVirus.Interactives;
-    using Zendetix.AntiVirus.Interactives.Decorations;
-    using Zendetix.AntiVirus.Interactives.Destructibles;
-    using Zendetix.AntiVirus.Interactives.Items;
-    using Zendetix.AntiVirus.Interactives.WorldMap;
     using Zendetix.AntiVirus.Levels;
     using Zendetix.Paragon;
     using Zendetix.Paragon.Content;
-    using Zendetix.Paragon.Core;
-    using Zendetix.Paragon.Core.Collections;
     using Zendetix.Paragon.Graphics;
-    using Zendetix.Paragon.Graphics.Lights;
     using Zendetix.Paragon.Network;
-    using Zendetix.Paragon.Physics;
-    using Zendetix.Paragon.Physics.Constraints;
-    using Zendetix.Paragon.Physics.Constraints.Joints;
-    using Zendetix.Paragon.Physics.Constraints.Springs;
-    using Zendetix.Paragon.Physics.Geometry;
-    using Zendetix.Paragon.Settings;
-    using Zendetix.Paragon.Voice;
     using Microsoft.Xna.Framework;
     
     public partial class PAXDevExampleLevel_

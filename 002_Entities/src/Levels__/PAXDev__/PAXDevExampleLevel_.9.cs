@@ -1,38 +1,10 @@
 using Zendetix.Paragon;
 using Zendetix.AntiVirus;
 using Microsoft.Xna.Framework;
-using Content = Zendetix.AntiVirus.Content;
-using Zendetix.AntiVirus__;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.Elements.Events;
-using Zendetix.AntiVirus.Entities.Maths;
-using Zendetix.AntiVirus.Entities.Solids.Sensors;
-using Zendetix.AntiVirus.Entities.Models;
 using Zendetix.AntiVirus.Cinematics;
-using Zendetix.AntiVirus.Entities.Particles;
-using Zendetix.AntiVirus.Entities.Models.Skeletons;
-using Zendetix.AntiVirus.Entities.Characters;
-using Zendetix.AntiVirus.Entities.Particles.Templates;
-using Zendetix.AntiVirus.Entities.Models.Animations;
-using Zendetix.AntiVirus.ModelEffects.Shaders.Diagnostics;
-using Zendetix.AntiVirus.Terminals;
-using Zendetix.AntiVirus.Terminals.Elements;
-using Zendetix.AntiVirus.Entities.Liquids;
-using Zendetix.AntiVirus.Enemies.Templates;
-using Zendetix.AntiVirus.Interactives.Templates;
-using Zendetix.AntiVirus.UI;
-using Zendetix.AntiVirus.UI.Styles;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Entities.Trails;
-using Zendetix.AntiVirus.Decorations.Templates;
 using Zendetix.AntiVirus.Enemies;
-using Zendetix.AntiVirus.Factions;
-using Zendetix.AntiVirus.Entities.Gadgets;
-using Zendetix.AntiVirus.Cameras;
-using Zendetix.AntiVirus.Trilogy.Standards;
-using Zendetix.AntiVirus.Interactives.Gates;
-using Zendetix.AntiVirus.Ducts;
-using Zendetix.AntiVirus.Trilogy;
 namespace Entities__.Levels__.PAXDev__ {
 	public partial class PAXDevExampleLevel_ {
 		/// <summary>

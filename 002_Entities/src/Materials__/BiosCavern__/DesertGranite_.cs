@@ -1,17 +1,10 @@
 using System.Collections.Generic;
-using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Physics;
 using Zendetix.Paragon.Gameplay;
-using Microsoft.Xna.Framework.Design;
-using Microsoft.Xna.Framework.GamerServices;
-using Microsoft.Xna.Framework.Net;
-using Microsoft.Xna.Framework.Storage;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Character;
 using Zendetix.Paragon.Content;
 namespace Entities__.Materials__.BiosCavern__
 {

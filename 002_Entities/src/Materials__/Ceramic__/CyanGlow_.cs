@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Graphics.PackedVector;
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon.Graphics;
 namespace Entities__.Materials__.Ceramic__ {

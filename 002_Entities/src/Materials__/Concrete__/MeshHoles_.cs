@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Zendetix.Collections;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;

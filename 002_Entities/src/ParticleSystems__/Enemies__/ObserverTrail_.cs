@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Audio;
-using Zendetix.Paragon.UI;
-using Zendetix.Paragon.Navigation;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 

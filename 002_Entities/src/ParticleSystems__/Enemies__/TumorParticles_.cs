@@ -1,17 +1,11 @@
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 using Zendetix;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Legacy;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.Services;
-using Zendetix.Paragon.World;
-using Zendetix.Paragon.Components;
 using Zendetix.AntiVirus;
 namespace Entities__.ParticleSystems__.Enemies__
 {

@@ -4,7 +4,6 @@ using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.AntiVirus;
 
 namespace Entities__.ParticleSystems__.Enemies__
 {

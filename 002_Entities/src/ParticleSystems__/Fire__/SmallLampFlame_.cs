@@ -4,7 +4,6 @@ using Survival = Zendetix.Paragon.Paragon.Entities.Survival;
 using SentinelWars = Zendetix.Paragon.Paragon.Entities.SentinelWars;
 using Entities = Zendetix.Paragon.Paragon.Entities;
 using Zendetix.Paragon.Graphics;
-using AntiVirus = Zendetix.AntiVirus.Paragon;
 using Zendetix.Paragon;
 
 namespace Entities__.ParticleSystems__.Fire__

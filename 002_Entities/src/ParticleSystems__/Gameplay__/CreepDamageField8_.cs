@@ -3,11 +3,8 @@ namespace Entities__.ParticleSystems__.Gameplay__
     using System.Collections.Generic;
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
-    using Zendetix.Paragon.Graphics.Modifiers;
-    using Zendetix.Paragon.Editor;
 
     using Microsoft.Xna.Framework;
-    using Microsoft.Xna.Framework.Audio;
     using Microsoft.Xna.Framework.Graphics;
 
 	/// <summary>

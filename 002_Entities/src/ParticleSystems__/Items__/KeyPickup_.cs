@@ -4,9 +4,6 @@ using Zendetix.Paragon.Content;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Content.Assets;
-using Zendetix.Paragon.Analytics;
-using Zendetix.Paragon.Animations;
 
 namespace Entities__.ParticleSystems__.Items__
 {

@@ -9,7 +9,6 @@ namespace Entities__.ParticleSystems__.Smoke__
 {
     using System.Collections.Generic;
     using Zendetix.Paragon;
-    using Zendetix.Paragon.Entities;
     using Zendetix.Paragon.Graphics;
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Graphics;

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using C = Microsoft.Xna.Framework.Content;
-using D = Microsoft.Xna.Framework.Design;
 using G = Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Collision;
 using Zendetix.Paragon.Content;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;

@@ -3,19 +3,12 @@ namespace Entities__.ParticleSystems__.UIs__
     using System.Collections.Generic;
     using System.Security.Cryptography;
     using Microsoft.Xna.Framework;
-    using Microsoft.Xna.Framework.Audio;
     using Microsoft.Xna.Framework.Content;
-    using Microsoft.Xna.Framework.GamerServices;
     using Microsoft.Xna.Framework.Graphics;
-    using Microsoft.Xna.Framework.Input;
-    using Microsoft.Xna.Framework.Media;
     using Zendetix.Paragon;
     using Zendetix;
     using Zendetix.Paragon.Graphics;
     using Zendetix.Paragon.Audio;
-    using Zendetix.Paragon.Physics;
-    using Zendetix.Paragon.Utility;
-    using Zendetix.Paragon.UI;
 
 
     /// <summary>

@@ -1,14 +1,8 @@
 using System.Collections.Generic;
 using Zendetix;
-using Zendetix.Collections;
-using Zendetix.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Zendetix.Content;
-using Zendetix.Mathematics;
-using Zendetix.Graphics.Procedural;
 using Zendetix.AntiVirus;
-using Zendetix.Content.DataFormat;
 
 
                 namespace Entities__.ParticleSystems__.UIs__

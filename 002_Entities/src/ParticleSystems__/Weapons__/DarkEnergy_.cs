@@ -7,7 +7,6 @@ using Zendetix.Paragon;
 
 using Zendetix.Paragon.Graphics;
 
-using Entities__.ParticleEmitters__.ParticleSystems__.Impacts__;
 
 namespace Entities__.ParticleSystems__.Weapons__
 {

@@ -1,14 +1,9 @@
 using System.Collections.Generic;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Utilities;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
-using Zendetix.Paragon.Mathematics;
-using Zendetix.Paragon.Playwright;
-using Zendetix.Paragon.Sound;
-using Zendetix.Paragon.Scripting;
 
 namespace Entities__.ParticleSystems__.Weapons__
 {

@@ -4,7 +4,6 @@ using Zendetix.Paragon;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Tools;
 namespace Entities__.ParticleSystems__.Weapons__
 {
     /// <summary>

@@ -6,7 +6,6 @@ using Zendetix.Paragon.Graphics;
 
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 
 namespace Entities__.Players__.HullTest__
 {

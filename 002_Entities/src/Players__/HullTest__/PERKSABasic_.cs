@@ -1,17 +1,10 @@
 using System;
 using System.Collections.Generic;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Animations;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Input;
-using Zendetix.Paragon.Physics;
-using Zendetix.Paragon.Players;
-using Zendetix.Paragon.Resources;
-using Zendetix.Paragon.States;
-using Zendetix.Paragon.Utilities;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 
 namespace Entities__.Players__.HullTest__
 {

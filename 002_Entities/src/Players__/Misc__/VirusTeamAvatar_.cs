@@ -5,7 +5,6 @@ using Zendetix.Paragon.Graphics;
 using Zendetix.AntiVirus;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 
 namespace Entities__.Players__.Misc__
 {

@@ -5,7 +5,6 @@ using Zendetix.Paragon.Graphics;
 using Zendetix.AntiVirus;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Content;
 
 namespace Entities__.Props__.AntiVirusBase__

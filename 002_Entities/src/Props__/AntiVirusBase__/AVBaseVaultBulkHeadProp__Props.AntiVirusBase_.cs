@@ -3,7 +3,6 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Tags = Zendetix.Paragon.Tags;
 using Prop = Zendetix.Paragon.Graphics.Prop;
 
 namespace Entities__.Props__.AntiVirusBase__

@@ -1,20 +1,10 @@
 namespace Entities__.Props__.ControlPanel__ {
 	using System.Collections.Generic;
 	using Zendetix.Paragon;
-	using Zendetix.Paragon.Content.Pipeline;
-	using Zendetix.Paragon.Content.Reflection;
 	using Zendetix.Paragon.Graphics;
-	using Zendetix.Paragon.Scripting;
 	using Microsoft.Xna.Framework;
-	using Microsoft.Xna.Framework.Audio;
 	using Microsoft.Xna.Framework.Content;
-	using Microsoft.Xna.Framework.GamerServices;
 	using Microsoft.Xna.Framework.Graphics;
-	using Microsoft.Xna.Framework.Input;
-	using Microsoft.Xna.Framework.Media;
-	using Microsoft.Xna.Framework.Storage;
-	using Entities;
-	using GameScripts;
 
 	public class RockCModel_ {
 

@@ -1,12 +1,9 @@
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 
 using Zendetix.Paragon;
-using Zendetix.Paragon.Entities;
 using Zendetix.Paragon.Graphics;
 
 namespace Entities__.Props__.Desktop__

@@ -4,8 +4,6 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
-using Zendetix.Paragon.GameEntities;
-using Zendetix.Paragon.Graphics.Emitters;
 
 namespace Entities__.Props__.EmailClient__
 {

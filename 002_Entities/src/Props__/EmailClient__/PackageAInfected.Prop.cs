@@ -1,6 +1,5 @@
 using Microsoft;
 using Zendetix;
-using Zendetix.Collections;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 using System.Collections.Generic;
@@ -8,7 +7,6 @@ using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon.Graphics;
 using Entities__.Props__.EmailClient__;
-using EntitiesProperties.Props__.EmailClient__;
 
 namespace Entities__.Props__.EmailClient__
 {

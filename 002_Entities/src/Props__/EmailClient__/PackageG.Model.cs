@@ -1,13 +1,11 @@
 using Microsoft;
 using Zendetix;
-using Zendetix.Collections;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
 using Entities__.Props__.EmailClient__;
-using EntitiesProperties.Props__.EmailClient__;
 
 namespace Entities__.Props__.EmailClient__
 {

@@ -1,6 +1,5 @@
 using Microsoft;
 using Zendetix;
-using Zendetix.Collections;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 using System.Collections.Generic;

@@ -1,14 +1,9 @@
 using Zendetix.Paragon;
 using Zendetix.Paragon.Audio;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.IO;
-using Zendetix.Paragon.Logic;
-using Zendetix.Paragon.Networking;
-using Zendetix.Paragon.World;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Graphics.PackedVector;
 using System.Collections.Generic;
 namespace Entities__.Props__.EmailClient__
 {

@@ -9,7 +9,6 @@ using Vector3 = Microsoft.Xna.Framework.Vector3;
 using Vector2 = Microsoft.Xna.Framework.Vector2;
 using Vector4 = Microsoft.Xna.Framework.Vector4;
 using Color = Microsoft.Xna.Framework.Color;
-using Rectangle = Microsoft.Xna.Framework.Rectangle;
 
 namespace Entities__.Props__.FileSystem__
 {

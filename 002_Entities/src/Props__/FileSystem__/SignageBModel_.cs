@@ -1,15 +1,10 @@
 using System.Collections.Generic;
 using Zendetix;
-using Zendetix.Collections;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Entities;
 
 namespace Entities__.Props__.FileSystem__
 {

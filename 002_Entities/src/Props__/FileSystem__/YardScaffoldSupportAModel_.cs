@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Resources;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;

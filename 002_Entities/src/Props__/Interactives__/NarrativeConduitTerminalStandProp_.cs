@@ -6,8 +6,6 @@ using Microsoft.Xna.Framework.Graphics;
 using ComponentModel_ = System.ComponentModel;
 using Paragon_ = Zendetix.Paragon;
 using Graphics_ = Zendetix.Paragon.Graphics;
-using Input_ = Microsoft.Xna.Framework.Input;
-using XDevice = Zendetix.Paragon.Xbox360.XDevice;
 
 namespace Entities__.Props__.Interactives__
 {

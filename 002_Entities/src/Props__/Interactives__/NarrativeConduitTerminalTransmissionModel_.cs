@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Zendetix;
-using Zendetix.Drawing;
-using Zendetix.Graphics;
-using Zendetix.Graphics.Drawing;
-using Zendetix.Liquids;
-using Zendetix.Profiling;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;

@@ -6,7 +6,6 @@ using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Gameplay;
 using Zendetix.Paragon.Graphics;
-using Components = Zendetix.Paragon.Components;
 
 namespace Entities__.Props__.OperatingSystem__
 {

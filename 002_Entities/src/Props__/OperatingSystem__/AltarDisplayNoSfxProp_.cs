@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Audio;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Physics;
-using Zendetix.Paragon.Script;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Script;
 using Microsoft.Xna.Framework.Graphics;
 
 namespace Entities__.Props__.OperatingSystem__ {

@@ -2,14 +2,8 @@ using System;
 using System.Collections.Generic;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Graphics.Effects;
-using Zendetix.Paragon.Mathematics;
-using Zendetix.Paragon.Portals;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using ParagonEnvironment = Zendetix.Paragon.Environment;
 
 namespace Entities__.Props__.OperatingSystem__
 {

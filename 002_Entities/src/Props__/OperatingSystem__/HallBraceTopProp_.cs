@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Physics;
 
 using Entities__.Materials__.Metal__;
 

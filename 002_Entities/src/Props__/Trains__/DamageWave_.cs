@@ -3,13 +3,11 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Score = Zendetix.AntiVirus.Mission_;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Gameplay;
 using Zendetix.Paragon.Audio;
-using Zendetix.Paragon.Scripting;
 
 namespace Entities__.Props__.Trains__
 {

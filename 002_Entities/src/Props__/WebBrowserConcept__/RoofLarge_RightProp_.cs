@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Animations;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Worlds;
 
 namespace Entities__.Props__.WebBrowserConcept__
 {

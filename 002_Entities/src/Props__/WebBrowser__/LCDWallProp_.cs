@@ -3,7 +3,6 @@ using Zendetix.Paragon;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
-using Zendetix.Paragon.Actors;
 using Entities__;
 
 namespace Entities__.Props__.WebBrowser__

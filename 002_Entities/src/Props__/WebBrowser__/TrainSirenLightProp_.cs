@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Animations;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Worlds;
 using Microsoft.Xna.Framework;
 
 namespace Entities__.Props__.WebBrowser__

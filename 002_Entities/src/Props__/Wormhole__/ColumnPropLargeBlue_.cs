@@ -8,13 +8,6 @@ namespace Entities__.Props__.Wormhole__
     using Microsoft.Xna.Framework;
 	using Microsoft.Xna.Framework.Graphics;
 	using Zendetix;
-	using Zendetix.Collections;
-	using Zendetix.Extras;
-	using Zendetix.Factories;
-	using Zendetix.Graphics;
-	using Zendetix.Physics;
-	using Zendetix.Scripting;
-	using Zendetix.Tinkering;
 
 	/// <summary>
 	/// Blue variant of the large column. It stacks the same segments, but has only one base, at the

@@ -8,13 +8,6 @@ namespace Entities__.Props__.Wormhole__
     using Microsoft.Xna.Framework;
 	using Microsoft.Xna.Framework.Graphics;
 	using Zendetix;
-	using Zendetix.Collections;
-	using Zendetix.Extras;
-	using Zendetix.Factories;
-	using Zendetix.Graphics;
-	using Zendetix.Physics;
-	using Zendetix.Scripting;
-	using Zendetix.Tinkering;
 
 	/// <summary>
 	/// Divider port prop whose two model material slots are overridden with smooth plastic.

@@ -8,13 +8,6 @@ namespace Entities__.Props__.Wormhole__
     using Microsoft.Xna.Framework;
 	using Microsoft.Xna.Framework.Graphics;
 	using Zendetix;
-	using Zendetix.Collections;
-	using Zendetix.Extras;
-	using Zendetix.Factories;
-	using Zendetix.Graphics;
-	using Zendetix.Physics;
-	using Zendetix.Scripting;
-	using Zendetix.Tinkering;
 
 	/// <summary>
 	/// Exhaust unit that carries a small attached lamp prop, a bright orange point light beside it,

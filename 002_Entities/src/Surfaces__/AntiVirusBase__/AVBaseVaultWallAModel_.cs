@@ -1,7 +1,5 @@
 using Zendetix.Paragon;
-using Zendetix.Paragon.AntiVirus;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Science;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;

@@ -1,10 +1,6 @@
 using Zendetix.Paragon;
-using Zendetix.Paragon.Animation;
 using Zendetix.Paragon.Audio;
-using Zendetix.Paragon.Elements;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Physics;
-using Zendetix.Paragon.Widgets;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Zendetix;
-using Zendetix.Collections;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;

@@ -2,13 +2,8 @@ namespace Entities__.Surfaces__.EmailClient__
 {
   using System.Collections.Generic;
   using Microsoft.Xna.Framework;
-  using Microsoft.Xna.Framework.Audio;
   using Microsoft.Xna.Framework.Content;
-  using Microsoft.Xna.Framework.GamerServices;
   using Microsoft.Xna.Framework.Graphics;
-  using Microsoft.Xna.Framework.Input;
-  using Microsoft.Xna.Framework.Storage;
-  using Microsoft.Xna.Framework.Media;
   using Zendetix.Paragon;
   using Zendetix.Paragon.Graphics;
 

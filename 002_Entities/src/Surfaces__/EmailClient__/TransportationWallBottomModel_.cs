@@ -8,7 +8,6 @@ using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Input;
-using Zendetix.Paragon.Collection;
 
 namespace Entities__.Surfaces__.EmailClient__ {
 

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Time;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Resources;
 using Microsoft.Xna.Framework.Graphics;
 
 namespace Entities__.Surfaces__.EmailClient__

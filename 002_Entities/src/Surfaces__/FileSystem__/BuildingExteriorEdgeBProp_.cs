@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using CVector3 = Zendetix.Paragon.Vector3;
-using CQuaternion = Zendetix.Paragon.Quaternion;
 using XnaVector2 = Microsoft.Xna.Framework.Vector2;
 
 //

@@ -2,10 +2,7 @@ using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
-using NativeOpenFileDialog = System.Windows.Forms.OpenFileDialog;
-using NativeSaveFileDialog = System.Windows.Forms.SaveFileDialog;
 using System.Collections.Generic;
-using System.Windows.Forms;
 
 namespace Entities__.Surfaces__.FileSystem__
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using Zendetix.Paragon;
-using CVector3 = Zendetix.Paragon.Vector3;
-using CQuaternion = Zendetix.Paragon.Quaternion;
 using XnaVector2 = Microsoft.Xna.Framework.Vector2;
 
 //

@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Physics;
 
 using Zendetix.Paragon;
 namespace Entities__.Surfaces__.FileSystem__

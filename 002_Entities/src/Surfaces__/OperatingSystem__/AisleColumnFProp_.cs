@@ -5,7 +5,6 @@ using Microsoft.Xna;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix;
-using Zendetix.Collections;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 

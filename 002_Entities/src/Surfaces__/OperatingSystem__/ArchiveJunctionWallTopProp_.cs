@@ -4,7 +4,6 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using CurveSet = Zendetix.Paragon.ExtendedKeysCollection<Zendetix.Paragon.Curve>;
 namespace Entities__.Surfaces__.OperatingSystem__
 {
 	/// <summary>

@@ -3,20 +3,9 @@ namespace Entities__.Surfaces__.WebBrowser__
     using System.Collections.Generic;
     using System.Resources;
     using Zendetix;
-    using Zendetix.Collections;
     using Microsoft.Xna.Framework;
-    using Microsoft.Xna.Framework.Audio;
     using Microsoft.Xna.Framework.Content;
-    using Microsoft.Xna.Framework.GamerServices;
     using Microsoft.Xna.Framework.Graphics;
-    using Microsoft.Xna.Framework.Graphics.PackedVector;
-    using Microsoft.Xna.Framework.Input;
-    using Microsoft.Xna.Framework.Media;
-    using Zendetix.Extensions;
-    using Zendetix.Phoenix;
-    using Zendetix.Particles;
-    using Zendetix.Graphics;
-    using Zendetix.Preprocessing;
     
     
     public class CommuterCeilingEndCapLightModel_

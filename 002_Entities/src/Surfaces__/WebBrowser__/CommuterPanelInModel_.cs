@@ -3,9 +3,7 @@ namespace Entities__.Surfaces__.WebBrowser__
 	using System.Collections.Generic;
 	using Zendetix.Paragon;
 	using Microsoft.Xna.Framework;
-	using Microsoft.Xna.Framework.Audio;
 	using Microsoft.Xna.Framework.Graphics;
-	using Microsoft.Xna.Framework.Input;
 
 	/// <summary>
 	/// Import settings and loader for the inner panel mesh.

@@ -4,9 +4,7 @@ namespace Entities__.Surfaces__.WebBrowser__
 	using Zendetix.Paragon;
 	using Zendetix.Paragon.Graphics;
 	using Microsoft.Xna.Framework;
-	using Microsoft.Xna.Framework.Audio;
 	using Microsoft.Xna.Framework.Graphics;
-	using Microsoft.Xna.Framework.Input;
 
 	/// <summary>
 	/// Outer panel prop with three surfaces, where the first and third entries are the same.

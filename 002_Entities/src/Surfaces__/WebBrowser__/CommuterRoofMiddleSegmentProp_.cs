@@ -4,9 +4,7 @@ namespace Entities__.Surfaces__.WebBrowser__
 	using Zendetix.Paragon;
 	using Zendetix.Paragon.Graphics;
 	using Microsoft.Xna.Framework;
-	using Microsoft.Xna.Framework.Audio;
 	using Microsoft.Xna.Framework.Graphics;
-	using Microsoft.Xna.Framework.Input;
 
 	/// <summary>
 	/// Middle roof prop with the same two materials as the end cap, but a lighter tint on the first

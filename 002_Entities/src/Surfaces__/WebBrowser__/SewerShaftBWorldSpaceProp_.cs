@@ -1,7 +1,5 @@
 using Zendetix.Paragon;
-using Zendetix.Paragon.EntityDataTypes;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.HighLevelLayer;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using System.Collections.Generic;

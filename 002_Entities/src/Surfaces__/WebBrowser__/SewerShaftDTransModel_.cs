@@ -1,5 +1,4 @@
 using Zendetix.Paragon;
-using Zendetix.Paragon.HighLevelLayer;
 using Microsoft.Xna.Framework.Graphics;
 using System.Collections.Generic;
 

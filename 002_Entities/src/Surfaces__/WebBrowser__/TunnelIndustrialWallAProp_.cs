@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Geometry;
 using Zendetix.Paragon.Graphics;
 
 namespace Entities__.Surfaces__.WebBrowser__

@@ -4,7 +4,6 @@ using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Physics;
 
 namespace Entities__.Surfaces__.WebBrowser__
 {

@@ -3,19 +3,15 @@ namespace Entities__.Surfaces__.WebBrowser__
 	using Color = Microsoft.Xna.Framework.Color;
 	using Dictionary = System.Collections.Generic.Dictionary<string, object>;
 	using Engine = Zendetix.Paragon.Engine;
-	using ForceFieldMetabool = Zendetix.Paragon.Graphics.ForceFieldMetabool;
-	using Legacy = Zendetix.Paragon.Graphics.Legacy;
 	using LightMarker = Zendetix.Paragon.Graphics.LightMarker;
 	using Material = Zendetix.Paragon.Graphics.Material;
 	using Model = Microsoft.Xna.Framework.Graphics.Model;
 	using Prop = Zendetix.Paragon.Graphics.Prop;
-	using PropForceField = Zendetix.Paragon.Graphics.PropForceField;
 	using PropMapping = Zendetix.Paragon.Graphics.PropMapping;
 	using PropMarker = Zendetix.Paragon.Graphics.PropMarker;
 	using PropMaterial = Zendetix.Paragon.Graphics.PropMaterial;
 	using PropUsage = Zendetix.Paragon.Graphics.PropUsage;
 	using Quaternion = Microsoft.Xna.Framework.Quaternion;
-	using Replacement = Zendetix.Paragon.Graphics.Replacement;
 	using Vector2 = Microsoft.Xna.Framework.Vector2;
 	using Vector3 = Microsoft.Xna.Framework.Vector3;
 	

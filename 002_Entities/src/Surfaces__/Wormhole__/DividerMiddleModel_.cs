@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Tag = Zendetix.Paragon.Graphics.Tag;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 

@@ -4,10 +4,8 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 
 namespace Entities__.Surfaces__.Wormhole__
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Zendetix.AntiVirus;
 using System.Runtime.CompilerServices;
 using Zendetix.Paragon;
-using Zendetix.Paragon.IO;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework;

@@ -1,13 +1,9 @@
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Design;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.Content.Pipeline;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Utilities;
 using Zendetix.Paragon.UserInterface;
-using Zendetix.Paragon.UserInterface.Event;
 
 namespace Entities__.WindowElements__.NewBorder__
 {

@@ -5,17 +5,9 @@ namespace Entities__.WindowElements__.PerkIcons__
     using System.Collections.Generic;
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
-    using Zendetix.Paragon.Serialization;
     using Microsoft.Xna.Framework;
-    using Microsoft.Xna.Framework.Audio;
     using Microsoft.Xna.Framework.Content;
-    using Microsoft.Xna.Framework.GamerServices;
     using Microsoft.Xna.Framework.Graphics;
-    using Microsoft.Xna.Framework.Ink;
-    using Microsoft.Xna.Framework.Input;
-    using Microsoft.Xna.Framework.Input.Touch;
-    using Microsoft.Xna.Framework.Media;
-    using Microsoft.Xna.Framework.Net;
 
     #endregion
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using Glue = Zendetix.Paragon;
-using Zendetix.Paragon.Logic;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 

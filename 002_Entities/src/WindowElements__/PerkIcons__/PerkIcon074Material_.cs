@@ -1,12 +1,8 @@
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Physics;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.Tasks;
 using Zendetix.Paragon.Input;
 using Zendetix.Paragon.Network;
-using Zendetix.Paragon.Serialization;
-using Zendetix.Paragon.Debug;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;

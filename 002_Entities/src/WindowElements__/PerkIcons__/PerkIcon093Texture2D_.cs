@@ -2,9 +2,6 @@ using System.Collections.Generic;
 using Zendetix.Paragon.Content;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Rendering;
-using Zendetix.Paragon.Assets;
-using Zendetix.Paragon.Collisions;
 
 namespace Entities__.WindowElements__.PerkIcons__
 {

@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using Zendetix.AntiVirus.Enemies;
-using Zendetix.AntiVirus.World;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Gameplay;
 using Microsoft.Xna.Framework;

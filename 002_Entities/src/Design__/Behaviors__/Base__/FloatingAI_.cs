@@ -1,7 +1,6 @@
 #region
 using System.Collections.Generic;
 using Zendetix.AntiVirus.Enemies;
-using Zendetix.AntiVirus.World;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Gameplay;
 using Microsoft.Xna.Framework;

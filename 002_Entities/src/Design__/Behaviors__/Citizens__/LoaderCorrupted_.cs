@@ -14,17 +14,12 @@ namespace Entities__.Design__.Behaviors__.Citizens__
     using System.Collections.Generic;
     using Microsoft.Xna.Framework;
     using Zendetix;
-    using Zendetix.Collections;
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
-    using Zendetix.Paragon.Resources;
-    using Zendetix.Paragon.Sound;
     using Zendetix.Paragon.Gameplay;
     using Zendetix.Paragon.Input;
     using Zendetix.AntiVirus;
-    using Zendetix.AntiVirus.Ui;
     using Zendetix.AntiVirus.Enemies;
-    using Zendetix.AntiVirus.Platforms;
     using Zendetix.AntiVirus.Weapons;
     using Zendetix.AntiVirus.Interactives;
 

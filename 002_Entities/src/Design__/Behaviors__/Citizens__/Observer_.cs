@@ -5,8 +5,6 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Gameplay;
 using Zendetix.Paragon.Graphics;
 using Zendetix.AntiVirus.Enemies;
-using Zendetix.AntiVirus.Graphics;
-using Zendetix.AntiVirus.LevelGraphs;
 using Zendetix.AntiVirus.Interactives;
 
 namespace Entities__.Design__.Behaviors__.Citizens__

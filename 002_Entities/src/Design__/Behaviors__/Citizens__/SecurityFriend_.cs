@@ -4,11 +4,9 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Functions;
 using Zendetix.Paragon.Gameplay;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.IO;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Enemies;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Input;
 using Zendetix;using Microsoft.Xna.Framework.Graphics;
 
 namespace Entities__.Design__.Behaviors__.Citizens__

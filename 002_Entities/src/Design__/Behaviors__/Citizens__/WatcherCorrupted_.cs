@@ -1,20 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Ai;
 using Zendetix.AntiVirus.Characters;
-using Zendetix.AntiVirus.DataStructures;
 using Zendetix.AntiVirus.Enemies;
-using Zendetix.AntiVirus.ExtensionMethods;
-using Zendetix.AntiVirus.Extern;
-using Zendetix.AntiVirus.Components.Fluid;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Gameplay;
-using Zendetix.Paragon.Particles;
-using Zendetix.Paragon.Renderables;
-using Zendetix.Paragon.Resources;
-using Zendetix.AntiVirus.Components;
 
 namespace Entities__.Design__.Behaviors__.Citizens__
 {

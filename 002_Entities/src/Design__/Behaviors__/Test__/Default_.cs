@@ -1,21 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Zendetix;
-using Zendetix.Xna;
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Pathing;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Resources;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Gameplay;
-using Zendetix.Paragon.Memory;
-using Zendetix.Paragon.Particles;
-using Zendetix.Paragon.Containers;
-using Zendetix.Paragon.Containers.Online;
-using Zendetix.Paragon.Graphics.Particles;
-using Zendetix.Paragon.Graphics.UI;
-using Zendetix.Paragon.Xna;
 namespace Entities__.Design__.Behaviors__.Test__
 {
     public class Default_

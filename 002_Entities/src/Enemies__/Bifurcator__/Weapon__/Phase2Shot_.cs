@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using Zendetix.AntiVirus.Effects;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.Media;
 
 namespace Entities__.Enemies__.Bifurcator__.Weapon__
 {

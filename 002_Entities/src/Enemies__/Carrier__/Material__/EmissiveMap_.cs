@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.Media;
 
 namespace Entities__.Enemies__.Carrier__.Material__
 {

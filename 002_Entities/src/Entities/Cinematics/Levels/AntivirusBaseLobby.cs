@@ -1,10 +1,8 @@
 using Zendetix;
-using Entities;
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
 
 namespace Entities__.Cinematics__.Levels__ {

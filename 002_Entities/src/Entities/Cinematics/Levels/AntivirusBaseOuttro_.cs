@@ -1,9 +1,6 @@
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Cutscening;
-using Zendetix.Paragon.Graphics.Shapeshifting;
-using Zendetix.Paragon.Physics;
 using Zendetix.AntiVirus;
 
 namespace Entities__.Cinematics__.Levels__

@@ -1,16 +1,9 @@
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Definitions;
 using Zendetix.AntiVirus.Entities;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Logic;
-using Zendetix.AntiVirus.Net.Packets;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.Diagnostics;
-using Zendetix.Paragon.Entities;
-using Zendetix.Paragon.UI;
-using Zendetix.Paragon.Utilities;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 

@@ -1,24 +1,12 @@
 using System;
-using Zendetix.Paragon.Serialization;
-using Zendetix.AntiVirus.Lights;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Timing;
-using Zendetix.Paragon.Configuration;
-using Zendetix.Paragon.Execution;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Physics;
-using Zendetix.Paragon.Physics.Presets;
-using Zendetix.Paragon.Physics.Collidables;
-using Zendetix.Paragon.Framework;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.AntiVirus.Triggers;
 using Zendetix.AntiVirus.Player;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.Abilities.Behaviors;
-using Zendetix.AntiVirus.Contraptions;
 using Zendetix.AntiVirus.Characters;
-using Zendetix.AntiVirus.Abilities;
 
 namespace Entities__.Cinematics__.Levels__
 {

@@ -2,13 +2,10 @@ using System.Collections.Generic;
 
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.Entities;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Interactives;
 
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Gameplay;
-using Zendetix.AntiVirus.Graphics;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
 

@@ -2,7 +2,6 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Light=Zendetix.Paragon.Graphics.Light;
 
 namespace Entities__.Enemies__.Citizens__
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Gameplay;
-using Zendetix.Paragon.Physics;
 using Zendetix.Paragon.Graphics;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Effects;

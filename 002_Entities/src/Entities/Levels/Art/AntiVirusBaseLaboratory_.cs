@@ -1,6 +1,5 @@
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.AntiVirus.Levels.Rendering;
 using Microsoft.Xna;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;

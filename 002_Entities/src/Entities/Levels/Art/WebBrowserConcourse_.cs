@@ -1,13 +1,8 @@
 using Zendetix;
-using Zendetix.Collections;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Media;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Levels;
 

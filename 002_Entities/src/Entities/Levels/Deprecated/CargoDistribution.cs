@@ -5,7 +5,6 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.Paragon.Paths;
 using Zendetix.Paragon.Graphics;
 
 namespace Entities__.Levels__.Deprecated__

@@ -5,15 +5,10 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework;
 
 using Zendetix.Paragon;
-using Zendetix.Paragon.Animation;
-using Zendetix.Paragon.Gaming;
 using Zendetix.Paragon.Audio;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.Data;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Input;
-using Zendetix.Paragon.Messaging;
-using Zendetix.Paragon.Physics;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Enemies;

@@ -6,18 +6,12 @@
 using System;
 using Zendetix.Paragon;
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Audio;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Gameplay;
-using Zendetix.AntiVirus.Gameplay.Progression;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Player;
-using Zendetix.AntiVirus.Projectiles;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Physics;
-using Zendetix.Paragon.Resources;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Graphics;
 
 namespace Entities__.Levels__.Deprecated__

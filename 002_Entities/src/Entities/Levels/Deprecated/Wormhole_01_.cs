@@ -3,8 +3,6 @@ using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 
-using Entities.Props;
-using Entities.Surfaces;
 
 namespace Entities__.Levels__.Deprecated__
 {

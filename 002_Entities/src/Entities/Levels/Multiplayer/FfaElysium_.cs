@@ -4,13 +4,9 @@ namespace Entities__.Levels__.Multiplayer__
     	using Zendetix.Paragon;
 	using Zendetix.AntiVirus;
 	using Zendetix.AntiVirus.Levels;
-	using Entities;
 	using Microsoft.Xna.Framework;
-	using Microsoft.Xna.Framework.Audio;
 	using Microsoft.Xna.Framework.Content;
 	using Microsoft.Xna.Framework.Graphics;
-	using Microsoft.Xna.Framework.Input;
-	using Microsoft.Xna.Framework.Media;
 	using Zendetix.Paragon.Graphics;
 	using System.Collections.Generic;
 

@@ -1,8 +1,6 @@
 using System;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Virtual;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Controller;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 

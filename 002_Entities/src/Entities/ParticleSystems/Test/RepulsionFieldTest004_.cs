@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Gameplay;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.UI;
 using Zendetix.Paragon.Input;
 using Microsoft.Xna;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Graphics.PackedVector;
-using Zendetix.Paragon.Multiplayer;
 
 namespace Entities__.ParticleSystems__.Test__
 {

@@ -4,7 +4,6 @@ namespace Entities__.Players__.HullTest__
 	using Zendetix.Paragon;
 	using Zendetix.Paragon.Graphics;
 	using Microsoft.Xna.Framework;
-	using Microsoft.Xna.Framework.Input;
 	using Microsoft.Xna.Framework.Content;
 	using Microsoft.Xna.Framework.Graphics;
 

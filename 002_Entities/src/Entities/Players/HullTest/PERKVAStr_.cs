@@ -1,20 +1,7 @@
 namespace Entities__.Players__.HullTest__ {
 
-    using Entities.Parts.PartsVirus;
-	using Entities.Particle_Systems.Sparks;
-	using Entities.Materials.Flow;
-	using Entities.Players.DarkAvatar;
-	using Entities.Players.Avatar;
-	using Entities.Model;
-	using Entities.Players.Campaign;
-	using Entities.Materials.Creep;
-	using Entities.Effects.Weapons;
-	using Entities.Effects.Maps;
-	using Entities.Collisions;
 	using Microsoft.Xna.Framework.Graphics;
 	using Microsoft.Xna.Framework;
-	using Zendetix.Collections;
-	using Zendetix.Graphics;
 	using Zendetix;
 	
     /// <summary>

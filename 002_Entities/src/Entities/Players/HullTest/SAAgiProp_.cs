@@ -1,11 +1,7 @@
 namespace Entities__.Players__.HullTest__ {
 
-    using Entities.Players.Campaign;
-	using Entities.Players.Avatar;
 	using Microsoft.Xna.Framework.Graphics;
 	using Microsoft.Xna.Framework;
-	using Zendetix.Collections;
-	using Zendetix.Graphics;
 	using Zendetix;
 	
     /// <summary>

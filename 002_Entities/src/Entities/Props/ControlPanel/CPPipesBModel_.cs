@@ -1,10 +1,8 @@
 using Zendetix.Paragon;
 using Zendetix.Paragon.Gameplay;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Sound;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 using System.Collections.Generic;
 
 namespace Entities__.Props__.ControlPanel__

@@ -1,12 +1,5 @@
-using Zendetix.AntiVirus.Content;
 using Zendetix.Paragon;
-using Zendetix.Paragon.AI;
-using Zendetix.Paragon.Collections;
-using Zendetix.Paragon.Components;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Means;
-using Zendetix.Paragon.Messages;
-using Zendetix.Paragon.Narratives;
 using Microsoft.Xna.Framework;
 using System;
 using System.Collections.Generic;

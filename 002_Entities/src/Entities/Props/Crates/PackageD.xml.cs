@@ -1,10 +1,6 @@
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.Missions;
 using Zendetix.Paragon;
-using Zendetix.Paragon.AI;
-using Zendetix.Paragon.Collections;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Messages;
 using System;
 using System.Collections.Generic;
 

@@ -1,12 +1,6 @@
-using Zendetix.AntiVirus.Components;
-using Zendetix.AntiVirus.Content;
-using Zendetix.AntiVirus.Enemies.Antibody;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Collections;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Means;
-using Zendetix.Paragon.Messages;
 using Microsoft.Xna.Framework;
 using System;
 using System.Collections.Generic;

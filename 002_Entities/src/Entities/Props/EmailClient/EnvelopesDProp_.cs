@@ -1,13 +1,9 @@
 using System.Collections.Generic;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Audio;
-using Microsoft.Xna.Framework.Storage;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Net;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework.Content;
-using Zendetix.Paragon.Net;
 
 namespace Entities__.Props__.EmailClient__
 {

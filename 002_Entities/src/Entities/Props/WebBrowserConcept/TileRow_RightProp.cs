@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using Zendetix;
-using Zendetix.Collections;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Extensions;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 

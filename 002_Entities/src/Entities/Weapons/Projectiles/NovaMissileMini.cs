@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Managers;
-using Zendetix.Paragon.Utilities;
 using Zendetix.Paragon.Graphics;
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Hacking;
-using ModData;
 using Microsoft.Xna.Framework;
 
 namespace Entities__.Weapons__.Projectiles__

@@ -1,22 +1,8 @@
 using Zendetix.AntiVirus.Levels;
-using Zendetix.Animation;
-using Zendetix.Content;
-using Zendetix.Geometry;
-using Zendetix.Input;
-using Zendetix.Localization;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.Events;
-using Zendetix.Paragon.Particles;
-using Zendetix.Physics;
-using Zendetix.Rendering;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Zendetix.Scripting;
-using Camera = Zendetix.Rendering.Camera;
-using CameraEvent = Zendetix.Rendering.CameraEvent;
-using CameraEvents = Zendetix.Rendering.CameraEvents;
 
 namespace Entities__.Levels__.Campaign__.AntivirusBase__
 {

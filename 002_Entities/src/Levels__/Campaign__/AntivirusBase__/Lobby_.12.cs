@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Zendetix;
-using Zendetix.Particles;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.AntiVirus;

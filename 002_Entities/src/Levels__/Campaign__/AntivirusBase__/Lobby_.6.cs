@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 using Zendetix;
-using Zendetix.AntiVirus.Behaviours;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.Modelling;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
-using Triggers_;
 
 namespace Entities__.Levels__.Campaign__.AntivirusBase__
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Input;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Content;
 using Zendetix.AntiVirus.Levels;

@@ -4,7 +4,6 @@ using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Entities;
 using Zendetix.AntiVirus.Triggers;
 using Zendetix.Paragon;
-using Zendetix.AntiVirus.Display;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.AntiVirus.Player;

@@ -1,12 +1,10 @@
 using System;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.Paragon;
 using Zendetix.AntiVirus;
-using Microsoft.Xna.Framework.Input;
 
 namespace Entities__.Levels__.Campaign__.Bios__
 {

@@ -1,16 +1,6 @@
 using System;
-using Zendetix.AntiVirus.Animators;
-using Zendetix.AntiVirus.Animators.Paths;
-using Zendetix.AntiVirus.Audio;
-using Zendetix.AntiVirus.Chaos;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.Interactives.Switches;
-using Zendetix.AntiVirus.Interactives.Switches.Conditions;
-using Zendetix.AntiVirus.Programs;
-using Zendetix.AntiVirus.Programs.Data;
-using Zendetix.AntiVirus.Programs.FollowIt;
-using Zendetix.AntiVirus.Shooting;
 using Zendetix.AntiVirus.Triggers;
 using Zendetix.Paragon;
 

@@ -4,7 +4,6 @@ using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Triggers;
 
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Animations;
 using Microsoft.Xna.Framework;
 
 namespace Entities__.Levels__.Campaign__.Bios__

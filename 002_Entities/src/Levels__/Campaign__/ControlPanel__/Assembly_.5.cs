@@ -6,7 +6,6 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 
 namespace Entities__.Levels__.Campaign__.ControlPanel__
 {

@@ -2,7 +2,6 @@ using Zendetix;
 using Zendetix.AntiVirus;
 using Zendetix.Paragon;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.Paragon.Physics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 

@@ -2,12 +2,6 @@ using System;
 using Zendetix.AntiVirus;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Graphics.Puppeteering;
-using Zendetix.Paragon.Physics;
-using EventTheory;
-using EventTheory.Rolling.Groups;
-using EventTheory.Subscription;
-using EventTheory.Subscription.Groups;
 using Microsoft.Xna.Framework.Graphics;
 
 namespace Entities__.Levels__.Campaign__.ControlPanel__

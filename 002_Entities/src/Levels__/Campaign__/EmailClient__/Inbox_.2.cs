@@ -4,7 +4,6 @@ using Zendetix.Paragon;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
-using Zendetix.AntiVirus.Bundle;
 
 namespace Entities__.Levels__.Campaign__.EmailClient__
 {

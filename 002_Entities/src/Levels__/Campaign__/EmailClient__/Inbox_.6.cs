@@ -1,11 +1,6 @@
 using Microsoft.Xna.Framework;
-using Zendetix.Paragon.Basic;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Timing;
-using Zendetix.Paragon.Support;
 using Zendetix.Paragon.Content;
-using Entities__.Items__.General__.Eyes__;
-using Entities__.Containers__.Electronics__;
 namespace Entities__.Levels__.Campaign__.EmailClient__
 {
     public partial class Inbox_

@@ -1,16 +1,12 @@
 namespace Entities__.Levels__.Campaign__.EmailClient__ {
   using Zendetix.Paragon;
-  using Zendetix.Paragon.Entities;
   using Microsoft.Xna.Framework;
   using Zendetix.Paragon.Graphics;
-  using Zendetix.Paragon.Utilities;
   using Zendetix.Paragon.Content;
   using System.Collections.Generic;
   using Zendetix.AntiVirus;
   using Zendetix.AntiVirus.Entities;
-  using Zendetix.AntiVirus.Scribble;
   using Zendetix.AntiVirus.Levels;
-  using Zendetix.AntiVirus.Scribble.TableOfContents;
   using Microsoft.Xna.Framework.Graphics;
   
   

@@ -4,30 +4,10 @@ using Zendetix.AntiVirus;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework;
-using Zendetix.Paragon.Content.Procedural;
-using Zendetix.Paragon.Graphics.Particles;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Messages;
 using Zendetix.AntiVirus.Player;
-using Zendetix.AntiVirus.Items;
-using Zendetix.AntiVirus.Intercom;
-using Zendetix.AntiVirus.Files;
 using Microsoft.Xna.Framework.Content;
-using Zendetix.Paragon.Physics;
-using Zendetix.Paragon.Data;
 using Zendetix.AntiVirus.Triggers;
-using Zendetix.AntiVirus.Narrator;
-using Zendetix.Paragon.Multiplayer.Messages;
-using Zendetix.Paragon.Graphics.Tween;
-using Microsoft.Xna.Framework.Audio;
-using Zendetix.AntiVirus.Users;
-using Zendetix.Paragon.Collections;
-using Zendetix.AntiVirus.Users.Goals;
-using Zendetix.Paragon.Multiplayer;
-using Zendetix.AntiVirus.Options;
-using Zendetix.Paragon.Utilities;
-using Zendetix.AntiVirus.Diagnostics;
-using Zendetix.Paragon.Data.Messages;
 
 namespace Entities__.Levels__.Campaign__.EmailClient__
 {

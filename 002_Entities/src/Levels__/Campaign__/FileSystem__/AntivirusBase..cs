@@ -5,12 +5,9 @@ using Zendetix.Paragon.Content;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.Interactives.Weapons;
 using Zendetix.AntiVirus;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Avatar;
-using Zendetix.AntiVirus.Quests;
 using Zendetix.AntiVirus.Triggers;
 
 namespace Entities__.Levels__.Campaign__.FileSystem__

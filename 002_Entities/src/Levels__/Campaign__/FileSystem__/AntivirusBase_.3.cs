@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 using Zendetix.Paragon;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Enemies;

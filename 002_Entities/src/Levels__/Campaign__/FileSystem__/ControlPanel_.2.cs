@@ -1,12 +1,9 @@
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Entities;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Levels.Boards;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Graphics.PackedVector;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Levels;
 using Zendetix.Paragon.Graphics;
 
 //Auto-Generated File

@@ -2,18 +2,12 @@ using System;
 using System.Collections.Generic;
 
 using Zendetix.Paragon;
-using Zendetix.AntiVirus.Debug;
 using Zendetix.AntiVirus.Enemies;
-using Zendetix.AntiVirus.Graphics;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.PickUps;
-using Zendetix.AntiVirus.Projectiles;
 using Zendetix.AntiVirus.Triggers;
 using Zendetix.AntiVirus.Weapons;
-using Zendetix.Paragon.Sound;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Input;
-using Zendetix.Paragon.Triggers;
 
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;

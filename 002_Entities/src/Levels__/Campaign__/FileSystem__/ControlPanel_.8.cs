@@ -1,35 +1,13 @@
 using System;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Artifacts;
-using Zendetix.AntiVirus.Artifacts.FileSystem;
 using Zendetix.AntiVirus.Entities;
-using Zendetix.AntiVirus.Bullets;
-using Zendetix.AntiVirus.Emitters;
-using Zendetix.AntiVirus.Lighting;
-using Zendetix.AntiVirus.Items;
-using Zendetix.AntiVirus.Particles;
-using Zendetix.AntiVirus.Pathing;
 using Zendetix.AntiVirus.Triggers;
-using Zendetix.AntiVirus.Dialogs.FileSystem;
-using Zendetix.AntiVirus.Quests;
-using Zendetix.AntiVirus.Upgrades;
-using Zendetix.AntiVirus.Artificial.BehaviorTrees;
-using Zendetix.AntiVirus.Artificial.MotionPlanning;
-using Zendetix.AntiVirus.Players;
 using Zendetix.Paragon;
-using Zendetix.Paragon.AI;
-using Zendetix.Paragon.Compression;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Scripting;
-using Zendetix.Paragon.Scripting.States;
-using Zendetix.Paragon.Tiling;
-using Zendetix.Paragon.UI;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.ID;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Effect = Zendetix.Paragon.Graphics.Effect;
 
 namespace Entities__.Levels__.Campaign__.FileSystem__ {
    public partial class ControlPanel_ {

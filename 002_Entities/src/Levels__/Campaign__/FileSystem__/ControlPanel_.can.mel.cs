@@ -1,30 +1,14 @@
 using System;
 using System.Collections.Generic;
 using Zendetix;
-using Zendetix.AntiVirus.Buildings;
 using Zendetix.AntiVirus.Enemies;
-using Zendetix.AntiVirus.FlowChecks;
-using Zendetix.AntiVirus.Geometry;
-using Zendetix.AntiVirus.HinderanceTypes;
-using Zendetix.AntiVirus.IntelMessages;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.LogicParts;
 using Zendetix.Paragon;
-using Zendetix.Paragon.AI;
 using Zendetix.Paragon.Gameplay;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Particle;
-using Zendetix.Paragon.Physics;
-using Zendetix.Paragon.Presentation;
-using Zendetix.Paragon.Processing;
-using Zendetix.Paragon.Sim;
-using Zendetix.PipelineExtension;
-using Zendetix.Reflection;
-using Zendetix.Win;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 
 namespace Entities__.Levels__.Campaign__.FileSystem__
 {

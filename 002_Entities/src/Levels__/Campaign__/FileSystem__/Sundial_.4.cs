@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
-using Zendetix.AntiVirus.Cards;using Zendetix.AntiVirus.Collections;using Zendetix.AntiVirus.Effects;using Zendetix.AntiVirus.Enemies;using Zendetix.AntiVirus.Enhancements;using Zendetix.AntiVirus.EquationElements;using Zendetix.AntiVirus.EquationElements.Conditions;using Zendetix.AntiVirus.EquationElements.Evaluations;using Zendetix.AntiVirus.Interactives;using Zendetix.AntiVirus.Items;using Zendetix.AntiVirus.Levels;using Zendetix.AntiVirus.Player;using Zendetix.AntiVirus.Triggers;using Zendetix.AntiVirus.Upgrades;using Zendetix.AntiVirus.Weapons;
-using Zendetix.Paragon;using Zendetix.Paragon.Graphics;using Zendetix.Paragon.MapEditor;
+using Zendetix.AntiVirus.Effects;using Zendetix.AntiVirus.Enemies;using Zendetix.AntiVirus.EquationElements;using Zendetix.AntiVirus.EquationElements.Conditions;using Zendetix.AntiVirus.Interactives;using Zendetix.AntiVirus.Levels;using Zendetix.AntiVirus.Player;using Zendetix.AntiVirus.Triggers;using Zendetix.AntiVirus.Weapons;
+using Zendetix.Paragon;using Zendetix.Paragon.Graphics;
 namespace Entities__.Levels__.Campaign__.FileSystem__{
 public partial class Sundial_{
 /// <summary>

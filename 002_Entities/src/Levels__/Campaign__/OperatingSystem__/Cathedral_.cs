@@ -1,14 +1,11 @@
 using System.Collections.Generic;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Physics;
-using Zendetix.Paragon.ParagonExtension;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Content;
 using Zendetix.AntiVirus.Entities;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.Paragon.Animation;
 
 namespace Entities__.Levels__.Campaign__.OperatingSystem__
 {

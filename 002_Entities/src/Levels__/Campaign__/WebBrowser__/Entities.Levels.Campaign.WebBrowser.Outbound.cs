@@ -4,11 +4,7 @@ using Zendetix.Paragon;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Enemies;
-using Zendetix.AntiVirus.Projectiles;
-using Zendetix.AntiVirus.Props;
 using Zendetix.Paragon.Content;
-using Zendetix.AntiVirus.Lights;
-using Zendetix.AntiVirus.Modules;
 
 
 namespace Entities__.Levels__.Campaign__.WebBrowser__

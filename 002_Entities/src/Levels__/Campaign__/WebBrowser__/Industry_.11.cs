@@ -1,35 +1,10 @@
 using System;
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Audio;
-using Zendetix.AntiVirus.BattleMap;
-using Zendetix.AntiVirus.Challenges;
 using Zendetix.AntiVirus.Enemies;
-using Zendetix.AntiVirus.Equipment;
-using Zendetix.AntiVirus.Equipment.Viruses;
-using Zendetix.AntiVirus.Equipment.Weapons;
-using Zendetix.AntiVirus.Equipment.Weapons.Instances;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Levels.WorldMap;
-using Zendetix.AntiVirus.Scripting;
-using Zendetix.AntiVirus.Scripting.Actions;
-using Zendetix.AntiVirus.Scripting.AI;
-using Zendetix.AntiVirus.Scripting.Battle;
-using Zendetix.AntiVirus.Scripting.Checks;
-using Zendetix.AntiVirus.Scripting.Interactives;
-using Zendetix.AntiVirus.Scripting.Other;
-using Zendetix.AntiVirus.Scripting.Scripting;
-using Zendetix.AntiVirus.Scripting.Scripting.Actions;
-using Zendetix.AntiVirus.Scripting.Scripting.Checks;
-using Zendetix.AntiVirus.Scripting.Scripting.References;
-using Zendetix.AntiVirus.Scripting.Strings;
-using Zendetix.AntiVirus.Scripting.Waves;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
-using Zendetix.AntiVirus.Targeting;
-using Zendetix.AntiVirus.Weather;
-using Zendetix.AntiVirus.Equipment.Particles;
-using Zendetix.AntiVirus.UI;
 
 
 namespace Entities__.Levels__.Campaign__.WebBrowser__

@@ -1,27 +1,11 @@
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 using Zendetix.AntiVirus.Enemies;
-using Zendetix.AntiVirus.Enemies.Minion;
-using Zendetix.AntiVirus.Enemies.Tender;
-using Zendetix.AntiVirus.Enemies.Warrior;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Levels.Campaign;
 using Zendetix.AntiVirus.Weapons;
-using Zendetix.AntiVirus.Weapons.IceShatter;
-using Zendetix.AntiVirus.Weapons.LaserBeam;
-using Zendetix.AntiVirus.Weapons.Missiles;
-using Zendetix.AntiVirus.Weapons.PulseBlasters;
-using Zendetix.Paragon.Cameras;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.DataManagement;
-using Zendetix.Paragon.Effects;
-using Zendetix.Paragon.Interactions;
-using Zendetix.Paragon.Logic;
-using Zendetix.Paragon.Physics;
-using Zendetix.Paragon.Spawn;
-using Zendetix.Paragon.Weapons;
-using Zendetix.Paragon.Weapons.Projectiles;
 using Microsoft.Xna.Framework.Graphics;
 
 namespace Entities__.Levels__.Campaign__.WebBrowser__

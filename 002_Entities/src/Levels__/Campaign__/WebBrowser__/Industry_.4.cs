@@ -6,9 +6,7 @@ namespace Entities__.Levels__.Campaign__.WebBrowser__
     using Zendetix.AntiVirus.Levels;
     using Zendetix.Paragon;
     using Microsoft.Xna.Framework;
-    using Microsoft.Xna.Framework.Audio;
     using Microsoft.Xna.Framework.Graphics;
-    using Microsoft.Xna.Framework.Input;
 
     
     #endregion

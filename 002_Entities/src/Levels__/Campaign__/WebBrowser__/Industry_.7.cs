@@ -3,13 +3,8 @@ using Microsoft.Xna.Framework;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.Paragon;
-using Zendetix.AntiVirus.Challenge.Cartridges;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Entities;
-using Zendetix.Paragon.EntityScripting;
-using Zendetix.Paragon.Meters;
-using Zendetix.Paragon.Meters.Corners;
-using Zendetix.AntiVirus.Tutorial;
 
 namespace Entities__.Levels__.Campaign__.WebBrowser__
 {

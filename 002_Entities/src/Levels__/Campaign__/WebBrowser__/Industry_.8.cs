@@ -2,7 +2,6 @@ using Zendetix.Paragon;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Levels.Campaign.WebBrowser.Industry;
-using Zendetix.AntiVirus.Abilities;
 
 namespace Entities__.Levels__.Campaign__.WebBrowser__
 {

@@ -3,7 +3,6 @@ using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
-using Zendetix.Paragon.Compilers;
 using Zendetix.AntiVirus.Enemies;
 namespace Entities__.Levels__.Campaign__.WebBrowser__
 {

@@ -5,18 +5,12 @@ using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Triggers;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Localization;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
 using Zendetix.AntiVirus.Player;
-using Zendetix.AntiVirus.Graphics;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.AntiVirus.Entities;
-using Zendetix.AntiVirus.Physics;
 using Zendetix.AntiVirus.Enemies;
-using Zendetix.AntiVirus.Particles;
-using Zendetix.AntiVirus.Entities.Light;
-using Zendetix.AntiVirus.Entities.Items;
 
 namespace Entities__.Levels__.Campaign__.WebBrowser__
 {

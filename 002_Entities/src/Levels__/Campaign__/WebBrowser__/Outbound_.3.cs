@@ -1,8 +1,6 @@
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Physics;
-using Zendetix.Paragon.Particles;
 
 namespace Entities__.Levels__.Campaign__.WebBrowser__
 {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Interaction;
-using Zendetix.Paragon.Data;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Enemies;

@@ -1,9 +1,7 @@
 using Zendetix;
-using Zendetix.Collections;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Editor;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.Paragon;
 

@@ -3,9 +3,7 @@ using System;
 using Microsoft.Xna.Framework;
 
 using Zendetix;
-using Zendetix.Collections;
 
-using Zendetix.Representables;
 
 namespace Entities__.Levels__.Campaign__.WebBrowser__
 {

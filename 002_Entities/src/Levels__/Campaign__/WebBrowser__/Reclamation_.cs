@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Zendetix.AntiVirus.Games;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;

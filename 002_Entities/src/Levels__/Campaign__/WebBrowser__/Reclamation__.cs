@@ -6,15 +6,8 @@ namespace Entities__.Levels__.Campaign__.WebBrowser__
     using Microsoft.Xna.Framework.Content;
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
-    using Zendetix.Paragon.Levels;
     using Zendetix.AntiVirus.Levels;
-    using Zendetix.AntiVirus.UI;
     using Zendetix.AntiVirus.Network;     
-    using Zendetix.AntiVirus.Network.Interactions;  
-    using Zendetix.AntiVirus.Events;
-    using Zendetix.AntiVirus.Scripting;
-    using Zendetix.AntiVirus.Sound;
-    using Zendetix.AntiVirus.Network.Entities;
 
     public partial class Reclamation_
     {

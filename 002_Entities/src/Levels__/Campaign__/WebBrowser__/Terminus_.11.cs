@@ -3,13 +3,9 @@ using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.Sound;
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Messages;
-using Zendetix.AntiVirus.Quests;
 using Zendetix.AntiVirus.Triggers;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Routines;
 
 namespace Entities__.Levels__.Campaign__.WebBrowser__
 {

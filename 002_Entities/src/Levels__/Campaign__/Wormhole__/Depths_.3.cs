@@ -1,25 +1,11 @@
 using System;
 using Zendetix;
-using Zendetix.Collections;
-using Zendetix.Collision;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.Data;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Processors;
-using Zendetix.Serialization;
-using Zendetix.Paragon.Tasks;
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Actions;
-using Zendetix.AntiVirus.Factions;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Quests;
-using Zendetix.AntiVirus.Regions;
-using Zendetix.AntiVirus.Processors;
-using Zendetix.AntiVirus.Objects;
 using Zendetix.AntiVirus.Triggers;
-using Zendetix.AntiVirus.Particles;
-using Zendetix.AntiVirus.Helpers;
 
 namespace Entities__.Levels__.Campaign__.Wormhole__
 {

@@ -3,15 +3,7 @@ using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
 
 using Zendetix;
-using Zendetix.Grammar;
-using Zendetix.Collections;
-using Zendetix.Tokenization;
 
-using Paragon;
-using Paragon.Levels;
-using Paragon.Levels.Educational;
-using Paragon.Runtime;
-using Paragon.Runtime.Kismet;
 
 namespace Entities__.Levels__.Campaign__.Wormhole__
 {

@@ -1,25 +1,9 @@
 #define ANTIVIRUS
 #define PARAGON
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Agents;
-using Zendetix.AntiVirus.Data;
-using Zendetix.AntiVirus.Data.Assets;
-using Zendetix.AntiVirus.Damage;
-using Zendetix.AntiVirus.Data.Attributes;
-using Zendetix.AntiVirus.Data.Enumerations;
-using Zendetix.AntiVirus.Data.Menus;
-using Zendetix.AntiVirus.Data.Models;
-using Zendetix.AntiVirus.Data.Parameters;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.Packages;
-using Zendetix.AntiVirus.Packages.Effects;
-using Zendetix.AntiVirus.Packages.Geometry;
-using Zendetix.AntiVirus.Packages.Presets;
-using Zendetix.AntiVirus.Packages.Weapons;
-using Zendetix.AntiVirus.Systems;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Input;
-using Zendetix.Paragon.Interfaces;
 using Microsoft.Xna.Framework;
 using Entities__.Levels__.Campaign__.Wormhole__;
 namespace Entities__.Levels__.Campaign__.Wormhole__ {

@@ -1,7 +1,6 @@
 using Zendetix.Paragon;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus;
-using Zendetix.Paragon.Debugging;
 
 namespace Entities__.Levels__.Campaign__.Wormhole__
 {

@@ -1,20 +1,9 @@
-using Zendetix.Paragon.Generics;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Zendetix.AntiVirus.Technical;
-using Zendetix.AntiVirus.Display;
-using Zendetix.AntiVirus.Display2D;
-using Zendetix.AntiVirus.Display3D;
 using Zendetix.AntiVirus.Player;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Enemies;
-using Zendetix.AntiVirus.States;
-using Zendetix.AntiVirus.States.MenuStates;
-using Zendetix.AntiVirus.States.AbilityStates;
-using Zendetix.AntiVirus.Utility;
-using Zendetix.AntiVirus.Utility.UtilityStates;
-using Zendetix.Paragon.Console;
 
 namespace Entities__.Levels__.Campaign__.Wormhole__
 {

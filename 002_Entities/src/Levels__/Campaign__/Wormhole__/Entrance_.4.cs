@@ -1,13 +1,9 @@
 namespace Entities__.Levels__.Campaign__.Wormhole__ {
     using Zendetix;
-    using Zendetix.Collections;
     using Zendetix.Paragon;
-    using Zendetix.Paragon.Culling;
     using Zendetix.AntiVirus;
-    using Zendetix.Input;
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Graphics;
-    using Microsoft.Xna.Framework.Input;
     using Zendetix.AntiVirus.Interactives;
     
     #line 453 "Entrance.cs"

@@ -1,14 +1,6 @@
 using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
-using Zendetix.AntiVirus.EntityCreators;
-using Zendetix.AntiVirus.Levels.Events;
-using Zendetix.AntiVirus.Levels.Variables;
-using Zendetix.AntiVirus.Levels.Robots;
-using Zendetix.AntiVirus.Levels.Spawners;
-using Zendetix.AntiVirus.Levels.Paths;
-using Zendetix.AntiVirus.Shops;
-using Zendetix.AntiVirus.Components;
 namespace Entities__.Levels__.Campaign__.Wormhole__
 {
     public partial class Entrance_

@@ -5,10 +5,7 @@ using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon.Graphics;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.BehaviorTrees;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.Animation;
-using Zendetix.Paragon.Scratch98;
 namespace Entities__.Levels__.DLC__.EmailClient__
 {
 public partial class Cargo_

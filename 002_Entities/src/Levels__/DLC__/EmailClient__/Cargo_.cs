@@ -4,7 +4,6 @@ using Zendetix.Paragon;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon.Content;
 using Zendetix.AntiVirus;
-using Microsoft.Xna.Framework.Input;
 
 namespace Entities__.Levels__.DLC__.EmailClient__
 {

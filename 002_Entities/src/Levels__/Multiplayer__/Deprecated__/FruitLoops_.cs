@@ -1,18 +1,13 @@
 using System;
 using System.Collections.Generic;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Storage;
 using Zendetix.AntiVirus.Characters;
-using Zendetix.AntiVirus.Drivers;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Stories;
 
 namespace Entities__.Levels__.Multiplayer__.Deprecated__
 {

@@ -1,19 +1,10 @@
 using System;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Scripting.Reflection;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Zendetix.AntiVirus.AI;
 using Zendetix.AntiVirus.Entities;
-using Zendetix.AntiVirus.Valter;
-using Zendetix.Paragon.AI;
-using Zendetix.Paragon.AI.Events;
-using Microsoft.Xna.Framework.Media;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Physics;
-using Zendetix.Chronos;
-using Zendetix.Chronos.Entities;
 
 namespace Entities__.Levels__.Multiplayer__.Moba__ {
     public partial class BeltlineSWITCHING_ {

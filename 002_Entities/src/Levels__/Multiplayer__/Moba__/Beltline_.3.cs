@@ -1,25 +1,12 @@
 using System;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Zendetix.Paragon.Behaviors;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Networking;
-using Zendetix.Paragon.Systems;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.Events;
-using Zendetix.Paragon.Async;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Effects;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Pathfinding;
-using Zendetix.AntiVirus.Pawns;
-using Zendetix.AntiVirus.Core;
-using Zendetix.AntiVirus.Core.Areas;
-using Zendetix.AntiVirus.Core.Interactives;
-using Zendetix.AntiVirus.Core.Moba;
-using Zendetix.AntiVirus.Core.Multiplayer;
-using Zendetix.Paragon.Systems.Steam;
 namespace Entities__.Levels__.Multiplayer__.Moba__
 {
     public partial class Beltline_

@@ -2,13 +2,10 @@ using Zendetix;
 using Microsoft.Xna.Framework;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.AI;
 using Zendetix.AntiVirus.Triggers;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Environ;
 using Zendetix.Paragon.Input;
-using Zendetix.Paragon.Shapes;
 using Zendetix.Paragon.Content;
 
 namespace Entities__.Levels__.Multiplayer__.Moba__

@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using Zendetix;
-using Zendetix.Collections;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.Display;
 using Zendetix.Paragon.Input;
-using Zendetix.Paragon.Algorithms;
 namespace Entities__.Levels__.Multiplayer__.Moba__
 {
 	public partial class Complex_

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Zendetix.AntiVirus.Graphics;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using xnagl = Microsoft.Xna.Framework.Graphics;
-using xnain = Microsoft.Xna.Framework.Input;
 using xnaf = Microsoft.Xna.Framework;
 using xnac = Microsoft.Xna.Framework.Content;
 using sysconv = System.ComponentModel;

@@ -1,20 +1,15 @@
 using System;
 using System.Collections.Generic;
 using Zendetix.AntiVirus.Gameplay;
-using Zendetix.AntiVirus.Gameplay.Behaviors;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Triggers;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Animation;
 using Zendetix.Paragon.Audio;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Zendetix.Paragon.Threading;
 using Zendetix.AntiVirus;
-using Zendetix.Paragon.Science;
 using Color = Microsoft.Xna.Framework.Color;
 
 namespace Entities__.Levels__.Test__.Braravo__

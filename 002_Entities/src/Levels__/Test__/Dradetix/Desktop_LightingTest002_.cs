@@ -3,33 +3,13 @@ namespace Entities__.Levels__.Test__.Dradetix__
     using System;
     using Zendetix.AntiVirus;
     using Zendetix.AntiVirus.Entities;
-    using Zendetix.AntiVirus.Ending;
-    using Zendetix.AntiVirus.Environment;
-    using Zendetix.AntiVirus.Experience;
-    using Zendetix.AntiVirus.Hidden;
-    using Zendetix.AntiVirus.Hidden.Debugs;
-    using Zendetix.AntiVirus.Hidden.EntityTags;
     using Zendetix.AntiVirus.Interactives;
-    using Zendetix.AntiVirus.Literatures;
-    using Zendetix.AntiVirus.Messages;
-    using Zendetix.AntiVirus.Physical;
     using Zendetix.AntiVirus.Player;
-    using Zendetix.AntiVirus.Screens;
-    using Zendetix.AntiVirus.Terminal;
-    using Zendetix.AntiVirus.Titles;
     using Zendetix.AntiVirus.Triggers;
     using Zendetix.Paragon;
     using Zendetix.Paragon.Content;
     using Zendetix.Paragon.Graphics;
-    using Zendetix.Paragon.Physical;
-    using Zendetix.Paragon.Screens.Menus;
-    using Zendetix.Paragon.Slots;
-    using Zendetix.Paragon.Spatial;
-    using Zendetix.Paragon.Spatial.Entities;
-    using EndgameContent;
-    using Locators;
     using Microsoft.Xna.Framework;
-    using World_ContentProject.Content.Experimental;
 
     public partial class Desktop_LightingTest002_
     {

@@ -1,19 +1,10 @@
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.Rendering.Lighting;
-using Zendetix.AntiVirus.Avatars;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.Contributions;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Common;
-using Zendetix.AntiVirus.Rendering;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Media;
 
 
 namespace Entities__.Levels__.Test__.Dradetix__

@@ -2,29 +2,8 @@ using System;
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Graphics.VertexFormats;
-using Zendetix.Paragon.Sounds;
-using Zendetix.Paragon.Networking;
 using Zendetix.AntiVirus;
-using XnaAnimationHelpers;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.Paragon.Nodes;
-using Zendetix.Paragon.Quests.Conditions;
-using Zendetix.Paragon.Statistics.Conditions;
-using Zendetix.Paragon.Triggers.Conditions;
-using Zendetix.Paragon.Triggers.Effects;
-using Zendetix.AntiVirus.Factions;
-using Zendetix.AntiVirus.NPCs;
-using Zendetix.AntiVirus.NPCs.Behaviors;
-using Zendetix.AntiVirus.NPCs.Equations;
-using Zendetix.AntiVirus.NPCs.Skeletons;
-using Zendetix.Paragon.Triggers;
-using Zendetix.Paragon.Networking.Quests.Conditions;
-using Zendetix.AntiVirus.NPCs.Behaviors.NodeBasedEditorExtensions;
-using Zendetix.AntiVirus.Servers;
-using Zendetix.PowerPlant;
-using Zendetix.PowerPlant.Recorders;
-using Zendetix.Paragon.Quests;
 
 namespace Entities__.Levels__.Test__.Dradetix__
 {

@@ -1,5 +1,4 @@
 using Entities = Zendetix.AntiVirus.Entities;
-using Components = Zendetix.AntiVirus.Components;
 using Interactives = Zendetix.AntiVirus.Interactives;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;

@@ -1,16 +1,7 @@
 using System;
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Tools;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Sounds;
-using Zendetix.Paragon.Effects;
-using Zendetix.Paragon.Items;
-using Zendetix.Paragon.Physics;
-using Zendetix.Paragon.HUD;
-using Zendetix.Paragon.Events;
-using Zendetix.AntiVirus.Players;
-using Zendetix.AntiVirus.Normals;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus;

@@ -2,29 +2,15 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Zendetix;
-using Zendetix.Collections;
-using AntiVirusContentPipeline;
-using Zendetix.AntiVirus.States;
 using Zendetix.AntiVirus.Cinematics;
-using Zendetix.AntiVirus.Lighting;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Particles;
-using Zendetix.Paragon.Backgrounds;
-using Zendetix.Paragon.Widgets;
-using Zendetix.Paragon.Widgets.Decorators;
-using Zendetix.Paragon.Widgets.Events;
 using Microsoft.Xna.Framework.Graphics;
-using Zendetix.AntiVirus.GameObjects;
 using Zendetix.AntiVirus.Triggers;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Views;
-using Zendetix.AntiVirus.Resources;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.Equippables;
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Points;
 
 namespace Entities__.Levels__.Test__.Dradetix__
 {

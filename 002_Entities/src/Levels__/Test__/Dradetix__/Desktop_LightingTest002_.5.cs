@@ -4,33 +4,8 @@ using System;
 using Zendetix.AntiVirus;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Graphics.Props;
-using Zendetix.Paragon.Data;
-using Zendetix.Paragon.Collision;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Graphics;
-using Zendetix.Colossus.AI.Pathfinding;
 using Zendetix.Paragon.Audio;
-using Zendetix.AntiVirus.GameState;
-using Zendetix.AntiVirus.Levels.Cutscenes;
-using Zendetix.AntiVirus.NonPlayerCharacters;
-using Zendetix.AntiVirus.Quests;
-using Zendetix.AntiVirus.Quests.Character;
-using Zendetix.AntiVirus.Quests.Regions;
-using Zendetix.AntiVirus.Quests.Scene;
-using Zendetix.AntiVirus.Quests.Slides;
-using Zendetix.AntiVirus.Quests.Text;
-using Zendetix.AntiVirus.ScreenFlows;
-using Zendetix.AntiVirus.ScreenFlows.OptionMenuEntities;
-using Zendetix.AntiVirus.Weapons.Projectiles;
-using Zendetix.Paragon.Graphics.Backdrops;
-using Zendetix.Paragon.Graphics.Pages;
-using Zendetix.Paragon.Graphics.Sprites;
-using Zendetix.Paragon.Statistics;
-using Zendetix.Paragon.Tools;
-using Zendetix.Paragon.Triggers;
-using Zendetix.Colossus.AI;
-using Zendetix.Colossus.AI.Patrols;
 
 namespace Entities__.Levels__.Test__.Dradetix__
 {

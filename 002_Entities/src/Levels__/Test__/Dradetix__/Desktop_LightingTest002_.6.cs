@@ -1,13 +1,4 @@
-using Zendetix.Collections;
 
-using Entities__.Attributes__.Support__;
-using Entities__.Levels__.Utilities__;
-using Entities__.Levels__.World_Space_Entities__.Components__;
-using Entities__.Levels__.World_Space_Entities__.Components__.Lighting__;
-using Entities__.Levels__.World_Space_Entities__.Components__.Physics__;
-using Entities__.Levels__.World_Space_Entities__.Components__.Rendering__;
-using Entities__.Levels__.World_Space_Entities__.Components__.Rendering__.Variants__;
-using Entities__.Levels__.World_Space_Entities__.Entities__;
 
 using Microsoft.Xna.Framework;
 

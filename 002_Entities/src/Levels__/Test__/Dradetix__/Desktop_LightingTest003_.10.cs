@@ -3,20 +3,13 @@ using System;
 
 using Zendetix.Paragon;
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Algorithms;
-using Zendetix.AntiVirus.Collisions;
 using Zendetix.AntiVirus.Enemies;
-using Zendetix.AntiVirus.Environment;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Player;
-using Zendetix.AntiVirus.Particles;
-using Zendetix.AntiVirus.General;
-using Zendetix.AntiVirus.LevelManager;
 using Zendetix.AntiVirus.Triggers;
 using Zendetix.AntiVirus.Weapons;
 
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Audio;
 #endregion
 
 namespace Entities__.Levels__.Test__.Dradetix__

@@ -1,7 +1,6 @@
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.Levels;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 

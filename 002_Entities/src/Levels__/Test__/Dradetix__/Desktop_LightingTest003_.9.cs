@@ -2,15 +2,9 @@ using System;
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Sound;
 using Zendetix.Paragon.Gameplay;
-using Zendetix.Paragon.Gameplay.Physics;
-using Zendetix.Paragon.Gameplay.Logic;
-using Zendetix.AntiVirus.Viruses;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.Notes;
-using Zendetix.AntiVirus.HeadsUpDisplay.Meters;
 namespace Entities__.Levels__.Test__.Dradetix__
 {
     public partial class Desktop_LightingTest003_

@@ -2,30 +2,9 @@ using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Utilities;
-using Zendetix.Paragon.Input.Devices;
-using Zendetix.Paragon.Physics.Dynamics;
-using Zendetix.Paragon.Render2D;
-using Zendetix.AntiVirus.Loot;
-using Zendetix.AntiVirus.Notifications;
-using Zendetix.Paragon.Scripting;
-using Zendetix.Paragon.Waypoints;
-using Zendetix.Paragon.UI;
-using Zendetix.Paragon.Rendering;
 using Zendetix.AntiVirus.Entities;
-using Zendetix.AntiVirus.Entities.Props;
-using Zendetix.AntiVirus.Entities.Enemies;
-using Zendetix.AntiVirus.Entities.Enemies.AI;
-using Zendetix.AntiVirus.GUI;
 using Zendetix.AntiVirus.Weapons;
-using Zendetix.AntiVirus.Weapons.Projectiles;
-using Zendetix.AntiVirus.Dungeons;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Levels.Components;
-using Zendetix.AntiVirus.Levels.Events;
-using Zendetix.AntiVirus.Levels.DungeonTiles;
-using Zendetix.AntiVirus.Levels.Rooms;
-using MathHelper2 = Zendetix.Paragon.Utilities.MathHelper2;
 
 namespace Entities__.Levels__.Test__.Dradetix__
 {

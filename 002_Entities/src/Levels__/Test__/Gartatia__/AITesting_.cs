@@ -12,7 +12,6 @@ namespace Entities__.Levels__.Test__.Gartatia__
 {
     #region Header
 
-    using Point = Microsoft.Xna.Framework.Point;
     using Vector2 = Microsoft.Xna.Framework.Vector2;
     using Vector3 = Microsoft.Xna.Framework.Vector3;
     using Vector4 = Microsoft.Xna.Framework.Vector4;

@@ -6,8 +6,6 @@ using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Persistence;
-using Zendetix.AntiVirus.Stages;
 using Zendetix.AntiVirus.Triggers;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Audio;

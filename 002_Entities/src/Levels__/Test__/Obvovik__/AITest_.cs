@@ -4,7 +4,6 @@ namespace Entities__.Levels__.Test__.Obvovik__ {
     using Zendetix.AntiVirus.Triggers;
     using Zendetix.Paragon;
     using Zendetix.Paragon.Graphics;
-    using Zendetix.Paragon.Widgets;
     using Microsoft.Xna.Framework;
     
     public class AITest_ {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Zendetix.Paragon;
 using Zendetix.AntiVirus.Enemies;
-using Zendetix.AntiVirus.Units;
 using Zendetix.AntiVirus.Levels;
 using Microsoft.Xna.Framework;
 using Zendetix.AntiVirus;

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Gameplay;
-using Zendetix.AntiVirus.Graphics;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Serialization;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 

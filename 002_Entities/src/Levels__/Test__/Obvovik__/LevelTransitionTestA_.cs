@@ -1,16 +1,10 @@
 using System;
 using System.Collections.Generic;
-using Entities__.Enemies__.Replicator__;
 using Zendetix.Paragon;
 using Entities__.Materials__;
 using Entities__.Props__;
 using Entities__.Surfaces__.WebBrowser__;
-using Entities__.Particles__.Neutral__.Basic__;
 using Zendetix.Paragon.Graphics;
-using Entities__.Layers__.Reality__.Booted__;
-using Entities__.Layers__.Reality__.Unbooted__;
-using Entities__.Layers__.Digital__.Unprotected__;
-using Entities__.Gameplay__.Items__.Neutral__;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
 using Datum = System.Collections.Generic.Dictionary<string, object>;

@@ -1,13 +1,11 @@
 namespace Entities__.Levels__.Test__.Obvovik__
 {
     using Zendetix.AntiVirus.Gameplay;
-    using Zendetix.AntiVirus.Graphics;
     using Zendetix.AntiVirus.Interactives;
     using Zendetix.AntiVirus.Levels;
     using Zendetix.AntiVirus.Triggers;
     using Zendetix.Paragon;
     using Zendetix.Paragon.Audio;
-    using Zendetix.Paragon.Cheats;
     using Zendetix.Paragon.Graphics;
     using Microsoft.Xna.Framework;
     using System;

@@ -1,7 +1,6 @@
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.UserInterface;
-using Entities.UserInterfaces;
 using System;
 using System.Collections.Generic;
 using Zendetix.AntiVirus.Levels;

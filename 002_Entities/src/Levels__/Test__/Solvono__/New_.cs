@@ -4,7 +4,6 @@ using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
-using Zendetix.AntiVirus.Logic;
 using Zendetix.AntiVirus.Interactives;
 
 namespace Entities__.Levels__.Test__.Solvono__

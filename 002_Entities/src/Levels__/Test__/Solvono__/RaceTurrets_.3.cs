@@ -4,8 +4,6 @@ using Zendetix.Paragon.Content;
 using Microsoft.Xna.Framework;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.Levels.Areas;
-using Zendetix.AntiVirus.Levels.Regions;
 using System.Collections.Generic;
 
 namespace Entities__.Levels__.Test__.Solvono__

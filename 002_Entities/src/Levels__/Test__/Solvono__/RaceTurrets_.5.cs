@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.ObjectModel;
 using Zendetix.AntiVirus.Triggers;
 using Zendetix.Paragon;
 namespace Entities__.Levels__.Test__.Solvono__

@@ -1,9 +1,6 @@
 using Zendetix;
-using Zendetix.Collections;
 using Microsoft.Xna.Framework;
-using Zendetix.Assets;
 using Zendetix.AntiVirus;
-using Zendetix.Entities;
 
 namespace Entities__.Levels__.Test__.Solvono__
 {

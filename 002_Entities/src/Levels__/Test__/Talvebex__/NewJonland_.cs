@@ -10,7 +10,6 @@ using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon.Content;
 
 using Entity = Zendetix.Paragon.Entity;
-using Controller = Zendetix.AntiVirus.Controller;
 using Surface = Zendetix.AntiVirus.Levels.Surface;
 
 namespace Entities__.Levels__.Test__.Talvebex__

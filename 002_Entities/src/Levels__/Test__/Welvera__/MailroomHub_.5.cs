@@ -1,10 +1,8 @@
 using System;
 using Zendetix.AntiVirus;
 using Zendetix.Paragon;
-using Zendetix.AntiVirus.Physics;
 using Microsoft.Xna.Framework;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.Paragon.Desktop;
 
 namespace Entities__.Levels__.Test__.Welvera__
 {

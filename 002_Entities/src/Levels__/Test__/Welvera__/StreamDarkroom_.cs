@@ -2,15 +2,12 @@ using System;
 using System.Collections.Generic;
 
 using Zendetix.Paragon;
-using Zendetix.Paragon.Sound;
 using Zendetix.Paragon.Graphics;
 using Zendetix.AntiVirus.Triggers;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Weapons;
 using Zendetix.AntiVirus.Player;
 using Zendetix.AntiVirus.Enemies;
-using Zendetix.AntiVirus.Enemies.Behaviors;
-using Zendetix.AntiVirus.Enemies.Behaviors.Actions;
 using Zendetix.AntiVirus.Interactives;
 
 using Microsoft.Xna.Framework;

@@ -3,18 +3,13 @@ using System.Collections.Generic;
 
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Agents;
-using Zendetix.AntiVirus.Cells;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Triggers;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Graphics.Shadows;
-using Zendetix.Paragon.Serialization;
 using Zendetix.Paragon.Input;
 
 namespace Entities__.Levels__.Test__.Welvera__ {

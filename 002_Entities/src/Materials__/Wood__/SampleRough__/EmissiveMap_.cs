@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.Effects;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework.Graphics;
 

@@ -8,7 +8,6 @@ using Microsoft.Xna.Framework.Graphics;
 
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Components;
 
 namespace Entities__.Players__.DarkAvatar__.Material__
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Entities;
 using Zendetix.Paragon;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;

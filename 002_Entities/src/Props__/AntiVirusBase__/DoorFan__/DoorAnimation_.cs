@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Entities;
 using Zendetix.Paragon;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Incursion;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 

@@ -4,7 +4,6 @@ using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon;
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Graphics.PackedVector;
 
 namespace Entities__.Props__.Terrain__.Bios_Planes__ {
 	/// <summary>

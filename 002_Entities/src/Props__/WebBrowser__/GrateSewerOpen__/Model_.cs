@@ -3,10 +3,8 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix;
 using Zendetix.Paragon;
-using Zendetix.Media.Models;
 using Zendetix.Paragon.Content;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Platformer.Content;
 using System.Collections.Generic;
 
 namespace Entities__.Props__.WebBrowser__.GrateSewerOpen__

@@ -4,7 +4,6 @@ namespace Entities__.Windows__.TestMenu__.Dradetix__ {
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Content;
     using Microsoft.Xna.Framework.Graphics;
-    using Microsoft.Xna.Framework.Input;
     using System.Collections.Generic;
     
     /// <summary>

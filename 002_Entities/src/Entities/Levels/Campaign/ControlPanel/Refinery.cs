@@ -1,19 +1,11 @@
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Entities.Properties;
-using Zendetix.AntiVirus.Properties;
 using Zendetix.Paragon;
-using Zendetix.Paragon.Components.Paths;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.Math;
-using Zendetix.Paragon.Maths.Splines;
-using Zendetix.Paragon.Settings;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 using verticies = Microsoft.Xna.Framework.Vector3[];
-using Zendetix.AntiVirus.Graphics;
 
 namespace Entities__.Levels__.Campaign__.ControlPanel__
 {

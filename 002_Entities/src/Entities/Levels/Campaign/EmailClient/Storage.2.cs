@@ -8,10 +8,8 @@ using Microsoft.Xna.Framework.Graphics;
 using Zendetix.AntiVirus.Player;
 using System.Linq;
 using Zendetix.AntiVirus.Characters;
-using Zendetix.AntiVirus.Properties;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Spawners;
 
 namespace Entities__.Levels__.Campaign__.EmailClient__
 {

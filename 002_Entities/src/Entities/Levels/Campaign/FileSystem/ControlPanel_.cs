@@ -3,18 +3,11 @@ using System.Collections.Generic;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
 using Microsoft.Xna.Framework;
-using Zendetix.AntiVirus.Gamemodes;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Weapons;
-using Zendetix.AntiVirus.Weapons.Paint;
-using Zendetix.AntiVirus.Controllers;
-using Zendetix.AntiVirus.Computers;
-using Zendetix.AntiVirus.Computers.Peers;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.Interactives.ContextMenus;
 using Zendetix.AntiVirus.Effects;
-using Zendetix.Paragon.Rendering;
 
 namespace Entities__.Levels__.Campaign__.FileSystem__
 {

@@ -1,14 +1,8 @@
 using Zendetix.Paragon;
-using Zendetix.Paragon.Collision;
-using Zendetix.Paragon.Control;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Particle;
-using Zendetix.Paragon.Physics;
 
 using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 
 namespace Entities__.Levels__.Campaign__.FileSystem__
 {

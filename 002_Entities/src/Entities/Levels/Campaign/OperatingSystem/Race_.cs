@@ -1,8 +1,6 @@
 using System;
 using Zendetix.Paragon;
-using Zendetix.AntiVirus.Objects;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Properties;
 using Zendetix.AntiVirus.Triggers;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;

@@ -4,7 +4,6 @@ using Microsoft.Xna.Framework;
 
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus;
-using Zendetix.AntiVirus.Sections;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
 using Zendetix.Paragon.Graphics;

@@ -1,5 +1,4 @@
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Modes;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;

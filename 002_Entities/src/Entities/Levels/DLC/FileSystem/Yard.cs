@@ -3,18 +3,14 @@ using System;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Targeting;
 
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Graphics.Widgets;
 
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 
 using Color = Microsoft.Xna.Framework.Color;
-using Keys = Microsoft.Xna.Framework.Input.Keys;
 using Point = Zendetix.Paragon.Point3;
 
 namespace Entities__.Levels__.DLC__.FileSystem__

@@ -3,20 +3,16 @@ using System.Collections.Generic;
 
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.Graphics.Widgets;
 
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Targeting;
 
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
 
 using Color = Microsoft.Xna.Framework.Color;
 using Point = Zendetix.Paragon.Point3;
-using Keys = Microsoft.Xna.Framework.Input.Keys;
 
 namespace Entities__.Levels__.Multiplayer__.Deprecated__
 {

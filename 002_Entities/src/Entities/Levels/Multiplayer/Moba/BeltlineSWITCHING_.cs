@@ -3,11 +3,8 @@ using Zendetix.Paragon;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus;
 using Microsoft.Xna.Framework;
-using Zendetix.Paragon.Physics;
 using Zendetix.Paragon.Graphics;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.Paragon.Lights;
-using Zendetix.Paragon.Scripting;
 namespace Entities__.Levels__.Multiplayer__.Moba__
 {
     public partial class BeltlineSWITCHING_

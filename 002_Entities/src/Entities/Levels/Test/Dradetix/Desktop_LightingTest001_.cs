@@ -3,12 +3,10 @@ namespace Entities__.Levels__.Test__.Dradetix__
     using System;
     using Zendetix.Paragon;
     using Zendetix.AntiVirus;
-    using Zendetix.AntiVirus.Virus;
     using Zendetix.AntiVirus.Triggers;
     using Microsoft.Xna.Framework.Graphics;
     using Zendetix.AntiVirus.Player;
     using Zendetix.AntiVirus.Interactives;
-    using Zendetix.AntiVirus.Visibility;
 
     public partial class Desktop_LightingTest001_
     {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
-using Zendetix.Paragon.UI;
-using Zendetix.Editing;
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Triggers;

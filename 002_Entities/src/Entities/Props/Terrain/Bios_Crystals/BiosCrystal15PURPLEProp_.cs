@@ -5,9 +5,7 @@ namespace Entities__.Props__.Terrain__.Bios_Crystals__
     using Microsoft.Xna.Framework.Graphics;
     using System.Collections.Generic;
     using Microsoft.Xna.Framework;
-    using Microsoft.Xna.Framework.Input;
     using Microsoft.Xna.Framework.Content;
-    using Entities.Props.Terrain.Bios_Crystals;
 
     /// <summary>
     /// Purple variant of crystal 15. It is translucent and distorted, and carries its own light,

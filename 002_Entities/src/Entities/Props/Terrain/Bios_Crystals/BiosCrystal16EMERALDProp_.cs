@@ -5,9 +5,7 @@ namespace Entities__.Props__.Terrain__.Bios_Crystals__
     using Microsoft.Xna.Framework.Graphics;
     using System.Collections.Generic;
     using Microsoft.Xna.Framework;
-    using Microsoft.Xna.Framework.Input;
     using Microsoft.Xna.Framework.Content;
-    using Entities.Props.Terrain.Bios_Crystals;
 
     /// <summary>
     /// Emerald variant of crystal 16. Its light sets Boost instead of Area.

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.UserInterface;
+
+namespace Zendetix.AntiVirus.Cinematics
+{
+	/// <summary>
+	/// Border layer, as the content classes describe it.
+	/// </summary>
+	public class BorderLayer
+	{
+		public Entity<Border> Border { get; set; }
+
+		public float Frame { get; set; }
+
+		public List<BorderKeyframe> Keyframes { get; set; } = new List<BorderKeyframe>();
+
+		public float Lifetime { get; set; }
+
+		public string Name { get; set; }
+
+		public float Row { get; set; }
+
+		public float X { get; set; }
+
+		public float Y { get; set; }
+
+		public void VerifyKeyframes()
+		{
+		}
+	}
+}

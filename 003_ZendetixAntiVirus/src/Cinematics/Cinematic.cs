@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Cinematics
+{
+	/// <summary>
+	/// Cinematic, as the content classes describe it.
+	/// </summary>
+	public class Cinematic
+	{
+		public int FrameRate { get; set; }
+
+		public List<ImageLayer> Layers { get; set; } = new List<ImageLayer>();
+
+		public int TotalFrames { get; set; }
+	}
+}

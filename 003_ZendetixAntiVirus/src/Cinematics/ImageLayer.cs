@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework.Graphics;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Cinematics
+{
+	/// <summary>
+	/// Image layer, as the content classes describe it.
+	/// </summary>
+	public class ImageLayer
+	{
+		public float Frame { get; set; }
+
+		public List<ImageKeyframe> Keyframes { get; set; } = new List<ImageKeyframe>();
+
+		public float Lifetime { get; set; }
+
+		public string Name { get; set; }
+
+		public float Row { get; set; }
+
+		public Entity<Texture2D> Texture { get; set; }
+
+		public float X { get; set; }
+
+		public float Y { get; set; }
+
+		public void VerifyKeyframes()
+		{
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Levels;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Cinematics
+{
+	/// <summary>
+	/// Level layer, as the content classes describe it.
+	/// </summary>
+	public class LevelLayer
+	{
+		public float Frame { get; set; }
+
+		public List<LevelKeyframe> Keyframes { get; set; } = new List<LevelKeyframe>();
+
+		public Entity<Level> Level { get; set; }
+
+		public float Lifetime { get; set; }
+
+		public string Name { get; set; }
+
+		public object Path { get; set; }
+
+		public float Row { get; set; }
+
+		public float X { get; set; }
+
+		public float Y { get; set; }
+
+		public void VerifyKeyframes()
+		{
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework.Graphics;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Cinematics
+{
+	/// <summary>
+	/// Text layer, as the content classes describe it.
+	/// </summary>
+	public class TextLayer
+	{
+		public Entity<SpriteFont> Font { get; set; }
+
+		public float Frame { get; set; }
+
+		public List<TextKeyframe> Keyframes { get; set; } = new List<TextKeyframe>();
+
+		public float Lifetime { get; set; }
+
+		public string Name { get; set; }
+
+		public float Row { get; set; }
+
+		public string Text { get; set; }
+
+		public float X { get; set; }
+
+		public float Y { get; set; }
+
+		public void VerifyKeyframes()
+		{
+		}
+	}
+}

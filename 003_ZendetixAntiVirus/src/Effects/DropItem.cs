@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Gameplay;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Effects
+{
+	/// <summary>
+	/// Drop item, as the content classes describe it.
+	/// </summary>
+	public class DropItem
+	{
+		public DropItem(Entity<Item> entity, float value)
+		{
+		}
+
+		public DropItem(Entity<Item> entity, int value)
+		{
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Effects
+{
+	/// <summary>
+	/// Heal mod, as the content classes describe it.
+	/// </summary>
+	public class HealMod
+	{
+		public float Health { get; set; }
+
+		public string Name { get; set; }
+	}
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Enemies;
+using Zendetix.AntiVirus.Triggers;
+
+namespace Zendetix.AntiVirus.Effects
+{
+	/// <summary>
+	/// Is alive condition, as the content classes describe it.
+	/// </summary>
+	public class IsAliveCondition
+	{
+		public TagLocator<EnemyInstance> Locator { get; set; }
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Effects
+{
+	/// <summary>
+	/// Leap towards, as the content classes describe it.
+	/// </summary>
+	public class LeapTowards
+	{
+		public object TargetType { get; set; }
+	}
+}

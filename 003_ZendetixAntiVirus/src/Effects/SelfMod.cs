@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Effects
+{
+	/// <summary>
+	/// Self mod, as the content classes describe it.
+	/// </summary>
+	public class SelfMod
+	{
+		public string Name { get; set; }
+	}
+}

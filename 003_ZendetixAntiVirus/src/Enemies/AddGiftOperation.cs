@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Gameplay;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Add gift operation, as the content classes describe it.
+	/// </summary>
+	public class AddGiftOperation
+	{
+		public object AllowedCitizenType { get; set; }
+
+		public Item Item { get; set; }
+	}
+}

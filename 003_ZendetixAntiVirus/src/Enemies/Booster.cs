@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Booster, as the content classes describe it.
+	/// </summary>
+	public class Booster
+	{
+		public float BoostAcceleration { get; set; }
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Camera operation, as the content classes describe it.
+	/// </summary>
+	public class CameraOperation
+	{
+		public string CameraName { get; set; }
+	}
+}

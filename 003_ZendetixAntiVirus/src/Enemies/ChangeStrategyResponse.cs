@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Change strategy response, as the content classes describe it.
+	/// </summary>
+	public class ChangeStrategyResponse
+	{
+		public string StrategyName { get; set; }
+	}
+}

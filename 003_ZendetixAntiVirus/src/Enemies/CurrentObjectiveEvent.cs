@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Current objective event, as the content classes describe it.
+	/// </summary>
+	public class CurrentObjectiveEvent
+	{
+		public object ChangeType { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public static object ObjectiveChangeType { get; set; }
+
+		public string ObjectiveName { get; set; }
+	}
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Decision node, as the content classes describe it.
+	/// </summary>
+	public class DecisionNode
+	{
+		public ExtendedList<AgentAction> AgentActions { get; set; } = new ExtendedList<AgentAction>();
+
+		public ExtendedList<DecisionCondition> PostConditions { get; set; } = new ExtendedList<DecisionCondition>();
+
+		public ExtendedList<DecisionCondition> PreConditions { get; set; } = new ExtendedList<DecisionCondition>();
+
+		public ExtendedList<Reaction> Reactions { get; set; } = new ExtendedList<Reaction>();
+
+		public object Tags { get; set; }
+	}
+}

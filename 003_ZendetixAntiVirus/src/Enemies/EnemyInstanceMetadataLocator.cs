@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Enemy instance metadata locator, as the content classes describe it.
+	/// </summary>
+	public class EnemyInstanceMetadataLocator
+	{
+		public int Index { get; set; }
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon.Gameplay;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Fuzzy variable decision condition, as the content classes describe it.
+	/// </summary>
+	public class FuzzyVariableDecisionCondition
+	{
+		public FuzzyCondition Condition { get; set; } = new FuzzyCondition();
+
+		public float HysteresisAmount { get; set; }
+
+		public bool Manditory { get; set; }
+
+		public float Min { get; set; }
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Hunt randomly, as the content classes describe it.
+	/// </summary>
+	public class HuntRandomly
+	{
+		public float ImpactDistance { get; set; }
+	}
+}

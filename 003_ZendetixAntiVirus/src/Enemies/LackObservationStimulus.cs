@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Lack observation stimulus, as the content classes describe it.
+	/// </summary>
+	public class LackObservationStimulus
+	{
+		public object Observation { get; set; }
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Line of sight target stimulus, as the content classes describe it.
+	/// </summary>
+	public class LineOfSightTargetStimulus
+	{
+		public bool InLoS { get; set; }
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Memory, as the content classes describe it.
+	/// </summary>
+	public class Memory
+	{
+		public ExtendedList<MemoryItem> RememberItems { get; set; } = new ExtendedList<MemoryItem>();
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Multi stimuli stimulus, as the content classes describe it.
+	/// </summary>
+	public class MultiStimuliStimulus
+	{
+		public TimeElapsedStimulus Left { get; set; }
+
+		/// <summary>
+		/// The values content sets for MultiOp.
+		/// </summary>
+		public enum MultiOp
+		{
+			AND,
+			And,
+			LeftRightAnd,
+			OR,
+			Or,
+		}
+
+		public MultiOp Op { get; set; }
+
+		public LackObservationStimulus Right { get; set; }
+	}
+}

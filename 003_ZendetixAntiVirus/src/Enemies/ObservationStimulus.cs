@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Observation stimulus, as the content classes describe it.
+	/// </summary>
+	public class ObservationStimulus
+	{
+		public object Observation { get; set; }
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Periodic stimulus, as the content classes describe it.
+	/// </summary>
+	public class PeriodicStimulus
+	{
+		public TimeSpan Period { get; set; }
+	}
+}

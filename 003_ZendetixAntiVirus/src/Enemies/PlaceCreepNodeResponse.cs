@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Place creep node response, as the content classes describe it.
+	/// </summary>
+	public class PlaceCreepNodeResponse
+	{
+		public object Criterion { get; set; }
+	}
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Triggers;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Quest waypoint operation, as the content classes describe it.
+	/// </summary>
+	public class QuestWaypointOperation
+	{
+		public Locator<ITagged> QuestObject { get; set; }
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Radio, as the content classes describe it.
+	/// </summary>
+	public class Radio
+	{
+		public float Range { get; set; }
+	}
+}

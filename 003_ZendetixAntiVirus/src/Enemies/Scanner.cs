@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Scanner, as the content classes describe it.
+	/// </summary>
+	public class Scanner
+	{
+		public TimeSpan ScannerCooldown { get; set; }
+	}
+}

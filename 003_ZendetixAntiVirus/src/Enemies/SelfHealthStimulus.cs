@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Self health stimulus, as the content classes describe it.
+	/// </summary>
+	public class SelfHealthStimulus
+	{
+		public float HealthPercentage { get; set; }
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Enemies
+{
+	/// <summary>
+	/// Time elapsed stimulus, as the content classes describe it.
+	/// </summary>
+	public class TimeElapsedStimulus
+	{
+		public TimeSpan ElapsedTime { get; set; }
+	}
+}

@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus
+{
+	/// <summary>
+	/// Event type, as the content classes describe it.
+	/// </summary>
+	public enum EventType
+	{
+		Action0,
+		AllEnemiesEliminated,
+		AntiVirusScanned,
+		AreaCleared,
+		BossHpTrigger,
+		BossKilled,
+		CameraPathFinished,
+		CompletedObjective,
+		CorruptionDestroyed,
+		CrashArchitectCrashEvent,
+		CrateDestroyed,
+		Died,
+		DoorAbsorb,
+		DoorOpen,
+		EnemyKilled,
+		EnemyUnspawned,
+		EnergyUpdate,
+		EntityChangeRoom,
+		EntityDeath,
+		EntityPickup,
+		Fired,
+		GameEnded,
+		GameFinishSequenceBegan,
+		GrowthUnlocked,
+		HydraHeadKilled,
+		Key,
+		KeyCardAcquired,
+		KeyPickedUp,
+		MinigameCacheFragmentCollected,
+		NarrativeCollected,
+		NoCombat,
+		OnReset,
+		OperateKeypad,
+		OracleScanComplete,
+		ParticleEvent,
+		PatrolCompleted,
+		Pickup,
+		PickupInspected,
+		PickupInteract,
+		PickupPickedUp,
+		Platform,
+		PlayerCaptured,
+		PlayerDead,
+		ProcessActivate,
+		QuestObjectStart,
+		Scanned,
+		SpecialItemCollected,
+		SwitchActuated,
+		TrainingStepCompleted,
+		TrainMoving,
+		TrainStopped,
+		TrainWaypoint,
+		TriggerChange,
+		WormThroughWall,
+	}
+}

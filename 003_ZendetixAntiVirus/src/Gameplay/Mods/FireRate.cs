@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Gameplay.Mods
+{
+	/// <summary>
+	/// Fire rate, as the content classes describe it.
+	/// </summary>
+	public class FireRate
+	{
+		public object Change { get; set; }
+
+		public static object ChangeType { get; set; }
+
+		public TimeSpan Duration { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public string Name { get; set; }
+
+		public int ShotCount { get; set; }
+
+		public float Value { get; set; }
+	}
+}

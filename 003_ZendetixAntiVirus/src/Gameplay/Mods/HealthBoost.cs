@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Effects;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Gameplay.Mods
+{
+	/// <summary>
+	/// Health boost, as the content classes describe it.
+	/// </summary>
+	public class HealthBoost
+	{
+		public float Amount { get; set; }
+
+		public Entity<EffectGroup> ApplyEffect { get; set; }
+
+		public object BoostType { get; set; }
+
+		public bool CapAtMax { get; set; }
+
+		public bool DisplayActivation { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public Entity<EffectGroup> HealEffect { get; set; }
+
+		public static object HealthBoostType { get; set; }
+
+		public string Name { get; set; }
+	}
+}

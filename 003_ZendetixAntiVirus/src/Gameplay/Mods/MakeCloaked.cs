@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Gameplay.Mods
+{
+	/// <summary>
+	/// Make cloaked, as the content classes describe it.
+	/// </summary>
+	public class MakeCloaked
+	{
+		public bool DisplayActivation { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public string Name { get; set; }
+	}
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Gameplay.Mods
+{
+	/// <summary>
+	/// Modify damaged, as the content classes describe it.
+	/// </summary>
+	public class ModifyDamaged
+	{
+		public object Change { get; set; }
+
+		public static object ChangeType { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public string Name { get; set; }
+
+		public float Value { get; set; }
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Gameplay.Mods
+{
+	/// <summary>
+	/// On hit, as the content classes describe it.
+	/// </summary>
+	public class OnHit
+	{
+		public bool ApplyToOther { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public string Name { get; set; }
+	}
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Gameplay.Mods
+{
+	/// <summary>
+	/// On scanned, as the content classes describe it.
+	/// </summary>
+	public class OnScanned
+	{
+		public object ApplicationTarget { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public static object ModApplicationTarget { get; set; }
+
+		public string Name { get; set; }
+
+		public object ScanType { get; set; }
+	}
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Gameplay.Mods
+{
+	/// <summary>
+	/// Remove weapon, as the content classes describe it.
+	/// </summary>
+	public class RemoveWeapon
+	{
+		public bool DisplayActivation { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public string Name { get; set; }
+
+		public string WeaponCategory { get; set; }
+
+		public string WeaponName { get; set; }
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Gameplay.Mods
+{
+	/// <summary>
+	/// Scan on hit, as the content classes describe it.
+	/// </summary>
+	public class ScanOnHit
+	{
+		public EntityId EntityIdentifier { get; set; }
+
+		public string Name { get; set; }
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Gameplay.Mods
+{
+	/// <summary>
+	/// Vampire, as the content classes describe it.
+	/// </summary>
+	public class Vampire
+	{
+		public float CycleValue { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public float HealthValue { get; set; }
+
+		public string Name { get; set; }
+	}
+}

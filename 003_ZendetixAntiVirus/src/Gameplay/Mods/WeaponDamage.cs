@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Gameplay.Mods
+{
+	/// <summary>
+	/// Weapon damage, as the content classes describe it.
+	/// </summary>
+	public class WeaponDamage
+	{
+		public object Change { get; set; }
+
+		public static object ChangeType { get; set; }
+
+		public static object Direction { get; set; }
+
+		public object Directionality { get; set; }
+
+		public bool DisplayActivation { get; set; }
+
+		public TimeSpan Duration { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public int HitCount { get; set; }
+
+		public string Name { get; set; }
+
+		public float Value { get; set; }
+	}
+}

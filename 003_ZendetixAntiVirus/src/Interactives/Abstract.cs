@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Levels;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Abstract, as the content classes describe it.
+	/// </summary>
+	public class Abstract
+	{
+		public static void PopulateInteractives(object @object, Engine engine)
+		{
+		}
+
+		public static void PopulateLights(object @object, Engine engine)
+		{
+		}
+
+		public static void PopulateSupercells(ExtendedList<Supercell> extendedList, Engine engine)
+		{
+		}
+	}
+}

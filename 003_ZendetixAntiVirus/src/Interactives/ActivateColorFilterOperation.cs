@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Activate color filter operation, as the content classes describe it.
+	/// </summary>
+	public class ActivateColorFilterOperation
+	{
+		public string FilterName { get; set; }
+	}
+}

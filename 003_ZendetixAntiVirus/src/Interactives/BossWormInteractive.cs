@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Zendetix.AntiVirus.Effects;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Boss worm interactive, as the content classes describe it.
+	/// </summary>
+	public class BossWormInteractive
+	{
+		public ExtendedList<string> BoneNames { get; set; } = new ExtendedList<string>();
+
+		public bool CanSmashWalls { get; set; }
+
+		public TimeSpan ChargeDuration { get; set; }
+
+		public bool ChargePlayerWhenShot { get; set; }
+
+		public bool ChargeWhenScanned { get; set; }
+
+		public float CollideWhenBelow { get; set; }
+
+		public float CollisionAvoidance { get; set; }
+
+		public float CollisionAvoidanceStrength { get; set; }
+
+		public Entity<EffectGroup> CollisonEffect { get; set; }
+
+		public float DamageMultiplier { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public float ForceMultiplier { get; set; }
+
+		public float GoalRadius { get; set; }
+
+		public float Health { get; set; }
+
+		public bool IsInvulnerable { get; set; }
+
+		public bool IsScannable { get; set; }
+
+		public HashSet<string> Layers { get; set; }
+
+		public string ObjectiveName { get; set; }
+
+		public Vector3 Position { get; set; }
+
+		public string QuestName { get; set; }
+
+		public Entity<EffectGroup> RoarEffect { get; set; }
+
+		public Quaternion Rotation { get; set; }
+
+		public float Scale { get; set; }
+
+		public object ScanDescription { get; set; }
+
+		public Color ScanHeatColor { get; set; }
+
+		public float Speed { get; set; }
+
+		public float SpinRadius { get; set; }
+
+		public float SpinRate { get; set; }
+
+		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+
+		public TimeSpan TimeBetweenCharges { get; set; }
+	}
+}

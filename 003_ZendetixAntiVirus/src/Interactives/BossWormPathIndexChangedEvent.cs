@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Triggers;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Boss worm path index changed event, as the content classes describe it.
+	/// </summary>
+	public class BossWormPathIndexChangedEvent
+	{
+		public TagLocator<BossWormInteractiveInstance> BossWorm { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public int TargetIndex { get; set; }
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Cable, as the content classes describe it.
+	/// </summary>
+	public class Cable
+	{
+		public Entity<Prop> CableProp { get; set; }
+
+		public Entity<Prop> CapProp { get; set; }
+
+		public float DragStep { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public bool IsScannable { get; set; }
+
+		public CableMarker Marker { get; set; } = new CableMarker();
+
+		public ExtendedList<CableNode> Nodes { get; set; } = new ExtendedList<CableNode>();
+
+		public Vector3 Position { get; set; }
+
+		public Quaternion Rotation { get; set; }
+
+		public float Scale { get; set; }
+
+		public object ScanDescription { get; set; }
+
+		public Color ScanHeatColor { get; set; }
+
+		public object Tags { get; set; }
+
+		public float Thickness { get; set; }
+	}
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Checkpoint, as the content classes describe it.
+	/// </summary>
+	public class Checkpoint
+	{
+		public EntityId EntityIdentifier { get; set; }
+
+		public bool IsScannable { get; set; }
+
+		public HashSet<string> Layers { get; set; }
+
+		public float Length { get; set; }
+
+		public string ObjectiveName { get; set; }
+
+		public Vector3 Position { get; set; }
+
+		public string QuestName { get; set; }
+
+		public Quaternion Rotation { get; set; }
+
+		public object ScanDescription { get; set; }
+
+		public Color ScanHeatColor { get; set; }
+
+		public SpawnOffset SpawnPosition { get; set; } = new SpawnOffset();
+
+		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+
+		public bool UseSpawnPosition { get; set; }
+
+		public bool Visible { get; set; }
+
+		public float Width { get; set; }
+	}
+}

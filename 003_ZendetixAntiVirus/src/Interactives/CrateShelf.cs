@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Crate shelf, as the content classes describe it.
+	/// </summary>
+	public class CrateShelf
+	{
+		public Entity<Crate> Crate { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public bool IsScannable { get; set; }
+
+		public Vector3 Position { get; set; }
+
+		public Entity<Prop> Prop { get; set; }
+
+		public float Scale { get; set; }
+
+		public object ScanDescription { get; set; }
+
+		public Color ScanHeatColor { get; set; }
+
+		public object Tags { get; set; }
+	}
+}

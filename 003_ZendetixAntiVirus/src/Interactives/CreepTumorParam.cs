@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Creep tumor param, as the content classes describe it.
+	/// </summary>
+	public class CreepTumorParam
+	{
+		public float ChallengeScale { get; set; }
+
+		public float Health { get; set; }
+
+		public object InitialState { get; set; }
+
+		public object SpawnedEnemy { get; set; }
+
+		public object Type { get; set; }
+	}
+}

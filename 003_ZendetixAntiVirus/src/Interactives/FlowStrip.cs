@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Flow strip, as the content classes describe it.
+	/// </summary>
+	public class FlowStrip
+	{
+		public float Bottom_Speed { get; set; }
+
+		public Vector2 Direction { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public bool IsScannable { get; set; }
+
+		public Entity<Material> Material { get; set; }
+
+		public ExtendedList<FlowStripNode> Nodes { get; set; } = new ExtendedList<FlowStripNode>();
+
+		public Vector3 Position { get; set; }
+
+		public Quaternion Rotation { get; set; }
+
+		public float Scale { get; set; }
+
+		public object ScanDescription { get; set; }
+
+		public Color ScanHeatColor { get; set; }
+
+		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+
+		public float TextureSegmentLength { get; set; }
+
+		public float Top_Speed { get; set; }
+	}
+}

@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Grass, as the content classes describe it.
+	/// </summary>
+	public class Grass
+	{
+		public Color Ambient { get; set; }
+
+		public float CloudBlur { get; set; }
+
+		public Entity<Texture2D> Clouds { get; set; }
+
+		public float CloudScale { get; set; }
+
+		public float CloudShadow { get; set; }
+
+		public Vector2 CloudVelocity { get; set; }
+
+		public float DieBoost { get; set; }
+
+		public Color DieColor { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public float GrassBoost { get; set; }
+
+		public Color GrassColor { get; set; }
+
+		public float GrassScale { get; set; }
+
+		public float GrowBoost { get; set; }
+
+		public Color GrowColor { get; set; }
+
+		public float Growth { get; set; }
+
+		public float GustScale { get; set; }
+
+		public float GustSpeed { get; set; }
+
+		public float GustStrength { get; set; }
+
+		public float Height { get; set; }
+
+		public bool IsScannable { get; set; }
+
+		public int Levels { get; set; }
+
+		public Entity<Material> Material { get; set; }
+
+		public Entity<Model> Model { get; set; }
+
+		public Vector3 Position { get; set; }
+
+		public Quaternion Rotation { get; set; }
+
+		public float Scale { get; set; }
+
+		public object ScanDescription { get; set; }
+
+		public Color ScanHeatColor { get; set; }
+
+		public float Sharpness { get; set; }
+
+		public float SunBoost { get; set; }
+
+		public Color SunColor { get; set; }
+
+		public Quaternion SunRotation { get; set; }
+
+		public object Tags { get; set; }
+	}
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Level transition, as the content classes describe it.
+	/// </summary>
+	public class LevelTransition
+	{
+		public EntityId EntityIdentifier { get; set; }
+
+		public bool IsScannable { get; set; }
+
+		public string Layer { get; set; }
+
+		public HashSet<string> Layers { get; set; }
+
+		public float Length { get; set; }
+
+		public string Level { get; set; }
+
+		public string ObjectiveName { get; set; }
+
+		public Vector3 Position { get; set; }
+
+		public string QuestName { get; set; }
+
+		public Quaternion Rotation { get; set; }
+
+		public object ScanDescription { get; set; }
+
+		public Color ScanHeatColor { get; set; }
+
+		public object Tags { get; set; }
+
+		public float Width { get; set; }
+	}
+}

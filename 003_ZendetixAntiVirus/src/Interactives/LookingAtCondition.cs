@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Triggers;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Looking at condition, as the content classes describe it.
+	/// </summary>
+	public class LookingAtCondition
+	{
+		public float Angle { get; set; }
+
+		public TagNameLocator Locator { get; set; }
+	}
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Triggers;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// No vertical field, as the content classes describe it.
+	/// </summary>
+	public class NoVerticalField
+	{
+		public EntityId EntityIdentifier { get; set; }
+
+		public bool InitiallyActive { get; set; }
+
+		public TagLocator<RegionInstance> Region { get; set; }
+
+		public object Tags { get; set; }
+
+		public float VerticalCorrection { get; set; }
+	}
+}

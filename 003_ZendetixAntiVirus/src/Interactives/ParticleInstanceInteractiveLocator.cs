@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Triggers;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Particle instance interactive locator, as the content classes describe it.
+	/// </summary>
+	public class ParticleInstanceInteractiveLocator
+	{
+		public TagLocator<ParticlesInstance> Particles { get; set; }
+	}
+}

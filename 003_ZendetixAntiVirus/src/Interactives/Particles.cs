@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Particles, as the content classes describe it.
+	/// </summary>
+	public class Particles
+	{
+		public Particles()
+		{
+		}
+
+		public Particles(string text, Entity<ParticleSystem> entity, bool value, int value2, Vector3 vector3, Quaternion quaternion, bool value3, object @object, Color color, EntityId entityId)
+		{
+		}
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public bool InitiallyActive { get; set; }
+
+		public bool InSkybox { get; set; }
+
+		public bool IsScannable { get; set; }
+
+		public HashSet<string> Layers { get; set; }
+
+		public Vector3 Position { get; set; }
+
+		public Quaternion Rotation { get; set; }
+
+		public float Scale { get; set; }
+
+		public string ScanDescription { get; set; }
+
+		public Color ScanHeatColor { get; set; }
+
+		public Entity<ParticleSystem> System { get; set; }
+
+		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+	}
+}

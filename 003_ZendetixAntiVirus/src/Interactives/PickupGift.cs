@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Gameplay;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Pickup gift, as the content classes describe it.
+	/// </summary>
+	public class PickupGift
+	{
+		public CitizenType AllowedCitizenType { get; set; }
+
+		public Entity<Item> Item { get; set; }
+
+		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Triggers;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Play sound operation, as the content classes describe it.
+	/// </summary>
+	public class PlaySoundOperation
+	{
+		public string CueName { get; set; }
+
+		public TagNameLocator Emitter { get; set; }
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Triggers;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Player looked at event, as the content classes describe it.
+	/// </summary>
+	public class PlayerLookedAtEvent
+	{
+		public float Angle { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public object Event { get; set; }
+
+		public TagNameLocator Locator { get; set; }
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Triggers;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Player within region condition, as the content classes describe it.
+	/// </summary>
+	public class PlayerWithinRegionCondition
+	{
+		public TagLocator<RegionInstance> RegionLocator { get; set; }
+	}
+}

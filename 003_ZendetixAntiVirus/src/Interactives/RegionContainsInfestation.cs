@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Triggers;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Region contains infestation, as the content classes describe it.
+	/// </summary>
+	public class RegionContainsInfestation
+	{
+		public TagLocator<RegionInstance> Locator { get; set; }
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Triggers;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Set boss hydra state operation, as the content classes describe it.
+	/// </summary>
+	public class SetBossHydraStateOperation
+	{
+		public TagLocator<BossHydraInteractiveInstance> BossHydra { get; set; }
+
+		public static object BossHydraState { get; set; }
+
+		public object State { get; set; }
+	}
+}

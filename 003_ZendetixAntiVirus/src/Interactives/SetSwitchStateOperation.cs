@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Triggers;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Set switch state operation, as the content classes describe it.
+	/// </summary>
+	public class SetSwitchStateOperation
+	{
+		public SwitchState State { get; set; }
+
+		public TagLocator<SwitchInstance> Switch { get; set; }
+	}
+}

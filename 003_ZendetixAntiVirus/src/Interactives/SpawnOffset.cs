@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Spawn offset, as the content classes describe it.
+	/// </summary>
+	public class SpawnOffset
+	{
+		public Vector3 PositionOffset { get; set; }
+
+		public Quaternion Rotation { get; set; }
+
+		public Quaternion RotationOffset { get; set; }
+	}
+}

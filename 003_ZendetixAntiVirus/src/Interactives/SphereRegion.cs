@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Sphere region, as the content classes describe it.
+	/// </summary>
+	public class SphereRegion
+	{
+		public HashSet<string> Layers { get; set; }
+
+		public Vector3 Position { get; set; }
+
+		public float Radius { get; set; }
+
+		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+	}
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Interactives
+{
+	/// <summary>
+	/// Train interactive, as the content classes describe it.
+	/// </summary>
+	public class TrainInteractive
+	{
+		public TrainInteractive()
+		{
+		}
+
+		public TrainInteractive(string text, Entity<Train> entity, TimeSpan timeSpan, object @object, int value, Vector3 vector3, bool value2, object @object2, Color color, EntityId entityId)
+		{
+		}
+
+		public TrainInteractive(string text, Entity<Train> entity, TimeSpan timeSpan, int value, Vector3 vector3, bool value2, object @object, Color color, EntityId entityId)
+		{
+		}
+
+		public float Acceleration { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public TrainState InitialState { get; set; }
+
+		public TimeSpan Interval { get; set; }
+
+		public bool IsScannable { get; set; }
+
+		public HashSet<string> Layers { get; set; }
+
+		public bool LoopTrains { get; set; }
+
+		public Vector3 Position { get; set; }
+
+		public Quaternion Rotation { get; set; }
+
+		public float Scale { get; set; }
+
+		public object ScanDescription { get; set; }
+
+		public Color ScanHeatColor { get; set; }
+
+		public float Speed { get; set; }
+
+		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+
+		public Entity<Train> Train { get; set; }
+	}
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Interactives;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Levels
+{
+	/// <summary>
+	/// Aicue, as the content classes describe it.
+	/// </summary>
+	public class AICue
+	{
+		public AICueType CueType { get; set; }
+
+		public string Name { get; set; }
+
+		public ExtendedList<AICuePoint> Points { get; set; } = new ExtendedList<AICuePoint>();
+
+		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+
+		public Teams Team { get; set; }
+	}
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+
+namespace Zendetix.AntiVirus.Levels
+{
+	/// <summary>
+	/// Arc supercell, as the content classes describe it.
+	/// </summary>
+	public class ArcSupercell
+	{
+		public ArcSupercell(Engine engine)
+		{
+		}
+
+		public float Angle { get; set; }
+
+		public float Conage { get; set; }
+
+		public float Domage { get; set; }
+
+		public float DomeHeight { get; set; }
+
+		public bool InSkyBox { get; set; }
+
+		public string Name { get; set; }
+
+		public Vector3 Position { get; set; }
+
+		public Quaternion Rotation { get; set; }
+
+		public Vector3 Scale { get; set; }
+
+		public int Segments { get; set; }
+
+		public PropSmoothing Smoothing { get; set; }
+
+		public ExtendedList<Surface> Surfaces { get; set; }
+
+		public float TileCurvature { get; set; }
+
+		public HashSet<object> UnclaimedWalls { get; set; }
+
+		public Dictionary<Point3, Vector3> VertexMap { get; set; }
+
+		public void Cleanup()
+		{
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Levels
+{
+	/// <summary>
+	/// Camera path, as the content classes describe it.
+	/// </summary>
+	public class CameraPath
+	{
+		public bool CenterOnPlayer { get; set; }
+
+		public string Name { get; set; }
+
+		public ExtendedList<CameraPathNode> Nodes { get; set; } = new ExtendedList<CameraPathNode>();
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Levels
+{
+	/// <summary>
+	/// Level quest, as the content classes describe it.
+	/// </summary>
+	public class LevelQuest
+	{
+		public LevelQuest(string text)
+		{
+		}
+
+		public HashSet<string> Layers { get; set; }
+
+		public object Tags { get; set; }
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Interactives;
+
+namespace Zendetix.AntiVirus.Triggers
+{
+	/// <summary>
+	/// Activate train operation, as the content classes describe it.
+	/// </summary>
+	public class ActivateTrainOperation
+	{
+		public object Highlight { get; set; }
+
+		public object State { get; set; }
+
+		public TagLocator<TrainInstance> Train { get; set; }
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Triggers
+{
+	/// <summary>
+	/// Activate trigger operation, as the content classes describe it.
+	/// </summary>
+	public class ActivateTriggerOperation
+	{
+		public TagLocator<TriggerInstance> Trigger { get; set; }
+	}
+}

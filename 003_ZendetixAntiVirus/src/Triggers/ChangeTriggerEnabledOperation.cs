@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Triggers
+{
+	/// <summary>
+	/// Change trigger enabled operation, as the content classes describe it.
+	/// </summary>
+	public class ChangeTriggerEnabledOperation
+	{
+		public static object Action { get; set; }
+
+		public Action ChangeAction { get; set; }
+
+		public TagLocator<TriggerInstance> Trigger { get; set; }
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Enemies;
+using Zendetix.AntiVirus.Player;
+
+namespace Zendetix.AntiVirus.Triggers
+{
+	/// <summary>
+	/// Delay operation, as the content classes describe it.
+	/// </summary>
+	public class DelayOperation
+	{
+		public ActivateTriggerOperation Operation { get; set; }
+
+		public TimeSpan Till { get; set; }
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Triggers
+{
+	/// <summary>
+	/// Gameplay event raised event, as the content classes describe it.
+	/// </summary>
+	public class GameplayEventRaisedEvent
+	{
+		public EntityId EntityIdentifier { get; set; }
+
+		public EventType Event { get; set; }
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Interactives;
+
+namespace Zendetix.AntiVirus.Triggers
+{
+	/// <summary>
+	/// Highlight operation, as the content classes describe it.
+	/// </summary>
+	public class HighlightOperation
+	{
+		public static object Action { get; set; }
+
+		public Action ChangeAction { get; set; }
+
+		public TagLocator<InteractiveInstanceBase> Interactive { get; set; }
+
+		public bool LingerParticles { get; set; }
+	}
+}

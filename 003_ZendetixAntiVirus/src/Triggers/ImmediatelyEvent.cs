@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Triggers
+{
+	/// <summary>
+	/// Immediately event, as the content classes describe it.
+	/// </summary>
+	public class ImmediatelyEvent
+	{
+		public EntityId EntityIdentifier { get; set; }
+	}
+}

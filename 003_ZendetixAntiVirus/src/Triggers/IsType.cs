@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Triggers
+{
+	/// <summary>
+	/// Is type, as the content classes describe it.
+	/// </summary>
+	public class IsType
+	{
+		public bool Include { get; set; }
+
+		public object Type { get; set; }
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Triggers
+{
+	/// <summary>
+	/// Modify objective operation, as the content classes describe it.
+	/// </summary>
+	public class ModifyObjectiveOperation
+	{
+		public string ObjectiveName { get; set; }
+	}
+}

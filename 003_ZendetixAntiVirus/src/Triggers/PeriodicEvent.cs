@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Triggers
+{
+	/// <summary>
+	/// Periodic event, as the content classes describe it.
+	/// </summary>
+	public class PeriodicEvent
+	{
+		public bool ApplyAfterInitial { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public TimeSpan InitialOffset { get; set; }
+
+		public TimeSpan Time { get; set; }
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Triggers
+{
+	/// <summary>
+	/// Session variable event, as the content classes describe it.
+	/// </summary>
+	public class SessionVariableEvent
+	{
+		public object CompareType { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public float Value { get; set; }
+
+		public string Variable { get; set; }
+	}
+}

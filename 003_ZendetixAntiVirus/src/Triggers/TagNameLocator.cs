@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Triggers
+{
+	/// <summary>
+	/// Tag name locator, as the content classes describe it.
+	/// </summary>
+	public class TagNameLocator
+	{
+		public string TagName { get; set; }
+	}
+}

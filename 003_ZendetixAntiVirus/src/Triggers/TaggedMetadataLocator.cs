@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Triggers
+{
+	/// <summary>
+	/// Tagged metadata locator, as the content classes describe it.
+	/// </summary>
+	public class TaggedMetadataLocator
+	{
+		public int Index { get; set; }
+	}
+}

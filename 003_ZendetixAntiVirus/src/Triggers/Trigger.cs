@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Effects;
+using Zendetix.AntiVirus.Interactives;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Triggers
+{
+	/// <summary>
+	/// Trigger, as the content classes describe it.
+	/// </summary>
+	public class Trigger
+	{
+		public IsTaggedCondition Condition { get; set; }
+
+		public bool DisableAfterEvent { get; set; }
+
+		public bool Enabled { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public ExtendedList<Event> Events { get; set; } = new ExtendedList<Event>();
+
+		public HashSet<string> Layers { get; set; }
+
+		public string Name { get; set; }
+
+		public ExtendedList<Operation> Operations { get; set; } = new ExtendedList<Operation>();
+
+		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Zendetix.AntiVirus.Triggers
+{
+	/// <summary>
+	/// Trigger stages, as the content classes describe it.
+	/// </summary>
+	public class TriggerStages
+	{
+		public ServerVariableCondition BeginCondition { get; set; }
+
+		public ExtendedList<Event> BeginEvents { get; set; } = new ExtendedList<Event>();
+
+		public bool Enabled { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public ulong Id { get; set; }
+
+		public HashSet<string> Layers { get; set; }
+
+		public string Name { get; set; }
+
+		public ExtendedList<Stage> Stages { get; set; } = new ExtendedList<Stage>();
+
+		public object Tags { get; set; }
+	}
+}

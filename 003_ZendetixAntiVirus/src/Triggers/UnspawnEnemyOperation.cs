@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Zendetix.AntiVirus.Enemies;
+
+namespace Zendetix.AntiVirus.Triggers
+{
+	/// <summary>
+	/// Unspawn enemy operation, as the content classes describe it.
+	/// </summary>
+	public class UnspawnEnemyOperation
+	{
+		public TagLocator<EnemyInstance> Enemy { get; set; }
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for the engine (Zendetix.Paragon.Audio): only the members that the project's code calls.
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.Paragon.Audio
+{
+	/// <summary>
+	/// Audio variation, as the content classes describe it.
+	/// </summary>
+	public class AudioVariation
+	{
+		public string Source { get; set; }
+	}
+}

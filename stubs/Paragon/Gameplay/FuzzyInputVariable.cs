@@ -1,0 +1,21 @@
+// Stand-in for the engine (Zendetix.Paragon.Gameplay): only the members that the project's code calls.
+using System;
+using System.Collections.Generic;
+using Zendetix.Paragon;
+
+namespace Zendetix.Paragon.Gameplay
+{
+	/// <summary>
+	/// Fuzzy input variable, as the content classes describe it.
+	/// </summary>
+	public class FuzzyInputVariable
+	{
+		public FuzzyInputVariable(string text)
+		{
+		}
+
+		public object InputType { get; set; }
+
+		public ExtendedList<FuzzyTerm> Terms { get; set; } = new ExtendedList<FuzzyTerm>();
+	}
+}

@@ -1,0 +1,15 @@
+// Stand-in for the engine (Zendetix.Paragon.Gameplay): only the members that the project's code calls.
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.Paragon.Gameplay
+{
+	/// <summary>
+	/// Fuzzy operator, as the content classes describe it.
+	/// </summary>
+	public enum FuzzyOperator
+	{
+		And,
+		Or,
+	}
+}

@@ -1,0 +1,16 @@
+// Stand-in for the engine (Zendetix.Paragon.Graphics): only the members that the project's code calls.
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.Paragon.Graphics
+{
+	/// <summary>
+	/// Clip keyframe, as the content classes describe it.
+	/// </summary>
+	public class ClipKeyframe
+	{
+		public int Frame { get; set; }
+
+		public string Name { get; set; }
+	}
+}

@@ -1,0 +1,22 @@
+// Stand-in for the engine (Zendetix.Paragon.Graphics): only the members that the project's code calls.
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.Paragon.Graphics
+{
+	/// <summary>
+	/// Drag process, as the content classes describe it.
+	/// </summary>
+	public class DragProcess
+	{
+		public int Bone { get; set; }
+
+		public float ParentDecay { get; set; }
+
+		public int Parents { get; set; }
+
+		public object Tags { get; set; }
+
+		public float TranslationLimit { get; set; }
+	}
+}

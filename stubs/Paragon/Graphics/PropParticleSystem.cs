@@ -1,0 +1,32 @@
+// Stand-in for the engine (Zendetix.Paragon.Graphics): only the members that the project's code calls.
+using System;
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Zendetix.Paragon;
+
+namespace Zendetix.Paragon.Graphics
+{
+	/// <summary>
+	/// Prop particle system, as the content classes describe it.
+	/// </summary>
+	public class PropParticleSystem
+	{
+		public int BoneIndex { get; set; }
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public bool IsEnabled { get; set; }
+
+		public HashSet<string> Layers { get; set; }
+
+		public Entity<ParticleSystem> ParticleSystem { get; set; }
+
+		public Vector3 Position { get; set; }
+
+		public Quaternion Rotation { get; set; }
+
+		public float Scale { get; set; }
+
+		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+	}
+}

@@ -1,0 +1,13 @@
+// Stand-in for the engine (Zendetix.Paragon.UserInterface): only the members that the project's code calls.
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.Paragon.UserInterface
+{
+	/// <summary>
+	/// Control marker, as the content classes describe it.
+	/// </summary>
+	public class ControlMarker
+	{
+	}
+}

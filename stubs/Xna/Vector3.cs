@@ -1,0 +1,56 @@
+// Stand-in for XNA 4.0 (Microsoft.Xna.Framework): only the members that the project's code calls.
+using System;
+using System.Collections.Generic;
+
+namespace Microsoft.Xna.Framework
+{
+	/// <summary>
+	/// Vector3, as the content classes describe it.
+	/// </summary>
+	public struct Vector3
+	{
+		public Vector3(float value, float value2, float value3)
+		{
+		}
+
+		public Vector3(int value, int value2, int value3)
+		{
+		}
+
+		public Vector3(float value, int value2, float value3)
+		{
+		}
+
+		public Vector3(int value, float value2, float value3)
+		{
+		}
+
+		public Vector3(int value, float value2, int value3)
+		{
+		}
+
+		public Vector3(float value, float value2, int value3)
+		{
+		}
+
+		public Vector3(int value, int value2, float value3)
+		{
+		}
+
+		public Vector3(float value, int value2, int value3)
+		{
+		}
+
+		public Vector3()
+		{
+		}
+
+		public float X { get; set; }
+
+		public float Y { get; set; }
+
+		public float Z { get; set; }
+
+		public static Vector3 Zero { get; set; }
+	}
+}

@@ -3,7 +3,6 @@ using Zendetix.AntiVirus.Entities;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
-using Zendetix.Paragon.Entity;
 using Zendetix.Paragon.Graphics;
 using Microsoft.Xna.Framework;
 

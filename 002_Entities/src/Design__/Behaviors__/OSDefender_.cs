@@ -4,9 +4,9 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Gameplay;
 using Microsoft.Xna.Framework;
 using System.Collections.Generic;
-using Zendetix.AntiVirus.Behavior;
 using Entities__.Design__.Behaviors__;
 using Zendetix.AntiVirus.Enemies;
+using Enemies = Zendetix.AntiVirus.Enemies;
 
 namespace Entities__.Design__.Behaviors__
 {

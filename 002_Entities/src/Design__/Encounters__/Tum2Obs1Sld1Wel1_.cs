@@ -6,9 +6,6 @@ namespace Entities__.Design__.Encounters__
   using Zendetix.AntiVirus.Interactives;
   using Zendetix.Paragon;
   using Microsoft.Xna.Framework.Graphics;
-  using my = Entities.Generation.Code.CSharp;
-  using static Zendetix.Paragon.Scripts.Actions.ActionExtensions;
-  using static Zendetix.Paragon.Scripts.Conditions.ConditionExtensions;
 
   public class Tum2Obs1Sld1Wel1_
   {

@@ -1,5 +1,4 @@
 using Zendetix;
-using Entities__.Levels__.Projectiles.@base;
 using Microsoft.Xna.Framework;
 
 namespace Entities__.Levels__.Deprecated__ {

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using Paragon = Zendetix.Paragon.Paragon;
-using Survival = Zendetix.Paragon.Paragon.Entities.Survival;
-using SentinelWars = Zendetix.Paragon.Paragon.Entities.SentinelWars;
-using Entities = Zendetix.Paragon.Paragon.Entities;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon;
 

@@ -4,6 +4,7 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
+using Enemies = Zendetix.AntiVirus.Enemies;
 namespace Entities__.Enemies__.Deprecated__.AEGISTurret__ {
     /// <summary>
     /// Static description of one placeable prop. GetMetadata supplies preview lighting and

@@ -4,7 +4,6 @@ using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Zendetix.AntiVirus;
 
-using Entity = Zendetix.Paragon.Entity;
 
 namespace Entities__.Levels__.Campaign__.OperatingSystem__
 {

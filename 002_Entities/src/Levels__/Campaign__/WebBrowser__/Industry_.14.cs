@@ -3,7 +3,6 @@ using Microsoft.Xna.Framework;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
-using Zendetix.AntiVirus.Levels.Campaign;
 using Zendetix.AntiVirus.Weapons;
 using Zendetix.Paragon.Content;
 using Microsoft.Xna.Framework.Graphics;

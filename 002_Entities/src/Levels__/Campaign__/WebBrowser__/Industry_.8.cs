@@ -1,7 +1,7 @@
 using Zendetix.Paragon;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Enemies;
-using Zendetix.AntiVirus.Levels.Campaign.WebBrowser.Industry;
+using Enemies = Zendetix.AntiVirus.Enemies;
 
 namespace Entities__.Levels__.Campaign__.WebBrowser__
 {

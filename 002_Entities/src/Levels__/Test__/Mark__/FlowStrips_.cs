@@ -9,7 +9,6 @@ using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon.Content;
 
-using Entity = Zendetix.Paragon.Entity;
 using Surface = Zendetix.AntiVirus.Levels.Surface;
 
 namespace Entities__.Levels__.Test__.Mark__

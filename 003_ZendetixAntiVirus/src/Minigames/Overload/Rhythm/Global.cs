@@ -4,10 +4,16 @@ using System.Collections.Generic;
 namespace Zendetix.AntiVirus.Minigames.Overload.Rhythm
 {
 	/// <summary>
-	/// Global, as the content classes describe it.
+	/// The game-wide kinds that content refers to.
 	/// </summary>
 	public class Global
 	{
-		public static object EntityTypes { get; set; }
+		/// <summary>
+		/// The kinds of entity that content registers.
+		/// </summary>
+		public enum EntityTypes
+		{
+			Encounter,
+		}
 	}
 }

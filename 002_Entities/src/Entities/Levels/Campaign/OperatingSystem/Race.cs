@@ -3,7 +3,7 @@ namespace Entities__.Levels__.Campaign__.OperatingSystem__ {
 	/// Holds no state or behaviour, so every instance is interchangeable.
 	/// </summary>
 	public partial class Race_ {
-		public Race() {
+		public Race_() {
 		}
 	}
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Functions;
 
 namespace Zendetix.AntiVirus.Effects
 {
@@ -8,5 +10,8 @@ namespace Zendetix.AntiVirus.Effects
 	/// </summary>
 	public class BlendedFunction
 	{
+		public BlendedMethod BlendedMethod { get; set; }
+
+		public ExtendedList<IFunction> Functions { get; set; } = new ExtendedList<IFunction>();
 	}
 }

@@ -18,5 +18,9 @@ namespace Zendetix.AntiVirus.Effects
 		public string Name { get; set; }
 
 		public TimeSpan RefreshTime { get; set; }
+
+		public float Damage { get; set; }
+
+		public bool OnlyWhileCharging { get; set; }
 	}
 }

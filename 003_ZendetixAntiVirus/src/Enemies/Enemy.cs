@@ -71,5 +71,7 @@ namespace Zendetix.AntiVirus.Enemies
 		public float TurnSpeed { get; set; }
 
 		public ExtendedList<EnemyWeapon> Weapons { get; set; } = new ExtendedList<EnemyWeapon>();
+
+		public float MinSpeedForDamage { get; set; }
 	}
 }

@@ -8,5 +8,6 @@ namespace Zendetix.AntiVirus.Enemies
 	/// </summary>
 	public class GiveAgentAction
 	{
+		public ObservationType Target { get; set; }
 	}
 }

@@ -8,5 +8,8 @@ namespace Zendetix.AntiVirus.Enemies
 	/// </summary>
 	public class Giver
 	{
+		public float GiveRange { get; set; }
+
+		public TimeSpan RefreshTime { get; set; }
 	}
 }

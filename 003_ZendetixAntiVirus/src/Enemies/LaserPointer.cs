@@ -22,5 +22,7 @@ namespace Zendetix.AntiVirus.Enemies
 		public Vector3 Offset { get; set; }
 
 		public TimeSpan TargetAquireTime { get; set; }
+
+		public bool SimulateOnClient { get; set; }
 	}
 }

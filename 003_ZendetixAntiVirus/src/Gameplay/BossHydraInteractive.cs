@@ -41,5 +41,9 @@ namespace Zendetix.AntiVirus.Gameplay
 		public TimeSpan StunTime { get; set; }
 
 		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+
+		public Quaternion Rotation { get; set; }
+
+		public object ScanDescription { get; set; }
 	}
 }

@@ -38,5 +38,9 @@ namespace Zendetix.AntiVirus.Gameplay
 		public bool Usable { get; set; }
 
 		public Entity<EffectGroup> UseEffect { get; set; }
+
+		public int MaxCount { get; set; }
+
+		public ExtendedList<EntityId> PassiveEffects { get; set; } = new ExtendedList<EntityId>();
 	}
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
 
 namespace Zendetix.AntiVirus.Interactives
 {
@@ -17,5 +19,7 @@ namespace Zendetix.AntiVirus.Interactives
 		public object SpawnedEnemy { get; set; }
 
 		public object Type { get; set; }
+
+		public Entity<Prop> Prop { get; set; }
 	}
 }

@@ -49,5 +49,7 @@ namespace Zendetix.AntiVirus.Interactives
 		public Color ScanHeatColor { get; set; }
 
 		public object Tags { get; set; }
+
+		public object ScanDescription { get; set; }
 	}
 }

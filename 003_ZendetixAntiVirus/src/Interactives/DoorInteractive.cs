@@ -69,5 +69,7 @@ namespace Zendetix.AntiVirus.Interactives
 		public Color ScanHeatColor { get; set; }
 
 		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+
+		public bool CanScanToClose { get; set; }
 	}
 }

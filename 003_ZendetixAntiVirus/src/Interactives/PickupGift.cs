@@ -15,5 +15,9 @@ namespace Zendetix.AntiVirus.Interactives
 		public Entity<Item> Item { get; set; }
 
 		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+
+		public string ObjectiveName { get; set; }
+
+		public string QuestName { get; set; }
 	}
 }

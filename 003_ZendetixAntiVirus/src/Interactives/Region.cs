@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Microsoft.Xna.Framework;
 
 namespace Zendetix.AntiVirus.Interactives
 {
@@ -8,5 +9,8 @@ namespace Zendetix.AntiVirus.Interactives
 	/// </summary>
 	public class Region
 	{
+		public object Layers { get; set; }
+
+		public Vector3 Position { get; set; }
 	}
 }

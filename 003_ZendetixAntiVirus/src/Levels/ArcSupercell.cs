@@ -48,5 +48,9 @@ namespace Zendetix.AntiVirus.Levels
 		public void Cleanup()
 		{
 		}
+
+		public bool UntiledCollidable { get; set; }
+
+		public bool UntiledVisible { get; set; }
 	}
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Zendetix.Paragon;
+using Microsoft.Xna.Framework;
 
 namespace Zendetix.AntiVirus.Levels
 {
@@ -14,5 +15,7 @@ namespace Zendetix.AntiVirus.Levels
 		public string Name { get; set; }
 
 		public ExtendedList<CameraPathNode> Nodes { get; set; } = new ExtendedList<CameraPathNode>();
+
+		public Vector3 Origin { get; set; }
 	}
 }

@@ -14,5 +14,19 @@ namespace Zendetix.AntiVirus.Levels
 		public string Name { get; set; }
 
 		public Color Value { get; set; }
+
+		public float HueMargin { get; set; }
+
+		public float HueReplace { get; set; }
+
+		public Color Key { get; set; }
+
+		public float LightnessMargin { get; set; }
+
+		public float LightnessReplace { get; set; }
+
+		public float SaturationMargin { get; set; }
+
+		public float SaturationReplace { get; set; }
 	}
 }

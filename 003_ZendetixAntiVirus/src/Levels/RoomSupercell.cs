@@ -43,5 +43,7 @@ namespace Zendetix.AntiVirus.Levels
 		public void Cleanup()
 		{
 		}
+
+		public bool UntiledUnpathable { get; set; }
 	}
 }

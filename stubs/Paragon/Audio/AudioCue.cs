@@ -32,5 +32,15 @@ namespace Zendetix.Paragon.Audio
 		public List<AudioVariation> Variations { get; set; } = new List<AudioVariation>();
 
 		public float Volume { get; set; }
+
+		public float FromHighFade { get; set; }
+
+		public string HighSource { get; set; }
+
+		public float HighSustained { get; set; }
+
+		public string LowSource { get; set; }
+
+		public float MediumSustained { get; set; }
 	}
 }

@@ -1,6 +1,7 @@
 // Stand-in for the engine (Zendetix.Paragon.Gameplay): only the members that the project's code calls.
 using System;
 using System.Collections.Generic;
+using Zendetix.Paragon;
 
 namespace Zendetix.Paragon.Gameplay
 {
@@ -12,5 +13,7 @@ namespace Zendetix.Paragon.Gameplay
 		public FuzzyOutputVariable(string text)
 		{
 		}
+
+		public ExtendedList<FuzzyTerm> Terms { get; set; }
 	}
 }

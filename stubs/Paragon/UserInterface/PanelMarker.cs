@@ -53,5 +53,9 @@ namespace Zendetix.Paragon.UserInterface
 		public bool UseTransform { get; set; }
 
 		public Binding<bool> Visible { get; set; }
+
+		public float Skew { get; set; }
+
+		public float Stretch { get; set; }
 	}
 }

@@ -79,5 +79,11 @@ namespace Zendetix.Paragon.UserInterface
 		public Binding<float> Value { get; set; }
 
 		public Binding<bool> Visible { get; set; }
+
+		public float Pinch { get; set; }
+
+		public float Skew { get; set; }
+
+		public float Stretch { get; set; }
 	}
 }

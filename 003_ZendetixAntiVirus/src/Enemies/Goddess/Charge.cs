@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Zendetix.AntiVirus.Enemies;
 
 namespace Zendetix.AntiVirus.Enemies.Goddess
 {
@@ -8,5 +9,10 @@ namespace Zendetix.AntiVirus.Enemies.Goddess
 	/// </summary>
 	public class Charge
 	{
+		public float FireThreshold { get; set; }
+
+		public float MaxDistance { get; set; }
+
+		public ObservationType ObservationType { get; set; }
 	}
 }

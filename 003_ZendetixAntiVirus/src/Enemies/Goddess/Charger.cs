@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using Zendetix.AntiVirus.Effects;
+using Zendetix.Paragon;
 
 namespace Zendetix.AntiVirus.Enemies.Goddess
 {
@@ -8,5 +10,14 @@ namespace Zendetix.AntiVirus.Enemies.Goddess
 	/// </summary>
 	public class Charger
 	{
+		public float ChargeAcceleration { get; set; }
+
+		public Entity<EffectGroup> ChargeEffect { get; set; }
+
+		public TimeSpan ChargeTime { get; set; }
+
+		public Entity<EffectGroup> ImpactEffect { get; set; }
+
+		public TimeSpan StunTime { get; set; }
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Zendetix.AntiVirus.Enemies;
 
 namespace Zendetix.AntiVirus.Enemies.Goddess
 {
@@ -8,5 +9,12 @@ namespace Zendetix.AntiVirus.Enemies.Goddess
 	/// </summary>
 	public class GenerateObservation
 	{
+		public ObservationType Observation { get; set; }
+
+		public int SourceObservation { get; set; }
+
+		public TimeSpan TimeToGenerate { get; set; }
+
+		public bool UseSource { get; set; }
 	}
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
 
 namespace Zendetix.AntiVirus.Enemies.Goddess
 {
@@ -8,5 +10,12 @@ namespace Zendetix.AntiVirus.Enemies.Goddess
 	/// </summary>
 	public class GravityField
 	{
+		public float FieldForce { get; set; }
+
+		public float MaxTurnRate { get; set; }
+
+		public Entity<ParticleSystem> ParticleSystem { get; set; }
+
+		public float TurnSpeedFraction { get; set; }
 	}
 }

@@ -8,5 +8,6 @@ namespace Zendetix.AntiVirus.Enemies.Goddess
 	/// </summary>
 	public class GravityFieldAgentAction
 	{
+		public bool Active { get; set; }
 	}
 }

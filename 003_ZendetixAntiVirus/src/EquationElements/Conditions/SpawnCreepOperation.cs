@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Zendetix.AntiVirus.Triggers;
 
 namespace Zendetix.AntiVirus.EquationElements.Conditions
 {
@@ -8,5 +9,6 @@ namespace Zendetix.AntiVirus.EquationElements.Conditions
 	/// </summary>
 	public class SpawnCreepOperation
 	{
+		public TagLocator<CreepGrowthInstance> Creep { get; set; }
 	}
 }

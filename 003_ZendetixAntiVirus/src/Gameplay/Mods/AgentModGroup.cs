@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Zendetix.Paragon;
 
 namespace Zendetix.AntiVirus.Gameplay.Mods
 {
@@ -8,5 +9,6 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// </summary>
 	public class AgentModGroup
 	{
+		public IdentifiedList<AgentMod> Mods { get; set; } = new IdentifiedList<AgentMod>();
 	}
 }

@@ -22,5 +22,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 		public int ShotCount { get; set; }
 
 		public float Value { get; set; }
+
+		public SpecificWeaponTest SpecificWeapon { get; set; } = new SpecificWeaponTest();
 	}
 }

@@ -18,5 +18,9 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 		public string Name { get; set; }
 
 		public float Value { get; set; }
+
+		public RandomlyTest Randomly { get; set; } = new RandomlyTest();
+
+		public TargetTest Target { get; set; } = new TargetTest();
 	}
 }

@@ -14,5 +14,13 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 		public EntityId EntityIdentifier { get; set; }
 
 		public string Name { get; set; }
+
+		public ExtendedList<EntityId> AgentMods { get; set; } = new ExtendedList<EntityId>();
+
+		public RandomlyTest Randomly { get; set; } = new RandomlyTest();
+
+		public SpecificWeaponTest SpecificWeapon { get; set; } = new SpecificWeaponTest();
+
+		public TargetTest Target { get; set; } = new TargetTest();
 	}
 }

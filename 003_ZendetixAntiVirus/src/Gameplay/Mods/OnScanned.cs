@@ -18,5 +18,9 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 		public string Name { get; set; }
 
 		public object ScanType { get; set; }
+
+		public ExtendedList<EntityId> AgentMods { get; set; } = new ExtendedList<EntityId>();
+
+		public TargetTest Target { get; set; } = new TargetTest();
 	}
 }

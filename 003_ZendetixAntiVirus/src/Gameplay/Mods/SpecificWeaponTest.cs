@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using Zendetix.AntiVirus.Weapons;
+using Zendetix.Paragon;
 
 namespace Zendetix.AntiVirus.Gameplay.Mods
 {
@@ -8,5 +10,14 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// </summary>
 	public class SpecificWeaponTest
 	{
+		public SpecificWeaponMatchType MatchType { get; set; }
+
+		public string NamePattern { get; set; }
+
+		public Entity<WeaponStats> Stats { get; set; }
+
+		public string WeaponCategory { get; set; }
+
+		public string WeaponName { get; set; }
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Zendetix.AntiVirus;
 
 namespace Zendetix.AntiVirus.Gameplay.Mods
 {
@@ -8,5 +9,8 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// </summary>
 	public class TargetTest
 	{
+		public AgentAllegiance Allegance { get; set; }
+
+		public bool IsScanned { get; set; }
 	}
 }

@@ -16,5 +16,11 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 		public float HealthValue { get; set; }
 
 		public string Name { get; set; }
+
+		public RandomlyTest Randomly { get; set; } = new RandomlyTest();
+
+		public TargetTest Target { get; set; } = new TargetTest();
+
+		public SpecificWeaponTest Weapon { get; set; } = new SpecificWeaponTest();
 	}
 }

@@ -28,5 +28,11 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 		public string Name { get; set; }
 
 		public float Value { get; set; }
+
+		public RandomlyTest Randomly { get; set; } = new RandomlyTest();
+
+		public SpecificWeaponTest SpecificWeapon { get; set; } = new SpecificWeaponTest();
+
+		public TargetTest Target { get; set; } = new TargetTest();
 	}
 }

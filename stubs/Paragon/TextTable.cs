@@ -5,7 +5,7 @@ namespace Zendetix.Paragon
 	/// <summary>
 	/// A table of game text, added to Engine.Text.
 	/// </summary>
-	public class TextTable
+	public class TextTable : ExtendedList<TextEntry>
 	{
 		public bool IsSynced { get; set; }
 
@@ -14,9 +14,5 @@ namespace Zendetix.Paragon
 		public float SubtitleWidth { get; set; }
 
 		public string SyncDocumentId { get; set; }
-
-		public void Add(TextEntry textEntry)
-		{
-		}
 	}
 }

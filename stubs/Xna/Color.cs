@@ -21,9 +21,9 @@ namespace Microsoft.Xna.Framework
 
 		public uint PackedValue { get; set; }
 
-		public static object FromNonPremultiplied(int value, int value2, int value3, int value4)
+		public static Color FromNonPremultiplied(int value, int value2, int value3, int value4)
 		{
-			return default(object);
+			return new Color(value * value4 / 255, value2 * value4 / 255, value3 * value4 / 255, value4);
 		}
 	}
 }

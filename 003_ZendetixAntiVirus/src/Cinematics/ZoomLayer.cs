@@ -28,6 +28,13 @@ namespace Zendetix.AntiVirus.Cinematics
 
 		public void VerifyKeyframes()
 		{
+			for (int i = 0; i < Keyframes.Count; i++)
+			{
+				if (Keyframes[i].Frame < (i == 0 ? 0f : Keyframes[i - 1].Frame) || Keyframes[i].Frame > Lifetime)
+				{
+					throw new InvalidOperationException("Layer " + Name + ": keyframe at frame " + Keyframes[i].Frame + " is out of order or outside the lifetime " + Lifetime + ".");
+				}
+			}
 		}
 	}
 }

@@ -47,6 +47,7 @@ namespace Zendetix.AntiVirus.Levels
 
 		public void Cleanup()
 		{
+			// Mesh work: the cell's geometry comes from the art data, which is not part of the project.
 		}
 	}
 }

@@ -24,6 +24,7 @@ namespace Zendetix.AntiVirus.Levels
 
 		public Level(Engine engine)
 		{
+			Supercells = new ExtendedList<Supercell>();
 		}
 
 		public ExtendedList<AICue> AICues { get; set; } = new ExtendedList<AICue>();
@@ -120,12 +121,19 @@ namespace Zendetix.AntiVirus.Levels
 
 		public uint VolumeHorizontal { get; set; }
 
+		/// <summary>
+		/// The props that the surfaces of the loaded geometry take, by surface prop id.
+		/// </summary>
+		public Dictionary<int, Entity<Prop>> SurfaceProps { get; } = new Dictionary<int, Entity<Prop>>();
+
 		public void AddSurfaceProp(int value, Entity<Prop> entity)
 		{
+			SurfaceProps.Add(value, entity);
 		}
 
 		public void AssignProps()
 		{
+			// Mesh work: the surfaces that take these props come from the art data, which is not part of the project.
 		}
 	}
 }

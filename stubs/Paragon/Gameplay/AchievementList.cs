@@ -7,14 +7,10 @@ namespace Zendetix.Paragon.Gameplay
 	/// <summary>
 	/// Achievement list, as the content classes describe it.
 	/// </summary>
-	public class AchievementList
+	public class AchievementList : ExtendedList<Achievement>
 	{
 		public TimeSpan NotificationTime { get; set; }
 
 		public string UnlockSound { get; set; }
-
-		public void Add(Achievement achievement)
-		{
-		}
 	}
 }

@@ -44,10 +44,12 @@ namespace Zendetix.Paragon.Graphics
 
 		public void AddMaterial(PropMaterial propMaterial)
 		{
+			Materials.Add(propMaterial);
 		}
 
 		public void SetVoxel(PropVoxel propVoxel)
 		{
+			// Physics work: the voxel grid feeds collision and pathing, which the stand-in engine does not do.
 		}
 	}
 }

@@ -58,10 +58,12 @@ namespace Zendetix.Paragon.UserInterface
 
 		public void Initialize()
 		{
+			// Interface work: binding the window to its values is drawing, which the stand-in engine does not do.
 		}
 
-		public void SetDefault(string text, Vector4 vector4)
+		public void SetDefault(string text, object value)
 		{
+			// Interface work: the defaults feed the bindings that Initialize would make.
 		}
 	}
 }

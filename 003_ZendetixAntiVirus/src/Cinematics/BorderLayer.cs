@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Cinematics
 	/// <summary>
 	/// Border layer, as the content classes describe it.
 	/// </summary>
-	public class BorderLayer
+	public class BorderLayer : ImageLayer
 	{
 		public Entity<Border> Border { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Cinematics
 	/// <summary>
 	/// Color layer, as the content classes describe it.
 	/// </summary>
-	public class ColorLayer
+	public class ColorLayer : ImageLayer
 	{
 		public float Frame { get; set; }
 

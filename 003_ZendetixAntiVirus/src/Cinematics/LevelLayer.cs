@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Cinematics
 	/// <summary>
 	/// Level layer, as the content classes describe it.
 	/// </summary>
-	public class LevelLayer
+	public class LevelLayer : ImageLayer
 	{
 		public float Frame { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Cinematics
 	/// <summary>
 	/// Text layer, as the content classes describe it.
 	/// </summary>
-	public class TextLayer
+	public class TextLayer : ImageLayer
 	{
 		public Entity<SpriteFont> Font { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Cinematics
 	/// <summary>
 	/// Zoom layer, as the content classes describe it.
 	/// </summary>
-	public class ZoomLayer
+	public class ZoomLayer : ImageLayer
 	{
 		public float AlphaCutoff { get; set; }
 

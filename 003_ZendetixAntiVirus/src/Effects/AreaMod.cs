@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Area mod, as the content classes describe it.
 	/// </summary>
-	public class AreaMod
+	public class AreaMod : WeaponMod
 	{
 		public float Damage { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Audio effect, as the content classes describe it.
 	/// </summary>
-	public class AudioEffect
+	public class AudioEffect : EffectBase
 	{
 		public AudioEffect(Engine engine)
 		{

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Beam effect, as the content classes describe it.
 	/// </summary>
-	public class BeamEffect
+	public class BeamEffect : EffectBase
 	{
 		public BeamEffect(Engine engine)
 		{

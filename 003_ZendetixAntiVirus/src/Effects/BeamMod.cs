@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Beam mod, as the content classes describe it.
 	/// </summary>
-	public class BeamMod
+	public class BeamMod : WeaponMod
 	{
 		public Entity<EffectGroup> BeamEffect { get; set; }
 

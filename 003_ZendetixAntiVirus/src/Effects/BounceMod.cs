@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Bounce mod, as the content classes describe it.
 	/// </summary>
-	public class BounceMod
+	public class BounceMod : WeaponMod
 	{
 		public bool DamageOwner { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Charge mod, as the content classes describe it.
 	/// </summary>
-	public class ChargeMod
+	public class ChargeMod : WeaponMod
 	{
 		public float ChargeTime { get; set; }
 

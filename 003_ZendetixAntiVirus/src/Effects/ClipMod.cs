@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Clip mod, as the content classes describe it.
 	/// </summary>
-	public class ClipMod
+	public class ClipMod : WeaponMod
 	{
 		public bool AutomaticReload { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Decal effect, as the content classes describe it.
 	/// </summary>
-	public class DecalEffect
+	public class DecalEffect : EffectBase
 	{
 		public DecalEffect(Engine engine)
 		{

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Drop item effect, as the content classes describe it.
 	/// </summary>
-	public class DropItemEffect
+	public class DropItemEffect : EffectBase
 	{
 		public DropItemEffect(Engine engine)
 		{

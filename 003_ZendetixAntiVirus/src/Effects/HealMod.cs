@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Heal mod, as the content classes describe it.
 	/// </summary>
-	public class HealMod
+	public class HealMod : WeaponMod
 	{
 		public float Health { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Linger mod, as the content classes describe it.
 	/// </summary>
-	public class LingerMod
+	public class LingerMod : WeaponMod
 	{
 		public string LingerStatsName { get; set; }
 

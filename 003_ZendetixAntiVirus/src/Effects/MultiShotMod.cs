@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Multi shot mod, as the content classes describe it.
 	/// </summary>
-	public class MultiShotMod
+	public class MultiShotMod : WeaponMod
 	{
 		public string Name { get; set; }
 

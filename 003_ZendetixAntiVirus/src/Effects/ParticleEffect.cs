@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Particle effect, as the content classes describe it.
 	/// </summary>
-	public class ParticleEffect
+	public class ParticleEffect : EffectBase
 	{
 		public ParticleEffect(Engine engine)
 		{

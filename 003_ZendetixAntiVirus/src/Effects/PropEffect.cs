@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Prop effect, as the content classes describe it.
 	/// </summary>
-	public class PropEffect
+	public class PropEffect : EffectBase
 	{
 		public PropEffect(Engine engine)
 		{

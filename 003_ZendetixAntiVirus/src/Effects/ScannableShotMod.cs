@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Scannable shot mod, as the content classes describe it.
 	/// </summary>
-	public class ScannableShotMod
+	public class ScannableShotMod : WeaponMod
 	{
 		public float BeamArea { get; set; }
 

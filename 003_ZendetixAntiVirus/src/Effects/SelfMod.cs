@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Self mod, as the content classes describe it.
 	/// </summary>
-	public class SelfMod
+	public class SelfMod : WeaponMod
 	{
 		public string Name { get; set; }
 	}

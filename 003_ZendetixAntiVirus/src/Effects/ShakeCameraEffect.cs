@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Shake camera effect, as the content classes describe it.
 	/// </summary>
-	public class ShakeCameraEffect
+	public class ShakeCameraEffect : EffectBase
 	{
 		public ShakeCameraEffect(Engine engine)
 		{

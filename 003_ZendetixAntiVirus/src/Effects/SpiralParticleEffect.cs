@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Spiral particle effect, as the content classes describe it.
 	/// </summary>
-	public class SpiralParticleEffect
+	public class SpiralParticleEffect : EffectBase
 	{
 		public SpiralParticleEffect(Engine engine)
 		{

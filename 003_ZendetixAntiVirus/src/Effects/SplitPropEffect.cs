@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Split prop effect, as the content classes describe it.
 	/// </summary>
-	public class SplitPropEffect
+	public class SplitPropEffect : EffectBase
 	{
 		public SplitPropEffect(Engine engine)
 		{

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Swap prop effect, as the content classes describe it.
 	/// </summary>
-	public class SwapPropEffect
+	public class SwapPropEffect : EffectBase
 	{
 		public SwapPropEffect(Engine engine)
 		{

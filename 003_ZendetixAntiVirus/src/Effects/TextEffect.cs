@@ -10,7 +10,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Text effect, as the content classes describe it.
 	/// </summary>
-	public class TextEffect
+	public class TextEffect : EffectBase
 	{
 		public TextEffect(Engine engine)
 		{

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Vampire mod, as the content classes describe it.
 	/// </summary>
-	public class VampireMod
+	public class VampireMod : WeaponMod
 	{
 		public float FractionTransferred { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Wall crawler, as the content classes describe it.
 	/// </summary>
-	public class WallCrawler
+	public class WallCrawler : Zendetix.AntiVirus.Enemies.Equipment
 	{
 	}
 }

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Add gift operation, as the content classes describe it.
 	/// </summary>
-	public class AddGiftOperation
+	public class AddGiftOperation : Zendetix.AntiVirus.Triggers.Operation
 	{
 		public object AllowedCitizenType { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Animation actuator, as the content classes describe it.
 	/// </summary>
-	public class AnimationActuator
+	public class AnimationActuator : Equipment
 	{
 	}
 }

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Body, as the content classes describe it.
 	/// </summary>
-	public class Body
+	public class Body : Equipment
 	{
 	}
 }

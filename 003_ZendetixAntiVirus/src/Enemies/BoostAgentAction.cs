@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Boost agent action, as the content classes describe it.
 	/// </summary>
-	public class BoostAgentAction
+	public class BoostAgentAction : AgentAction
 	{
 	}
 }

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Booster, as the content classes describe it.
 	/// </summary>
-	public class Booster
+	public class Booster : Equipment
 	{
 		public float BoostAcceleration { get; set; }
 	}

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Camera operation, as the content classes describe it.
 	/// </summary>
-	public class CameraOperation
+	public class CameraOperation : Zendetix.AntiVirus.Triggers.Operation
 	{
 		public string CameraName { get; set; }
 	}

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Citizen panel modifier, as the content classes describe it.
 	/// </summary>
-	public class CitizenPanelModifier
+	public class CitizenPanelModifier : Equipment
 	{
 		public CitizenType CitizenType { get; set; }
 	}

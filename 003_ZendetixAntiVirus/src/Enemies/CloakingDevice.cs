@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Cloaking device, as the content classes describe it.
 	/// </summary>
-	public class CloakingDevice
+	public class CloakingDevice : Equipment
 	{
 		public bool CanPerfectCloak { get; set; }
 

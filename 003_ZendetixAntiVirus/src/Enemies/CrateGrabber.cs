@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Crate grabber, as the content classes describe it.
 	/// </summary>
-	public class CrateGrabber
+	public class CrateGrabber : Equipment
 	{
 	}
 }

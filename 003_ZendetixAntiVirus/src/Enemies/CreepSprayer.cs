@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Creep sprayer, as the content classes describe it.
 	/// </summary>
-	public class CreepSprayer
+	public class CreepSprayer : Equipment
 	{
 	}
 }

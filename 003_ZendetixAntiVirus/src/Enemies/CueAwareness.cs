@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Cue awareness, as the content classes describe it.
 	/// </summary>
-	public class CueAwareness
+	public class CueAwareness : Equipment
 	{
 	}
 }

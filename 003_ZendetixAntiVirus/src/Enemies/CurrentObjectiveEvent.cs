@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Current objective event, as the content classes describe it.
 	/// </summary>
-	public class CurrentObjectiveEvent
+	public class CurrentObjectiveEvent : Zendetix.AntiVirus.Triggers.Event
 	{
 		public object ChangeType { get; set; }
 

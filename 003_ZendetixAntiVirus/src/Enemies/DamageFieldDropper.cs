@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Damage field dropper, as the content classes describe it.
 	/// </summary>
-	public class DamageFieldDropper
+	public class DamageFieldDropper : Equipment
 	{
 		public float DPS { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Defend, as the content classes describe it.
 	/// </summary>
-	public class Defend
+	public class Defend : AgentAction
 	{
 	}
 }

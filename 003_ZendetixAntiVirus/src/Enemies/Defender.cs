@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Defender, as the content classes describe it.
 	/// </summary>
-	public class Defender
+	public class Defender : Equipment
 	{
 		public object CitizenType { get; set; }
 	}

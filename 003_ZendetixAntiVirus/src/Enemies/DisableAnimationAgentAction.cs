@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Disable animation agent action, as the content classes describe it.
 	/// </summary>
-	public class DisableAnimationAgentAction
+	public class DisableAnimationAgentAction : AgentAction
 	{
 	}
 }

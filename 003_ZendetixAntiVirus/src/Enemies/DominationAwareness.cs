@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Domination awareness, as the content classes describe it.
 	/// </summary>
-	public class DominationAwareness
+	public class DominationAwareness : Equipment
 	{
 	}
 }

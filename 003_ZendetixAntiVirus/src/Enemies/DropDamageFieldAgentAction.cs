@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Drop damage field agent action, as the content classes describe it.
 	/// </summary>
-	public class DropDamageFieldAgentAction
+	public class DropDamageFieldAgentAction : AgentAction
 	{
 	}
 }

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Ears, as the content classes describe it.
 	/// </summary>
-	public class Ears
+	public class Ears : Equipment
 	{
 	}
 }

@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Enemy spawn, as the content classes describe it.
 	/// </summary>
-	public class EnemySpawn
+	public class EnemySpawn : EnemyType
 	{
 		public bool Enabled { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Evade, as the content classes describe it.
 	/// </summary>
-	public class Evade
+	public class Evade : AgentAction
 	{
 		public float BlendingFraction { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Exploration awareness, as the content classes describe it.
 	/// </summary>
-	public class ExplorationAwareness
+	public class ExplorationAwareness : Equipment
 	{
 		public float Radius { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Eyes, as the content classes describe it.
 	/// </summary>
-	public class Eyes
+	public class Eyes : Equipment
 	{
 		public EyeObservations Observations { get; set; }
 

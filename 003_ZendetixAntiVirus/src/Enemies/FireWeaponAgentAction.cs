@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Fire weapon agent action, as the content classes describe it.
 	/// </summary>
-	public class FireWeaponAgentAction
+	public class FireWeaponAgentAction : AgentAction
 	{
 		public float FireThreshold { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Flee player agent action, as the content classes describe it.
 	/// </summary>
-	public class FleePlayerAgentAction
+	public class FleePlayerAgentAction : AgentAction
 	{
 		public object Criterion { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Floating body actuator, as the content classes describe it.
 	/// </summary>
-	public class FloatingBodyActuator
+	public class FloatingBodyActuator : Equipment
 	{
 		public bool FixedPosition { get; set; }
 	}

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Follow path, as the content classes describe it.
 	/// </summary>
-	public class FollowPath
+	public class FollowPath : AgentAction
 	{
 		public object Criterion { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Give agent action, as the content classes describe it.
 	/// </summary>
-	public class GiveAgentAction
+	public class GiveAgentAction : AgentAction
 	{
 		public ObservationType Target { get; set; }
 	}

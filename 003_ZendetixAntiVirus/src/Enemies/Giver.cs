@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Giver, as the content classes describe it.
 	/// </summary>
-	public class Giver
+	public class Giver : Equipment
 	{
 		public float GiveRange { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Glow color, as the content classes describe it.
 	/// </summary>
-	public class GlowColor
+	public class GlowColor : Equipment
 	{
 		public ExtendedList<GlowColorItem> GlowColors { get; set; } = new ExtendedList<GlowColorItem>();
 	}

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Hatch egg agent action, as the content classes describe it.
 	/// </summary>
-	public class HatchEggAgentAction
+	public class HatchEggAgentAction : AgentAction
 	{
 	}
 }

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Hunt randomly, as the content classes describe it.
 	/// </summary>
-	public class HuntRandomly
+	public class HuntRandomly : AgentAction
 	{
 		public float ImpactDistance { get; set; }
 	}

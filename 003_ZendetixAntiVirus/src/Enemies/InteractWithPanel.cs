@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Interact with panel, as the content classes describe it.
 	/// </summary>
-	public class InteractWithPanel
+	public class InteractWithPanel : AgentAction
 	{
 		public float MinDistance { get; set; }
 

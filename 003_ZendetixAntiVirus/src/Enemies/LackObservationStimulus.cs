@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Lack observation stimulus, as the content classes describe it.
 	/// </summary>
-	public class LackObservationStimulus
+	public class LackObservationStimulus : MultiStimuliStimulus
 	{
 		public object Observation { get; set; }
 	}

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Laser pointer, as the content classes describe it.
 	/// </summary>
-	public class LaserPointer
+	public class LaserPointer : Equipment
 	{
 		public string CueName { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Look around, as the content classes describe it.
 	/// </summary>
-	public class LookAround
+	public class LookAround : AgentAction
 	{
 		public float MaxSwapTime { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Lunge agent action, as the content classes describe it.
 	/// </summary>
-	public class LungeAgentAction
+	public class LungeAgentAction : AgentAction
 	{
 		public float FireThreshold { get; set; }
 

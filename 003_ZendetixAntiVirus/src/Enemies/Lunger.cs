@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Lunger, as the content classes describe it.
 	/// </summary>
-	public class Lunger
+	public class Lunger : Equipment
 	{
 		public Entity<EffectGroup> ImpactEffect { get; set; }
 

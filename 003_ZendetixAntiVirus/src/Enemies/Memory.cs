@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Memory, as the content classes describe it.
 	/// </summary>
-	public class Memory
+	public class Memory : Equipment
 	{
 		public ExtendedList<MemoryItem> RememberItems { get; set; } = new ExtendedList<MemoryItem>();
 	}

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Observation decision condition, as the content classes describe it.
 	/// </summary>
-	public class ObservationDecisionCondition
+	public class ObservationDecisionCondition : DecisionCondition
 	{
 		public bool Include { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Path follower, as the content classes describe it.
 	/// </summary>
-	public class PathFollower
+	public class PathFollower : Equipment
 	{
 	}
 }

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Path to intermediate, as the content classes describe it.
 	/// </summary>
-	public class PathToIntermediate
+	public class PathToIntermediate : AgentAction
 	{
 		public object FirstCriterion { get; set; }
 

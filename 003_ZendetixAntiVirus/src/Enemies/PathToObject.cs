@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Path to object, as the content classes describe it.
 	/// </summary>
-	public class PathToObject
+	public class PathToObject : AgentAction
 	{
 		public SelectionCriterion Criterion { get; set; }
 

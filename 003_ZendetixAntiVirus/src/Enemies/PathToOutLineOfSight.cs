@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Path to out line of sight, as the content classes describe it.
 	/// </summary>
-	public class PathToOutLineOfSight
+	public class PathToOutLineOfSight : AgentAction
 	{
 		public object Criterion { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Play animation response, as the content classes describe it.
 	/// </summary>
-	public class PlayAnimationResponse
+	public class PlayAnimationResponse : Response
 	{
 		public string AnimationName { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Play sound agent action, as the content classes describe it.
 	/// </summary>
-	public class PlaySoundAgentAction
+	public class PlaySoundAgentAction : AgentAction
 	{
 		public string CueName { get; set; }
 

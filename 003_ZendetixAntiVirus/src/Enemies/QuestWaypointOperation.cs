@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Quest waypoint operation, as the content classes describe it.
 	/// </summary>
-	public class QuestWaypointOperation
+	public class QuestWaypointOperation : Zendetix.AntiVirus.Triggers.Operation
 	{
 		public Locator<ITagged> QuestObject { get; set; }
 	}

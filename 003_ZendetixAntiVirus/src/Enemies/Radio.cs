@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Radio, as the content classes describe it.
 	/// </summary>
-	public class Radio
+	public class Radio : Equipment
 	{
 		public float Range { get; set; }
 	}

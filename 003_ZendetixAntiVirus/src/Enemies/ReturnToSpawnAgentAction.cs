@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Return to spawn agent action, as the content classes describe it.
 	/// </summary>
-	public class ReturnToSpawnAgentAction
+	public class ReturnToSpawnAgentAction : AgentAction
 	{
 	}
 }

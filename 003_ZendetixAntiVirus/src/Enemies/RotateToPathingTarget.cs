@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Rotate to pathing target, as the content classes describe it.
 	/// </summary>
-	public class RotateToPathingTarget
+	public class RotateToPathingTarget : AgentAction
 	{
 	}
 }

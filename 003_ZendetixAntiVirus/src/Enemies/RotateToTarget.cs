@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Rotate to target, as the content classes describe it.
 	/// </summary>
-	public class RotateToTarget
+	public class RotateToTarget : AgentAction
 	{
 		public float LeadEffectiveness { get; set; }
 

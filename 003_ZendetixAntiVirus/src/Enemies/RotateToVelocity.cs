@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Rotate to velocity, as the content classes describe it.
 	/// </summary>
-	public class RotateToVelocity
+	public class RotateToVelocity : AgentAction
 	{
 	}
 }

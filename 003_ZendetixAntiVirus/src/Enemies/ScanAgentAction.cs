@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Scan agent action, as the content classes describe it.
 	/// </summary>
-	public class ScanAgentAction
+	public class ScanAgentAction : AgentAction
 	{
 		public float FireThreshold { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Scanner, as the content classes describe it.
 	/// </summary>
-	public class Scanner
+	public class Scanner : Equipment
 	{
 		public TimeSpan ScannerCooldown { get; set; }
 	}

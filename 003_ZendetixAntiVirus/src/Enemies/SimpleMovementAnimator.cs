@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Simple movement animator, as the content classes describe it.
 	/// </summary>
-	public class SimpleMovementAnimator
+	public class SimpleMovementAnimator : Equipment
 	{
 	}
 }

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Spawner, as the content classes describe it.
 	/// </summary>
-	public class Spawner
+	public class Spawner : Equipment
 	{
 		public ExtendedList<string> EnemyTypes { get; set; } = new ExtendedList<string>();
 

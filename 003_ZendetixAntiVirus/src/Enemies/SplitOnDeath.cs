@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Split on death, as the content classes describe it.
 	/// </summary>
-	public class SplitOnDeath
+	public class SplitOnDeath : Equipment
 	{
 		public ExtendedList<string> EnemyTypes { get; set; } = new ExtendedList<string>();
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Standoff agent action, as the content classes describe it.
 	/// </summary>
-	public class StandoffAgentAction
+	public class StandoffAgentAction : AgentAction
 	{
 		public float MaxDistance { get; set; }
 

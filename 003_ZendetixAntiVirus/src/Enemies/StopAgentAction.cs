@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Stop agent action, as the content classes describe it.
 	/// </summary>
-	public class StopAgentAction
+	public class StopAgentAction : AgentAction
 	{
 	}
 }

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Train awareness, as the content classes describe it.
 	/// </summary>
-	public class TrainAwareness
+	public class TrainAwareness : Equipment
 	{
 		public int TrainApproachDistance { get; set; }
 

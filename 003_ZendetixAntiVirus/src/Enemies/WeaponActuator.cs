@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Weapon actuator, as the content classes describe it.
 	/// </summary>
-	public class WeaponActuator
+	public class WeaponActuator : Equipment
 	{
 		public bool KeyframeOnly { get; set; }
 	}

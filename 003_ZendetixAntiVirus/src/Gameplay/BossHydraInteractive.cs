@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Gameplay
 	/// <summary>
 	/// Boss hydra interactive, as the content classes describe it.
 	/// </summary>
-	public class BossHydraInteractive
+	public class BossHydraInteractive : Zendetix.AntiVirus.Interactives.Interactive
 	{
 		public float AttackMaxInterval { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Gameplay
 	/// <summary>
 	/// Play theme operation, as the content classes describe it.
 	/// </summary>
-	public class PlayThemeOperation
+	public class PlayThemeOperation : Zendetix.AntiVirus.Triggers.Operation
 	{
 		public Entity<AudioLibrary> AudioLibrary { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Gameplay
 	/// <summary>
 	/// Sound cue, as the content classes describe it.
 	/// </summary>
-	public class SoundCue
+	public class SoundCue : Zendetix.AntiVirus.Interactives.Interactive
 	{
 		public string CueName { get; set; }
 

@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Aidespawn point, as the content classes describe it.
 	/// </summary>
-	public class AIDespawnPoint
+	public class AIDespawnPoint : Interactive
 	{
 		public object CitizenType { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Activate color filter operation, as the content classes describe it.
 	/// </summary>
-	public class ActivateColorFilterOperation
+	public class ActivateColorFilterOperation : Zendetix.AntiVirus.Triggers.Operation
 	{
 		public string FilterName { get; set; }
 	}

@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Boss worm interactive, as the content classes describe it.
 	/// </summary>
-	public class BossWormInteractive
+	public class BossWormInteractive : Interactive
 	{
 		public ExtendedList<string> BoneNames { get; set; } = new ExtendedList<string>();
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Boss worm path index changed event, as the content classes describe it.
 	/// </summary>
-	public class BossWormPathIndexChangedEvent
+	public class BossWormPathIndexChangedEvent : Zendetix.AntiVirus.Triggers.Event
 	{
 		public TagLocator<BossWormInteractiveInstance> BossWorm { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Box region, as the content classes describe it.
 	/// </summary>
-	public class BoxRegion
+	public class BoxRegion : Region
 	{
 		public BoxRegion(Vector3 vector3, Vector3 vector32)
 		{

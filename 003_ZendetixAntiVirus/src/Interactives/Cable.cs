@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Cable, as the content classes describe it.
 	/// </summary>
-	public class Cable
+	public class Cable : Interactive
 	{
 		public Entity<Prop> CableProp { get; set; }
 

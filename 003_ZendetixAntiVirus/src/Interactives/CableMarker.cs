@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Cable marker, as the content classes describe it.
 	/// </summary>
-	public class CableMarker
+	public class CableMarker : SpawnOffset
 	{
 		public Vector3 PositionOffset { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Checkpoint, as the content classes describe it.
 	/// </summary>
-	public class Checkpoint
+	public class Checkpoint : Interactive
 	{
 		public EntityId EntityIdentifier { get; set; }
 

@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Citizen panel, as the content classes describe it.
 	/// </summary>
-	public class CitizenPanel
+	public class CitizenPanel : Interactive
 	{
 		public bool AllowMultipleCitizens { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Crate interactive, as the content classes describe it.
 	/// </summary>
-	public class CrateInteractive
+	public class CrateInteractive : Interactive
 	{
 		public Entity<Crate> Crate { get; set; }
 

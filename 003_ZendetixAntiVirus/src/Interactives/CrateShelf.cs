@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Crate shelf, as the content classes describe it.
 	/// </summary>
-	public class CrateShelf
+	public class CrateShelf : Interactive
 	{
 		public Entity<Crate> Crate { get; set; }
 

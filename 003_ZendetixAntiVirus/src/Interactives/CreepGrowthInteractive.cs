@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Creep growth interactive, as the content classes describe it.
 	/// </summary>
-	public class CreepGrowthInteractive
+	public class CreepGrowthInteractive : Interactive
 	{
 		public TimeSpan DamageFieldFadeDelay { get; set; }
 

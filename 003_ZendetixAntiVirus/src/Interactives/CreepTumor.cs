@@ -10,7 +10,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Creep tumor, as the content classes describe it.
 	/// </summary>
-	public class CreepTumor
+	public class CreepTumor : CreepTumorParam
 	{
 		public float ChallengeScale { get; set; }
 

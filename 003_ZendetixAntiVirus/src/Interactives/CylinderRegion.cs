@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Cylinder region, as the content classes describe it.
 	/// </summary>
-	public class CylinderRegion
+	public class CylinderRegion : Region
 	{
 		public float BottomRadius { get; set; }
 

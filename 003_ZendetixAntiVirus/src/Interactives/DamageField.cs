@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Damage field, as the content classes describe it.
 	/// </summary>
-	public class DamageField
+	public class DamageField : Field
 	{
 		public bool BlockWithDynamic { get; set; }
 

@@ -10,7 +10,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Destructable prop, as the content classes describe it.
 	/// </summary>
-	public class DestructableProp
+	public class DestructableProp : Interactive
 	{
 		public float CycleReward { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Door interactive, as the content classes describe it.
 	/// </summary>
-	public class DoorInteractive
+	public class DoorInteractive : Interactive
 	{
 		public DoorInteractive()
 		{

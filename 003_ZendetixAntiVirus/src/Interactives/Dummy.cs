@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Dummy, as the content classes describe it.
 	/// </summary>
-	public class Dummy
+	public class Dummy : Interactive
 	{
 		public EntityId EntityIdentifier { get; set; }
 

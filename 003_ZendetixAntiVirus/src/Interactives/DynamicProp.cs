@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Dynamic prop, as the content classes describe it.
 	/// </summary>
-	public class DynamicProp
+	public class DynamicProp : Interactive
 	{
 		public DynamicProp()
 		{

@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Enemy spawn interactive, as the content classes describe it.
 	/// </summary>
-	public class EnemySpawnInteractive
+	public class EnemySpawnInteractive : Interactive
 	{
 		public EnemySpawnInteractive()
 		{

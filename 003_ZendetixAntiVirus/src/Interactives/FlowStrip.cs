@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Flow strip, as the content classes describe it.
 	/// </summary>
-	public class FlowStrip
+	public class FlowStrip : Interactive
 	{
 		public float Bottom_Speed { get; set; }
 

@@ -10,7 +10,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Grass, as the content classes describe it.
 	/// </summary>
-	public class Grass
+	public class Grass : Interactive
 	{
 		public Color Ambient { get; set; }
 

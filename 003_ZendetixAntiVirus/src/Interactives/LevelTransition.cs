@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Level transition, as the content classes describe it.
 	/// </summary>
-	public class LevelTransition
+	public class LevelTransition : Interactive
 	{
 		public EntityId EntityIdentifier { get; set; }
 

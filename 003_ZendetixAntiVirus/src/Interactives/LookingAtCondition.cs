@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Looking at condition, as the content classes describe it.
 	/// </summary>
-	public class LookingAtCondition
+	public class LookingAtCondition : Zendetix.AntiVirus.Triggers.ServerVariableCondition
 	{
 		public float Angle { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// No vertical field, as the content classes describe it.
 	/// </summary>
-	public class NoVerticalField
+	public class NoVerticalField : Field
 	{
 		public EntityId EntityIdentifier { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Oriented box region, as the content classes describe it.
 	/// </summary>
-	public class OrientedBoxRegion
+	public class OrientedBoxRegion : Region
 	{
 		public Vector3 Position { get; set; }
 

@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Particles, as the content classes describe it.
 	/// </summary>
-	public class Particles
+	public class Particles : Interactive
 	{
 		public Particles()
 		{

@@ -10,7 +10,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Pickup, as the content classes describe it.
 	/// </summary>
-	public class Pickup
+	public class Pickup : Interactive
 	{
 		public bool AutomaticRespawn { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Play sound operation, as the content classes describe it.
 	/// </summary>
-	public class PlaySoundOperation
+	public class PlaySoundOperation : Zendetix.AntiVirus.Triggers.Operation
 	{
 		public string CueName { get; set; }
 

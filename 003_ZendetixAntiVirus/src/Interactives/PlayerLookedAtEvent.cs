@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Player looked at event, as the content classes describe it.
 	/// </summary>
-	public class PlayerLookedAtEvent
+	public class PlayerLookedAtEvent : Zendetix.AntiVirus.Triggers.Event
 	{
 		public float Angle { get; set; }
 

@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Player spawn, as the content classes describe it.
 	/// </summary>
-	public class PlayerSpawn
+	public class PlayerSpawn : Interactive
 	{
 		public PlayerSpawn()
 		{

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Player within region condition, as the content classes describe it.
 	/// </summary>
-	public class PlayerWithinRegionCondition
+	public class PlayerWithinRegionCondition : Zendetix.AntiVirus.Effects.IsAliveCondition
 	{
 		public TagLocator<RegionInstance> RegionLocator { get; set; }
 	}

@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Preset encounter interactive, as the content classes describe it.
 	/// </summary>
-	public class PresetEncounterInteractive
+	public class PresetEncounterInteractive : Interactive
 	{
 		public ExtendedList<CreepGrowthInteractive> Creep { get; set; } = new ExtendedList<CreepGrowthInteractive>();
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Prop damage field, as the content classes describe it.
 	/// </summary>
-	public class PropDamageField
+	public class PropDamageField : Zendetix.Paragon.Gameplay.IPropField
 	{
 		public float DamagePerSecond { get; set; }
 	}

@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Prop flow, as the content classes describe it.
 	/// </summary>
-	public class PropFlow
+	public class PropFlow : Interactive
 	{
 		public bool Collision { get; set; }
 

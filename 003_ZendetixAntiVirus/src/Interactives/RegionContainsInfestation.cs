@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Region contains infestation, as the content classes describe it.
 	/// </summary>
-	public class RegionContainsInfestation
+	public class RegionContainsInfestation : Zendetix.AntiVirus.Triggers.IsTaggedCondition
 	{
 		public TagLocator<RegionInstance> Locator { get; set; }
 	}

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Set boss hydra state operation, as the content classes describe it.
 	/// </summary>
-	public class SetBossHydraStateOperation
+	public class SetBossHydraStateOperation : Zendetix.AntiVirus.Triggers.Operation
 	{
 		public TagLocator<BossHydraInteractiveInstance> BossHydra { get; set; }
 

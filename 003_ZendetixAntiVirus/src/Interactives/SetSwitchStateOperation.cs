@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Set switch state operation, as the content classes describe it.
 	/// </summary>
-	public class SetSwitchStateOperation
+	public class SetSwitchStateOperation : Zendetix.AntiVirus.Triggers.Operation
 	{
 		public SwitchState State { get; set; }
 

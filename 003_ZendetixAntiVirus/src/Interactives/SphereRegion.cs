@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Sphere region, as the content classes describe it.
 	/// </summary>
-	public class SphereRegion
+	public class SphereRegion : Region
 	{
 		public HashSet<string> Layers { get; set; }
 

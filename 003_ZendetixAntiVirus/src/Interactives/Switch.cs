@@ -10,7 +10,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Switch, as the content classes describe it.
 	/// </summary>
-	public class Switch
+	public class Switch : Interactive
 	{
 		public Switch()
 		{

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Train interactive, as the content classes describe it.
 	/// </summary>
-	public class TrainInteractive
+	public class TrainInteractive : Interactive
 	{
 		public TrainInteractive()
 		{

@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Wind field, as the content classes describe it.
 	/// </summary>
-	public class WindField
+	public class WindField : Field
 	{
 		public string ApplyToTag { get; set; }
 

@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Levels
 	/// <summary>
 	/// Arc supercell, as the content classes describe it.
 	/// </summary>
-	public class ArcSupercell
+	public class ArcSupercell : Supercell
 	{
 		public ArcSupercell(Engine engine)
 		{

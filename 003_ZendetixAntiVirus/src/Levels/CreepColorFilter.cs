@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Levels
 	/// <summary>
 	/// Creep color filter, as the content classes describe it.
 	/// </summary>
-	public class CreepColorFilter
+	public class CreepColorFilter : Zendetix.Paragon.Graphics.IColorFilter
 	{
 		public HashSet<string> Layers { get; set; }
 

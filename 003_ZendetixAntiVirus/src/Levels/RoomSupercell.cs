@@ -10,7 +10,7 @@ namespace Zendetix.AntiVirus.Levels
 	/// <summary>
 	/// Room supercell, as the content classes describe it.
 	/// </summary>
-	public class RoomSupercell
+	public class RoomSupercell : Supercell
 	{
 		public RoomSupercell(Engine engine)
 		{

@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Levels
 	/// <summary>
 	/// Sheet supercell, as the content classes describe it.
 	/// </summary>
-	public class SheetSupercell
+	public class SheetSupercell : Supercell
 	{
 		public SheetSupercell(Engine engine)
 		{

@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Levels
 	/// <summary>
 	/// Spline supercell, as the content classes describe it.
 	/// </summary>
-	public class SplineSupercell
+	public class SplineSupercell : Supercell
 	{
 		public SplineSupercell(Engine engine)
 		{

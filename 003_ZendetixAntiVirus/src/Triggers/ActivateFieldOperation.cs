@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Activate field operation, as the content classes describe it.
 	/// </summary>
-	public class ActivateFieldOperation
+	public class ActivateFieldOperation : Operation
 	{
 		public TagLocator<FieldInstance> Field { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Activate train operation, as the content classes describe it.
 	/// </summary>
-	public class ActivateTrainOperation
+	public class ActivateTrainOperation : Operation
 	{
 		public object Highlight { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Activate trigger operation, as the content classes describe it.
 	/// </summary>
-	public class ActivateTriggerOperation
+	public class ActivateTriggerOperation : Operation
 	{
 		public TagLocator<TriggerInstance> Trigger { get; set; }
 	}

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Add timer operation, as the content classes describe it.
 	/// </summary>
-	public class AddTimerOperation
+	public class AddTimerOperation : Operation
 	{
 		public EntityId EntityIdentifier { get; set; }
 

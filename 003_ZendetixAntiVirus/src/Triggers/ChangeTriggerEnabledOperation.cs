@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Change trigger enabled operation, as the content classes describe it.
 	/// </summary>
-	public class ChangeTriggerEnabledOperation
+	public class ChangeTriggerEnabledOperation : Operation
 	{
 		public static object Action { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Delay operation, as the content classes describe it.
 	/// </summary>
-	public class DelayOperation
+	public class DelayOperation : Operation
 	{
 		public ActivateTriggerOperation Operation { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Destroy crate operation, as the content classes describe it.
 	/// </summary>
-	public class DestroyCrateOperation
+	public class DestroyCrateOperation : Operation
 	{
 		public MetadataLocator<CrateInstance> Crate { get; set; }
 	}

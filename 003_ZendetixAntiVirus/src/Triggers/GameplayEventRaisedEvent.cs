@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Gameplay event raised event, as the content classes describe it.
 	/// </summary>
-	public class GameplayEventRaisedEvent
+	public class GameplayEventRaisedEvent : Event
 	{
 		public EntityId EntityIdentifier { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Highlight operation, as the content classes describe it.
 	/// </summary>
-	public class HighlightOperation
+	public class HighlightOperation : Operation
 	{
 		public static object Action { get; set; }
 

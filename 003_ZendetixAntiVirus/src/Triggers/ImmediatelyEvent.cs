@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Immediately event, as the content classes describe it.
 	/// </summary>
-	public class ImmediatelyEvent
+	public class ImmediatelyEvent : Event
 	{
 		public EntityId EntityIdentifier { get; set; }
 	}

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Infestation cleared raised event, as the content classes describe it.
 	/// </summary>
-	public class InfestationClearedRaisedEvent
+	public class InfestationClearedRaisedEvent : Event
 	{
 		public EntityId CounterId { get; set; }
 

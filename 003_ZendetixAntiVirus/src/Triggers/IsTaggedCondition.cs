@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Is tagged condition, as the content classes describe it.
 	/// </summary>
-	public class IsTaggedCondition
+	public class IsTaggedCondition : Zendetix.AntiVirus.Interactives.ConditionPhrase
 	{
 		public bool Include { get; set; }
 

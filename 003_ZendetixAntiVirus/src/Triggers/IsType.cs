@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Is type, as the content classes describe it.
 	/// </summary>
-	public class IsType
+	public class IsType : IsTaggedCondition
 	{
 		public bool Include { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Load level operation, as the content classes describe it.
 	/// </summary>
-	public class LoadLevelOperation
+	public class LoadLevelOperation : Operation
 	{
 		public bool EndGame { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Modify objective operation, as the content classes describe it.
 	/// </summary>
-	public class ModifyObjectiveOperation
+	public class ModifyObjectiveOperation : Operation
 	{
 		public string ObjectiveName { get; set; }
 	}

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Modify weapon operation, as the content classes describe it.
 	/// </summary>
-	public class ModifyWeaponOperation
+	public class ModifyWeaponOperation : Operation
 	{
 		public bool Enable { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Operate door operation, as the content classes describe it.
 	/// </summary>
-	public class OperateDoorOperation
+	public class OperateDoorOperation : Operation
 	{
 		public static object Action { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Particles operation, as the content classes describe it.
 	/// </summary>
-	public class ParticlesOperation
+	public class ParticlesOperation : Operation
 	{
 		public ParticleAction ChangeAction { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Periodic event, as the content classes describe it.
 	/// </summary>
-	public class PeriodicEvent
+	public class PeriodicEvent : Event
 	{
 		public bool ApplyAfterInitial { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Play effect operation, as the content classes describe it.
 	/// </summary>
-	public class PlayEffectOperation
+	public class PlayEffectOperation : Operation
 	{
 		public Entity<EffectGroup> Effect { get; set; }
 

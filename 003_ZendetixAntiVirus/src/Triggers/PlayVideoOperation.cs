@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Play video operation, as the content classes describe it.
 	/// </summary>
-	public class PlayVideoOperation
+	public class PlayVideoOperation : Operation
 	{
 		public bool LocalOnly { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Player entered region event, as the content classes describe it.
 	/// </summary>
-	public class PlayerEnteredRegionEvent
+	public class PlayerEnteredRegionEvent : Event
 	{
 		public EntityId EntityIdentifier { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Session variable event, as the content classes describe it.
 	/// </summary>
-	public class SessionVariableEvent
+	public class SessionVariableEvent : Event
 	{
 		public object CompareType { get; set; }
 

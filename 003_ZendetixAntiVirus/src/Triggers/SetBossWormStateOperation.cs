@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Set boss worm state operation, as the content classes describe it.
 	/// </summary>
-	public class SetBossWormStateOperation
+	public class SetBossWormStateOperation : Operation
 	{
 		public TagLocator<BossWormInteractiveInstance> BossWorm { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Set server variable operation, as the content classes describe it.
 	/// </summary>
-	public class SetServerVariableOperation
+	public class SetServerVariableOperation : Operation
 	{
 		public TagLocator<EnemyInstance> Enemy { get; set; }
 

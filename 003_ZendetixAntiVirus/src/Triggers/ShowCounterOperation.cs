@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Show counter operation, as the content classes describe it.
 	/// </summary>
-	public class ShowCounterOperation
+	public class ShowCounterOperation : Operation
 	{
 		public string Message { get; set; }
 

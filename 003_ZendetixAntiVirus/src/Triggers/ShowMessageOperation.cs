@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Show message operation, as the content classes describe it.
 	/// </summary>
-	public class ShowMessageOperation
+	public class ShowMessageOperation : Operation
 	{
 		public string Message { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Spawn enemy operation, as the content classes describe it.
 	/// </summary>
-	public class SpawnEnemyOperation
+	public class SpawnEnemyOperation : Operation
 	{
 		public TagLocator<EnemySpawnInstance> Enemy { get; set; }
 	}

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Spawn pickup operation, as the content classes describe it.
 	/// </summary>
-	public class SpawnPickupOperation
+	public class SpawnPickupOperation : Operation
 	{
 		public TagLocator<Pickup> Pickup { get; set; }
 	}

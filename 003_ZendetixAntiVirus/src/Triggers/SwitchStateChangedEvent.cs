@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Switch state changed event, as the content classes describe it.
 	/// </summary>
-	public class SwitchStateChangedEvent
+	public class SwitchStateChangedEvent : Event
 	{
 		public StateChangeType ChangeType { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Tag name locator, as the content classes describe it.
 	/// </summary>
-	public class TagNameLocator
+	public class TagNameLocator : TaggedMetadataLocator
 	{
 		public string TagName { get; set; }
 	}

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Teleport operation, as the content classes describe it.
 	/// </summary>
-	public class TeleportOperation
+	public class TeleportOperation : Operation
 	{
 		public bool ApplyToPlayer { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Unlock achievement operation, as the content classes describe it.
 	/// </summary>
-	public class UnlockAchievementOperation
+	public class UnlockAchievementOperation : Operation
 	{
 		public string Code { get; set; }
 	}

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Unspawn enemy operation, as the content classes describe it.
 	/// </summary>
-	public class UnspawnEnemyOperation
+	public class UnspawnEnemyOperation : Operation
 	{
 		public TagLocator<EnemyInstance> Enemy { get; set; }
 	}

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Within region condition, as the content classes describe it.
 	/// </summary>
-	public class WithinRegionCondition
+	public class WithinRegionCondition : IsTaggedCondition
 	{
 		public bool Include { get; set; }
 

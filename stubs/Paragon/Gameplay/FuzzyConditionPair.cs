@@ -7,7 +7,7 @@ namespace Zendetix.Paragon.Gameplay
 	/// <summary>
 	/// Fuzzy condition pair, as the content classes describe it.
 	/// </summary>
-	public class FuzzyConditionPair
+	public class FuzzyConditionPair : FuzzyCondition
 	{
 		public FuzzyCondition Left { get; set; }
 

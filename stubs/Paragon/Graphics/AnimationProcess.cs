@@ -8,7 +8,7 @@ namespace Zendetix.Paragon.Graphics
 	/// <summary>
 	/// Animation process, as the content classes describe it.
 	/// </summary>
-	public class AnimationProcess
+	public class AnimationProcess : IAnimationProcess
 	{
 		public AnimationProcess(string text)
 		{

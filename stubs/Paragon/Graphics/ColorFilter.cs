@@ -8,7 +8,7 @@ namespace Zendetix.Paragon.Graphics
 	/// <summary>
 	/// Color filter, as the content classes describe it.
 	/// </summary>
-	public class ColorFilter
+	public class ColorFilter : IColorFilter
 	{
 		public Color Value { get; set; }
 	}

@@ -7,7 +7,7 @@ namespace Zendetix.Paragon.Graphics
 	/// <summary>
 	/// Drag process, as the content classes describe it.
 	/// </summary>
-	public class DragProcess
+	public class DragProcess : IAnimationProcess
 	{
 		public int Bone { get; set; }
 

@@ -10,7 +10,7 @@ namespace Zendetix.Paragon.UserInterface
 	/// <summary>
 	/// Button marker, as the content classes describe it.
 	/// </summary>
-	public class ButtonMarker
+	public class ButtonMarker : ControlMarker
 	{
 		public Binding<Vector4> Alignment { get; set; }
 

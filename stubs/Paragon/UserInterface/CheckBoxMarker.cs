@@ -10,7 +10,7 @@ namespace Zendetix.Paragon.UserInterface
 	/// <summary>
 	/// Check box marker, as the content classes describe it.
 	/// </summary>
-	public class CheckBoxMarker
+	public class CheckBoxMarker : ControlMarker
 	{
 		public Binding<Vector4> Alignment { get; set; }
 

@@ -10,7 +10,7 @@ namespace Zendetix.Paragon.UserInterface
 	/// <summary>
 	/// Combo box marker, as the content classes describe it.
 	/// </summary>
-	public class ComboBoxMarker
+	public class ComboBoxMarker : ControlMarker
 	{
 		public Binding<Vector4> Alignment { get; set; }
 

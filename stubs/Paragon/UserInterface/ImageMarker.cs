@@ -10,7 +10,7 @@ namespace Zendetix.Paragon.UserInterface
 	/// <summary>
 	/// Image marker, as the content classes describe it.
 	/// </summary>
-	public class ImageMarker
+	public class ImageMarker : ControlMarker
 	{
 		public Binding<Vector4> Alignment { get; set; }
 

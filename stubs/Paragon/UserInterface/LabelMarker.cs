@@ -10,7 +10,7 @@ namespace Zendetix.Paragon.UserInterface
 	/// <summary>
 	/// Label marker, as the content classes describe it.
 	/// </summary>
-	public class LabelMarker
+	public class LabelMarker : ControlMarker
 	{
 		public Binding<Vector4> Alignment { get; set; }
 

@@ -10,7 +10,7 @@ namespace Zendetix.Paragon.UserInterface
 	/// <summary>
 	/// List box marker, as the content classes describe it.
 	/// </summary>
-	public class ListBoxMarker
+	public class ListBoxMarker : ControlMarker
 	{
 		public Binding<Vector4> Alignment { get; set; }
 

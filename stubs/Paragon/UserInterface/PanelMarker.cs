@@ -10,7 +10,7 @@ namespace Zendetix.Paragon.UserInterface
 	/// <summary>
 	/// Panel marker, as the content classes describe it.
 	/// </summary>
-	public class PanelMarker
+	public class PanelMarker : ControlMarker
 	{
 		public Binding<Vector4> Alignment { get; set; }
 

@@ -10,7 +10,7 @@ namespace Zendetix.Paragon.UserInterface
 	/// <summary>
 	/// Progress bar marker, as the content classes describe it.
 	/// </summary>
-	public class ProgressBarMarker
+	public class ProgressBarMarker : ControlMarker
 	{
 		public Binding<Vector4> Alignment { get; set; }
 

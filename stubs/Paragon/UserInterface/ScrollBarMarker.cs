@@ -10,7 +10,7 @@ namespace Zendetix.Paragon.UserInterface
 	/// <summary>
 	/// Scroll bar marker, as the content classes describe it.
 	/// </summary>
-	public class ScrollBarMarker
+	public class ScrollBarMarker : ControlMarker
 	{
 		public Binding<Vector4> Alignment { get; set; }
 

@@ -10,7 +10,7 @@ namespace Zendetix.Paragon.UserInterface
 	/// <summary>
 	/// Text box marker, as the content classes describe it.
 	/// </summary>
-	public class TextBoxMarker
+	public class TextBoxMarker : ControlMarker
 	{
 		public Binding<Vector4> Alignment { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Enemies.Goddess
 	/// <summary>
 	/// Charge, as the content classes describe it.
 	/// </summary>
-	public class Charge
+	public class Charge : Zendetix.AntiVirus.Enemies.AgentAction
 	{
 		public float FireThreshold { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Enemies.Goddess
 	/// <summary>
 	/// Charger, as the content classes describe it.
 	/// </summary>
-	public class Charger
+	public class Charger : Zendetix.AntiVirus.Enemies.Equipment
 	{
 		public float ChargeAcceleration { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Enemies.Goddess
 	/// <summary>
 	/// Generate observation, as the content classes describe it.
 	/// </summary>
-	public class GenerateObservation
+	public class GenerateObservation : Zendetix.AntiVirus.Enemies.AgentAction
 	{
 		public ObservationType Observation { get; set; }
 

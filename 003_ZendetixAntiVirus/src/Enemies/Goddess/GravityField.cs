@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Enemies.Goddess
 	/// <summary>
 	/// Gravity field, as the content classes describe it.
 	/// </summary>
-	public class GravityField
+	public class GravityField : Zendetix.AntiVirus.Enemies.Equipment
 	{
 		public float FieldForce { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies.Goddess
 	/// <summary>
 	/// Gravity field agent action, as the content classes describe it.
 	/// </summary>
-	public class GravityFieldAgentAction
+	public class GravityFieldAgentAction : Zendetix.AntiVirus.Enemies.AgentAction
 	{
 		public bool Active { get; set; }
 	}

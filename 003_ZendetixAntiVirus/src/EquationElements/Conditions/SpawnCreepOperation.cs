@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.EquationElements.Conditions
 	/// <summary>
 	/// Spawn creep operation, as the content classes describe it.
 	/// </summary>
-	public class SpawnCreepOperation
+	public class SpawnCreepOperation : Zendetix.AntiVirus.Triggers.Operation
 	{
 		public TagLocator<CreepGrowthInstance> Creep { get; set; }
 	}

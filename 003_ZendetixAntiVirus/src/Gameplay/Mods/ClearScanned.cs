@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Clear scanned, as the content classes describe it.
 	/// </summary>
-	public class ClearScanned
+	public class ClearScanned : AgentMod
 	{
 		public EntityId EntityIdentifier { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Cycle boost, as the content classes describe it.
 	/// </summary>
-	public class CycleBoost
+	public class CycleBoost : AgentMod
 	{
 		public float Amount { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Cycle regen, as the content classes describe it.
 	/// </summary>
-	public class CycleRegen
+	public class CycleRegen : AgentMod
 	{
 		public float CycleRegenPercent { get; set; }
 

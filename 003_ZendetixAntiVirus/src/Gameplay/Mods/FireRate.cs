@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Fire rate, as the content classes describe it.
 	/// </summary>
-	public class FireRate
+	public class FireRate : AgentMod
 	{
 		public object Change { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Give cloak, as the content classes describe it.
 	/// </summary>
-	public class GiveCloak
+	public class GiveCloak : AgentMod
 	{
 		public EntityId EntityIdentifier { get; set; }
 

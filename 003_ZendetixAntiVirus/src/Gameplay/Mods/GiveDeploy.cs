@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Give deploy, as the content classes describe it.
 	/// </summary>
-	public class GiveDeploy
+	public class GiveDeploy : AgentMod
 	{
 		public Entity<EffectGroup> ApplyEffect { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Give weapon, as the content classes describe it.
 	/// </summary>
-	public class GiveWeapon
+	public class GiveWeapon : AgentMod
 	{
 		public EntityId EntityIdentifier { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Health boost, as the content classes describe it.
 	/// </summary>
-	public class HealthBoost
+	public class HealthBoost : AgentMod
 	{
 		public float Amount { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Health regen, as the content classes describe it.
 	/// </summary>
-	public class HealthRegen
+	public class HealthRegen : AgentMod
 	{
 		public static object ChangeType { get; set; }
 

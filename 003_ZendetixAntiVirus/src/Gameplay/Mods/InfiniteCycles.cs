@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Infinite cycles, as the content classes describe it.
 	/// </summary>
-	public class InfiniteCycles
+	public class InfiniteCycles : AgentMod
 	{
 		public bool DisplayActivation { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Infinite health, as the content classes describe it.
 	/// </summary>
-	public class InfiniteHealth
+	public class InfiniteHealth : AgentMod
 	{
 		public TimeSpan Duration { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Invulnerable, as the content classes describe it.
 	/// </summary>
-	public class Invulnerable
+	public class Invulnerable : AgentMod
 	{
 		public Entity<EffectGroup> ApplyEffect { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Item max count, as the content classes describe it.
 	/// </summary>
-	public class ItemMaxCount
+	public class ItemMaxCount : AgentMod
 	{
 		public int CountModifier { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Make cloaked, as the content classes describe it.
 	/// </summary>
-	public class MakeCloaked
+	public class MakeCloaked : AgentMod
 	{
 		public bool DisplayActivation { get; set; }
 

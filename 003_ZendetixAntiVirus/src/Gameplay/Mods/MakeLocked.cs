@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Make locked, as the content classes describe it.
 	/// </summary>
-	public class MakeLocked
+	public class MakeLocked : AgentMod
 	{
 		public bool DisplayActivation { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Make stationary, as the content classes describe it.
 	/// </summary>
-	public class MakeStationary
+	public class MakeStationary : AgentMod
 	{
 		public EntityId EntityIdentifier { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Max cycles, as the content classes describe it.
 	/// </summary>
-	public class MaxCycles
+	public class MaxCycles : AgentMod
 	{
 		public EntityId EntityIdentifier { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Max health, as the content classes describe it.
 	/// </summary>
-	public class MaxHealth
+	public class MaxHealth : AgentMod
 	{
 		public bool DisplayActivation { get; set; }
 

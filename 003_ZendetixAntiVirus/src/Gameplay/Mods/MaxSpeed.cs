@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Max speed, as the content classes describe it.
 	/// </summary>
-	public class MaxSpeed
+	public class MaxSpeed : AgentMod
 	{
 		public bool DisplayActivation { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Memory boost, as the content classes describe it.
 	/// </summary>
-	public class MemoryBoost
+	public class MemoryBoost : AgentMod
 	{
 		public float Amount { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Modify boost, as the content classes describe it.
 	/// </summary>
-	public class ModifyBoost
+	public class ModifyBoost : AgentMod
 	{
 		public float DeltaBoostCycleBurn { get; set; }
 

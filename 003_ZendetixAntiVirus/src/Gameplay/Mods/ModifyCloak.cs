@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Modify cloak, as the content classes describe it.
 	/// </summary>
-	public class ModifyCloak
+	public class ModifyCloak : AgentMod
 	{
 		public float DeltaCloakCycleActivateCost { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Modify damaged, as the content classes describe it.
 	/// </summary>
-	public class ModifyDamaged
+	public class ModifyDamaged : AgentMod
 	{
 		public object Change { get; set; }
 

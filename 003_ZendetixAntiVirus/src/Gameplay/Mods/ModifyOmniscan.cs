@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Modify omniscan, as the content classes describe it.
 	/// </summary>
-	public class ModifyOmniscan
+	public class ModifyOmniscan : AgentMod
 	{
 		public float DeltaOmniscanCycleCostFraction { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Modify passive health regen, as the content classes describe it.
 	/// </summary>
-	public class ModifyPassiveHealthRegen
+	public class ModifyPassiveHealthRegen : AgentMod
 	{
 		public TimeSpan Duration { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Modify scan, as the content classes describe it.
 	/// </summary>
-	public class ModifyScan
+	public class ModifyScan : AgentMod
 	{
 		public float DeltaScanAngle { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Modify vehicle prop, as the content classes describe it.
 	/// </summary>
-	public class ModifyVehicleProp
+	public class ModifyVehicleProp : AgentMod
 	{
 		public Entity<EffectGroup> ApplyEffect { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// On cycles changed, as the content classes describe it.
 	/// </summary>
-	public class OnCyclesChanged
+	public class OnCyclesChanged : AgentMod
 	{
 		public List<EntityId> AgentMods { get; set; } = new List<EntityId>();
 

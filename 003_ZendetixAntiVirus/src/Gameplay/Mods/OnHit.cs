@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// On hit, as the content classes describe it.
 	/// </summary>
-	public class OnHit
+	public class OnHit : AgentMod
 	{
 		public bool ApplyToOther { get; set; }
 

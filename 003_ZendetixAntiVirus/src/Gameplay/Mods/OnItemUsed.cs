@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// On item used, as the content classes describe it.
 	/// </summary>
-	public class OnItemUsed
+	public class OnItemUsed : AgentMod
 	{
 		public List<EntityId> AgentMods { get; set; } = new List<EntityId>();
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// On left cloak, as the content classes describe it.
 	/// </summary>
-	public class OnLeftCloak
+	public class OnLeftCloak : AgentMod
 	{
 		public List<EntityId> AgentMods { get; set; } = new List<EntityId>();
 

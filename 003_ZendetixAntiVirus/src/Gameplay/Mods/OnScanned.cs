@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// On scanned, as the content classes describe it.
 	/// </summary>
-	public class OnScanned
+	public class OnScanned : AgentMod
 	{
 		public object ApplicationTarget { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Passive health regen, as the content classes describe it.
 	/// </summary>
-	public class PassiveHealthRegen
+	public class PassiveHealthRegen : AgentMod
 	{
 		public bool DisplayActivation { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Pull to source, as the content classes describe it.
 	/// </summary>
-	public class PullToSource
+	public class PullToSource : AgentMod
 	{
 		public TimeSpan Duration { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Remove weapon, as the content classes describe it.
 	/// </summary>
-	public class RemoveWeapon
+	public class RemoveWeapon : AgentMod
 	{
 		public bool DisplayActivation { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Replace weapon, as the content classes describe it.
 	/// </summary>
-	public class ReplaceWeapon
+	public class ReplaceWeapon : AgentMod
 	{
 		public EntityId EntityIdentifier { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Scan on hit, as the content classes describe it.
 	/// </summary>
-	public class ScanOnHit
+	public class ScanOnHit : AgentMod
 	{
 		public EntityId EntityIdentifier { get; set; }
 

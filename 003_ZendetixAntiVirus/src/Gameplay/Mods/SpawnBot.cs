@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Spawn bot, as the content classes describe it.
 	/// </summary>
-	public class SpawnBot
+	public class SpawnBot : AgentMod
 	{
 		public Entity<Enemy> BotType { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Spawn damage field, as the content classes describe it.
 	/// </summary>
-	public class SpawnDamageField
+	public class SpawnDamageField : AgentMod
 	{
 		public float DPS { get; set; }
 

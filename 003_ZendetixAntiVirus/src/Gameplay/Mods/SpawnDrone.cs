@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Spawn drone, as the content classes describe it.
 	/// </summary>
-	public class SpawnDrone
+	public class SpawnDrone : AgentMod
 	{
 		public object DroneType { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Time dilation, as the content classes describe it.
 	/// </summary>
-	public class TimeDilation
+	public class TimeDilation : AgentMod
 	{
 		public EntityId EntityIdentifier { get; set; }
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Use item, as the content classes describe it.
 	/// </summary>
-	public class UseItem
+	public class UseItem : AgentMod
 	{
 		public EntityId EntityIdentifier { get; set; }
 

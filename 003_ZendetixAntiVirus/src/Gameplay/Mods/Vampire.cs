@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Vampire, as the content classes describe it.
 	/// </summary>
-	public class Vampire
+	public class Vampire : AgentMod
 	{
 		public float CycleValue { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// Weapon damage, as the content classes describe it.
 	/// </summary>
-	public class WeaponDamage
+	public class WeaponDamage : AgentMod
 	{
 		public object Change { get; set; }
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// While boosting, as the content classes describe it.
 	/// </summary>
-	public class WhileBoosting
+	public class WhileBoosting : AgentMod
 	{
 		public List<EntityId> AgentMods { get; set; } = new List<EntityId>();
 

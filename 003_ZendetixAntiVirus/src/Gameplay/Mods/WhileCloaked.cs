@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// While cloaked, as the content classes describe it.
 	/// </summary>
-	public class WhileCloaked
+	public class WhileCloaked : AgentMod
 	{
 		public List<EntityId> AgentMods { get; set; } = new List<EntityId>();
 

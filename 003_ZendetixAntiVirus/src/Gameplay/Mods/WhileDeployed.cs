@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// While deployed, as the content classes describe it.
 	/// </summary>
-	public class WhileDeployed
+	public class WhileDeployed : AgentMod
 	{
 		public List<EntityId> AgentMods { get; set; } = new List<EntityId>();
 

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// <summary>
 	/// While stopped, as the content classes describe it.
 	/// </summary>
-	public class WhileStopped
+	public class WhileStopped : AgentMod
 	{
 		public List<EntityId> AgentMods { get; set; } = new List<EntityId>();
 

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Is alive condition, as the content classes describe it.
 	/// </summary>
-	public class IsAliveCondition
+	public class IsAliveCondition : Zendetix.AntiVirus.Triggers.IsTaggedCondition
 	{
 		public TagLocator<EnemyInstance> Locator { get; set; }
 	}

@@ -17,6 +17,6 @@ namespace Zendetix.AntiVirus.Enemies
 
 		public ExtendedList<Reaction> Reactions { get; set; } = new ExtendedList<Reaction>();
 
-		public object Tags { get; set; }
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

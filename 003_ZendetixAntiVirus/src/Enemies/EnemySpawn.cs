@@ -23,7 +23,7 @@ namespace Zendetix.AntiVirus.Enemies
 
 		public float Scale { get; set; }
 
-		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public Teams Team { get; set; }
 

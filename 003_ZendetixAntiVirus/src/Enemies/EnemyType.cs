@@ -13,6 +13,6 @@ namespace Zendetix.AntiVirus.Enemies
 
 		public Entity<Enemy> Enemy { get; set; }
 
-		public object Tags { get; set; }
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

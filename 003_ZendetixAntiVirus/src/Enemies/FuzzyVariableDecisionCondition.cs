@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Fuzzy variable decision condition, as the content classes describe it.
 	/// </summary>
-	public class FuzzyVariableDecisionCondition
+	public class FuzzyVariableDecisionCondition : ObservationDecisionCondition
 	{
 		public FuzzyCondition Condition { get; set; } = new FuzzyCondition();
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Once stimulus, as the content classes describe it.
 	/// </summary>
-	public class OnceStimulus
+	public class OnceStimulus : Stimulus
 	{
 	}
 }

@@ -40,7 +40,7 @@ namespace Zendetix.AntiVirus.Gameplay
 
 		public TimeSpan StunTime { get; set; }
 
-		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public Quaternion Rotation { get; set; }
 

@@ -24,6 +24,6 @@ namespace Zendetix.AntiVirus.Gameplay
 
 		public Color ScanHeatColor { get; set; }
 
-		public object Tags { get; set; }
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

@@ -35,7 +35,7 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public SpawnOffset SpawnPosition { get; set; } = new SpawnOffset();
 
-		public object Tags { get; set; }
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public Teams Team { get; set; }
 	}

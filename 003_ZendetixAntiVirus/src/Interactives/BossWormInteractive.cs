@@ -67,7 +67,7 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public float SpinRate { get; set; }
 
-		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public TimeSpan TimeBetweenCharges { get; set; }
 	}

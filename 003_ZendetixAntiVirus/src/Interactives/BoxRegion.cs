@@ -24,6 +24,6 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public Vector3 Scale { get; set; }
 
-		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

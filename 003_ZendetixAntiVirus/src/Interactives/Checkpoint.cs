@@ -32,7 +32,7 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public SpawnOffset SpawnPosition { get; set; } = new SpawnOffset();
 
-		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public bool UseSpawnPosition { get; set; }
 

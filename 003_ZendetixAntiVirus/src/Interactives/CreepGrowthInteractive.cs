@@ -43,7 +43,7 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public ExtendedList<EnemyType> SpawnList { get; set; } = new ExtendedList<EnemyType>();
 
-		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public Teams Team { get; set; }
 

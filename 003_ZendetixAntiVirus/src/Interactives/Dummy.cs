@@ -30,6 +30,6 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public Color ScanHeatColor { get; set; }
 
-		public object Tags { get; set; }
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

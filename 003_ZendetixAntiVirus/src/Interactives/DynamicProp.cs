@@ -53,6 +53,6 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public bool ScanLineOfSight { get; set; }
 
-		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

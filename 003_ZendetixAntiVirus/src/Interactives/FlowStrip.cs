@@ -33,7 +33,7 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public Color ScanHeatColor { get; set; }
 
-		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public float TextureSegmentLength { get; set; }
 

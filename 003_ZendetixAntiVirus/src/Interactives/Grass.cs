@@ -76,6 +76,6 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public Quaternion SunRotation { get; set; }
 
-		public object Tags { get; set; }
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Zendetix.Paragon;
+using Zendetix.AntiVirus.Player;
 
 namespace Zendetix.AntiVirus.Interactives
 {
@@ -22,6 +23,22 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public Color ScanHeatColor { get; set; }
 
-		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
+
+		public EntityId EntityIdentifier { get; set; }
+
+		public bool Highlighted { get; set; }
+
+		public HashSet<string> Layers { get; set; }
+
+		public string ObjectiveName { get; set; }
+
+		public string QuestName { get; set; }
+
+		public bool RemoveHighlight { get; set; }
+
+		public MessageType ScanDescriptionType { get; set; }
+
+		public float ScanDistance { get; set; }
 	}
 }

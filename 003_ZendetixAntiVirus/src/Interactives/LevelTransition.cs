@@ -34,7 +34,7 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public Color ScanHeatColor { get; set; }
 
-		public object Tags { get; set; }
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public float Width { get; set; }
 	}

@@ -16,7 +16,7 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public TagLocator<RegionInstance> Region { get; set; }
 
-		public object Tags { get; set; }
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public float VerticalCorrection { get; set; }
 	}

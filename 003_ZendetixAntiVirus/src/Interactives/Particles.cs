@@ -41,6 +41,6 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public Entity<ParticleSystem> System { get; set; }
 
-		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

@@ -56,6 +56,6 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public object Spin { get; set; }
 
-		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

@@ -14,7 +14,7 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public Entity<Item> Item { get; set; }
 
-		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public string ObjectiveName { get; set; }
 

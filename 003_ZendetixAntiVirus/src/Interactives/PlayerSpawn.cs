@@ -45,7 +45,7 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public Vector3 Size { get; set; }
 
-		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public Teams Team { get; set; }
 	}

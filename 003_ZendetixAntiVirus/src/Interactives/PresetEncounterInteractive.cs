@@ -39,7 +39,7 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public int Seed { get; set; }
 
-		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public Teams Team { get; set; }
 	}

@@ -14,6 +14,6 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public ExtendedList<EnemySpawn> SpawnedEnemies { get; set; } = new ExtendedList<EnemySpawn>();
 
-		public object Tags { get; set; }
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

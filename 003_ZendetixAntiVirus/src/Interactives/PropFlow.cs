@@ -57,7 +57,7 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public Color ScanHeatColor { get; set; }
 
-		public object Tags { get; set; }
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public ExtendedList<Entity<Prop>> VariationList { get; set; } = new ExtendedList<Entity<Prop>>();
 	}

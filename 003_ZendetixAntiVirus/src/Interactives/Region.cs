@@ -12,5 +12,7 @@ namespace Zendetix.AntiVirus.Interactives
 		public object Layers { get; set; }
 
 		public Vector3 Position { get; set; }
+
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

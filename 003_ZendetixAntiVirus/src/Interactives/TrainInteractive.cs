@@ -48,7 +48,7 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public float Speed { get; set; }
 
-		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public Entity<Train> Train { get; set; }
 	}

@@ -16,7 +16,7 @@ namespace Zendetix.AntiVirus.Levels
 
 		public ExtendedList<AICuePoint> Points { get; set; } = new ExtendedList<AICuePoint>();
 
-		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public Teams Team { get; set; }
 	}

@@ -18,6 +18,6 @@ namespace Zendetix.AntiVirus.Levels
 
 		public Quaternion Rotation { get; set; }
 
-		public object Tags { get; set; }
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

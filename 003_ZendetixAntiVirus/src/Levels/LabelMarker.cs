@@ -52,7 +52,7 @@ namespace Zendetix.AntiVirus.Levels
 
 		public float Stretch { get; set; }
 
-		public object Tags { get; set; }
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public string Text { get; set; }
 

@@ -111,7 +111,7 @@ namespace Zendetix.AntiVirus.Levels
 
 		public float SunYaw { get; set; }
 
-		public object Tags { get; set; }
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public ExtendedList<Trigger> Triggers { get; set; } = new ExtendedList<Trigger>();
 

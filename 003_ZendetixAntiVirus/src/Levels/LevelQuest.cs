@@ -14,6 +14,6 @@ namespace Zendetix.AntiVirus.Levels
 
 		public HashSet<string> Layers { get; set; }
 
-		public object Tags { get; set; }
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Player
 	/// <summary>
 	/// Set encounter stage operation, as the content classes describe it.
 	/// </summary>
-	public class SetEncounterStageOperation
+	public class SetEncounterStageOperation : Zendetix.AntiVirus.Triggers.ActivateTriggerOperation
 	{
 		public bool NextStage { get; set; }
 

@@ -27,6 +27,6 @@ namespace Zendetix.AntiVirus.Triggers
 
 		public ExtendedList<Operation> Operations { get; set; } = new ExtendedList<Operation>();
 
-		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

@@ -25,6 +25,6 @@ namespace Zendetix.AntiVirus.Triggers
 
 		public ExtendedList<Stage> Stages { get; set; } = new ExtendedList<Stage>();
 
-		public object Tags { get; set; }
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

@@ -28,7 +28,7 @@ namespace Zendetix.Paragon.Graphics
 
 		public float Speed { get; set; }
 
-		public object Tags { get; set; }
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public AnimationProcessType Type { get; set; }
 	}

@@ -15,7 +15,7 @@ namespace Zendetix.Paragon.Graphics
 
 		public int Parents { get; set; }
 
-		public object Tags { get; set; }
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public float TranslationLimit { get; set; }
 	}

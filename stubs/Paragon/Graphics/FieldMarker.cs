@@ -26,6 +26,6 @@ namespace Zendetix.Paragon.Graphics
 
 		public float Scale { get; set; }
 
-		public object Tags { get; set; }
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

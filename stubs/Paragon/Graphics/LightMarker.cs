@@ -49,7 +49,7 @@ namespace Zendetix.Paragon.Graphics
 
 		public bool Spotlight { get; set; }
 
-		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public bool Volume { get; set; }
 	}

@@ -25,7 +25,7 @@ namespace Zendetix.Paragon.Graphics
 
 		public float Speed { get; set; }
 
-		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public ProcessType Type { get; set; }
 	}

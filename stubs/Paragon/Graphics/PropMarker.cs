@@ -29,6 +29,6 @@ namespace Zendetix.Paragon.Graphics
 
 		public float Scale { get; set; }
 
-		public List<EntityTag> Tags { get; set; } = new List<EntityTag>();
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

@@ -21,6 +21,6 @@ namespace Zendetix.Paragon.Graphics
 
 		public Vector3 Position { get; set; }
 
-		public object Tags { get; set; }
+		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

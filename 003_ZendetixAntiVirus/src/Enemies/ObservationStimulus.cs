@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Observation stimulus, as the content classes describe it.
 	/// </summary>
-	public class ObservationStimulus
+	public class ObservationStimulus : TimeElapsedStimulus
 	{
 		public object Observation { get; set; }
 	}

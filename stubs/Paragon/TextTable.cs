@@ -1,5 +1,5 @@
-using Microsoft.Xna.Framework.Graphics;
 // Stand-in for the engine (Zendetix.Paragon): a table of game text.
+using Microsoft.Xna.Framework.Graphics;
 namespace Zendetix.Paragon
 {
 	/// <summary>

@@ -1,5 +1,5 @@
-using Zendetix.Paragon;
 // Stand-in for the engine (Zendetix.Paragon): a library of sounds.
+using Zendetix.Paragon;
 namespace Zendetix.Paragon.Audio
 {
 	/// <summary>

@@ -1,5 +1,5 @@
-using Zendetix.Paragon;
 // Stand-in for the engine (Zendetix.Paragon): a particle system.
+using Zendetix.Paragon;
 namespace Zendetix.Paragon.Graphics
 {
 	/// <summary>

@@ -1,6 +1,6 @@
+// Stand-in for the engine (Zendetix.Paragon): a prop: a model placed in the world.
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon;
-// Stand-in for the engine (Zendetix.Paragon): a prop: a model placed in the world.
 namespace Zendetix.Paragon.Graphics
 {
 	/// <summary>

@@ -1,0 +1,51 @@
+using Microsoft.Xna.Framework.Graphics;
+using Xunit;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Paragon.UserInterface;
+
+namespace Zendetix.Tests
+{
+	/// <summary>
+	/// The engine builds props and window elements from their content classes, and the entities
+	/// these name resolve through the engine.
+	/// </summary>
+	public class ContentPropsTests
+	{
+		[Fact]
+		public void PropCarriesItsMaterialsLightsAndSoundsAndItsEntitiesResolve()
+		{
+			var engine = new Engine(null);
+
+			var prop = engine.GetEntity<Prop>("Props.OperatingSystem.CathedralScaffoldRingProp").GetSafeValue();
+
+			Assert.Equal(PropMapping.Baked, prop.Mapping);
+			Assert.NotNull(prop.Model.GetSafeValue());
+			Assert.NotNull(prop.Animation.GetSafeValue());
+			Assert.Equal(2, prop.Materials.Count);
+			Assert.NotNull(prop.Materials[0].Material.GetSafeValue());
+			Assert.NotNull(prop.Materials[1].Material.GetSafeValue());
+			Assert.Equal(ShadowCondition.Never, prop.Materials[1].Shadow);
+			Assert.Equal(0.5f, prop.Materials[1].Alpha);
+			Assert.Equal(206, prop.Lights[0].Light.R);
+			Assert.Equal("PowerGeneratorHeavy", prop.SoundCues[0].CueName);
+		}
+
+		[Fact]
+		public void WindowElementBorderCarriesItsMarginsAndItsTextureResolves()
+		{
+			var engine = new Engine(null);
+
+			var border = engine.GetEntity<Border>("WindowElements.HudCornerBorder").GetSafeValue();
+
+			Assert.NotNull(border.Idle.GetSafeValue());
+			Assert.Null(border.Pressed);
+			Assert.Equal(17, border.Left);
+			Assert.Equal(29, border.Right);
+			Assert.Equal(27, border.Bottom);
+			Assert.Equal(19, border.CropRight);
+			Assert.Equal(1, border.BleedingEdgeBottom);
+			Assert.Equal(0, border.BleedingEdgeLeft);
+		}
+	}
+}

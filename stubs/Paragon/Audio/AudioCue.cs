@@ -7,7 +7,7 @@ namespace Zendetix.Paragon.Audio
 	/// <summary>
 	/// Audio cue, as the content classes describe it.
 	/// </summary>
-	public class AudioCue
+	public class AudioCue : Named<AudioCue>
 	{
 		public int AvoidRepeatDepth { get; set; }
 

@@ -23,6 +23,7 @@ namespace Zendetix.Paragon
 		readonly Dictionary<string, object> _values = new Dictionary<string, object>();
 		readonly List<IEngineComponent> _components = new List<IEngineComponent>();
 		readonly ConcurrentQueue<Action> _invokes = new ConcurrentQueue<Action>();
+		static readonly object EntitiesLoad = new object();
 		Assembly _entities;
 		Thread _frameThread;
 
@@ -184,9 +185,13 @@ namespace Zendetix.Paragon
 			if (_entities == null)
 			{
 				var path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Entities.dat");
-				if (File.Exists(path))
+				// Mono can fail to read the file when two engines load it at once.
+				lock (EntitiesLoad)
 				{
-					_entities = Assembly.LoadFrom(path);
+					if (File.Exists(path))
+					{
+						_entities = Assembly.LoadFrom(path);
+					}
 				}
 			}
 

@@ -81,7 +81,7 @@ namespace Zendetix.AntiVirus.Levels
 
 		public ExtendedList<LabelMarker> Labels { get; set; } = new ExtendedList<LabelMarker>();
 
-		public SortedSet<string> Layers { get; set; }
+		public SortedSet<string> Layers { get; set; } = new SortedSet<string>();
 
 		public ExtendedList<LightMarker> Lights { get; set; } = new ExtendedList<LightMarker>();
 

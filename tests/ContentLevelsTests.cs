@@ -1,0 +1,50 @@
+using System.Linq;
+using Xunit;
+using Zendetix.AntiVirus.Levels;
+using Zendetix.Paragon;
+using Zendetix.Paragon.Graphics;
+using Zendetix.Paragon.UserInterface;
+
+namespace Zendetix.Tests
+{
+	/// <summary>
+	/// The engine builds a multiplayer level of the campaign's rotation and a window from their
+	/// content classes in Entities.dat.
+	/// </summary>
+	public class ContentLevelsTests
+	{
+		[Fact]
+		public void MolehillLevelGetsItsMusicCellsPropsAndLayers()
+		{
+			var engine = new Engine(null);
+
+			var level = engine.GetEntity<Level>("Levels.Multiplayer.KohMolehill").GetSafeValue();
+
+			Assert.NotNull(level);
+			Assert.Equal("EmailClient", level.MusicTrack);
+			Assert.Equal(6, level.Supercells.Count);
+			Assert.Equal(16, level.Props.Count);
+			var placed = level.Props.Where(p => p.Prop != null).ToList();
+			Assert.Equal(15, placed.Count);
+			Assert.All(placed, p => Assert.NotNull(p.Prop.GetSafeValue()));
+			Assert.Equal(new[] { "Deathmatch", "Domination" }, level.Layers);
+		}
+
+		[Fact]
+		public void MainMenuWindowGetsItsControls()
+		{
+			var engine = new Engine(null);
+
+			var window = engine.GetEntity<WindowMarker>("Windows.MainMenu").GetSafeValue();
+
+			Assert.NotNull(window);
+			Assert.Equal("Window", window.Name);
+			Assert.Equal(15, window.Controls.Count);
+			var campaign = Assert.IsType<ButtonMarker>(window.Controls[4]);
+			Assert.Equal("CampaignButton", campaign.Name);
+			Assert.Equal("ItemsPanel", campaign.Parent);
+			var bottom = Assert.IsType<PanelMarker>(window.Controls[14]);
+			Assert.Equal("BottomPanel", bottom.Name);
+		}
+	}
+}

@@ -16,7 +16,7 @@ namespace Zendetix.AntiVirus.Gameplay
 
 		public Color Key { get; set; }
 
-		public HashSet<string> Layers { get; set; }
+		public HashSet<string> Layers { get; set; } = new HashSet<string>();
 
 		public float LightnessMargin { get; set; }
 

@@ -18,7 +18,7 @@ namespace Zendetix.AntiVirus.Interactives
 		{
 		}
 
-		public HashSet<string> Layers { get; set; }
+		public HashSet<string> Layers { get; set; } = new HashSet<string>();
 
 		public Vector3 Position { get; set; }
 

@@ -21,7 +21,7 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public bool IsScannable { get; set; }
 
-		public HashSet<string> Layers { get; set; }
+		public HashSet<string> Layers { get; set; } = new HashSet<string>();
 
 		public string ObjectiveName { get; set; }
 

@@ -42,7 +42,7 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public bool KeepOpen { get; set; }
 
-		public HashSet<string> Layers { get; set; }
+		public HashSet<string> Layers { get; set; } = new HashSet<string>();
 
 		public DoorLockType LockType { get; set; }
 

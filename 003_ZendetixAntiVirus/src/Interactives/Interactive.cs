@@ -29,7 +29,7 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public bool Highlighted { get; set; }
 
-		public HashSet<string> Layers { get; set; }
+		public HashSet<string> Layers { get; set; } = new HashSet<string>();
 
 		public string ObjectiveName { get; set; }
 

@@ -16,7 +16,7 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public string Layer { get; set; }
 
-		public HashSet<string> Layers { get; set; }
+		public HashSet<string> Layers { get; set; } = new HashSet<string>();
 
 		public float Length { get; set; }
 

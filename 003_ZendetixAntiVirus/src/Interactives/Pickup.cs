@@ -24,7 +24,7 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public Entity<Item> Item { get; set; }
 
-		public HashSet<string> Layers { get; set; }
+		public HashSet<string> Layers { get; set; } = new HashSet<string>();
 
 		public string ObjectiveName { get; set; }
 

@@ -10,7 +10,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// </summary>
 	public class SphereRegion : Region
 	{
-		public HashSet<string> Layers { get; set; }
+		public HashSet<string> Layers { get; set; } = new HashSet<string>();
 
 		public Vector3 Position { get; set; }
 

@@ -32,7 +32,7 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public bool IsScannable { get; set; }
 
-		public HashSet<string> Layers { get; set; }
+		public HashSet<string> Layers { get; set; } = new HashSet<string>();
 
 		public bool LoopTrains { get; set; }
 

@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Levels
 	/// </summary>
 	public class CreepColorFilter : Zendetix.Paragon.Graphics.IColorFilter
 	{
-		public HashSet<string> Layers { get; set; }
+		public HashSet<string> Layers { get; set; } = new HashSet<string>();
 
 		public string Name { get; set; }
 

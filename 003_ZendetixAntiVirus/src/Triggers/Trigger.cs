@@ -21,7 +21,7 @@ namespace Zendetix.AntiVirus.Triggers
 
 		public ExtendedList<Event> Events { get; set; } = new ExtendedList<Event>();
 
-		public HashSet<string> Layers { get; set; }
+		public HashSet<string> Layers { get; set; } = new HashSet<string>();
 
 		public string Name { get; set; }
 

@@ -19,7 +19,7 @@ namespace Zendetix.AntiVirus.Triggers
 
 		public ulong Id { get; set; }
 
-		public HashSet<string> Layers { get; set; }
+		public HashSet<string> Layers { get; set; } = new HashSet<string>();
 
 		public string Name { get; set; }
 

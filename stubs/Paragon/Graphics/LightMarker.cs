@@ -29,7 +29,7 @@ namespace Zendetix.Paragon.Graphics
 
 		public bool InSkyBox { get; set; }
 
-		public HashSet<string> Layers { get; set; }
+		public HashSet<string> Layers { get; set; } = new HashSet<string>();
 
 		public Color Light { get; set; }
 

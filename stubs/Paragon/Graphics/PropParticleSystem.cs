@@ -17,7 +17,7 @@ namespace Zendetix.Paragon.Graphics
 
 		public bool IsEnabled { get; set; }
 
-		public HashSet<string> Layers { get; set; }
+		public HashSet<string> Layers { get; set; } = new HashSet<string>();
 
 		public Entity<ParticleSystem> ParticleSystem { get; set; }
 

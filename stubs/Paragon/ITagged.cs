@@ -7,7 +7,7 @@ namespace Zendetix.Paragon
 	/// <summary>
 	/// Itagged, as the content classes describe it.
 	/// </summary>
-	public class ITagged
+	public interface ITagged
 	{
 	}
 }

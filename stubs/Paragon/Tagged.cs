@@ -7,7 +7,8 @@ namespace Zendetix.Paragon
 	/// <summary>
 	/// Tagged, as the content classes describe it.
 	/// </summary>
-	public class Tagged
+	public class Tagged : ITagged
 	{
+		public EntityTags Tags { get; set; } = new EntityTags();
 	}
 }

@@ -14,6 +14,21 @@ namespace Microsoft.Xna.Framework
 			A = (byte)a;
 		}
 
+		public Color(int r, int g, int b)
+			: this(r, g, b, 255)
+		{
+		}
+
+		public Color(float r, float g, float b)
+			: this(r, g, b, 1f)
+		{
+		}
+
+		public Color(float r, float g, float b, float a)
+			: this((int)(r * 255 + 0.5f), (int)(g * 255 + 0.5f), (int)(b * 255 + 0.5f), (int)(a * 255 + 0.5f))
+		{
+		}
+
 		public byte R { get; set; }
 		public byte G { get; set; }
 		public byte B { get; set; }

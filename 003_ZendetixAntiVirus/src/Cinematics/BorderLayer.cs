@@ -12,19 +12,7 @@ namespace Zendetix.AntiVirus.Cinematics
 	{
 		public Entity<Border> Border { get; set; }
 
-		public float Frame { get; set; }
-
 		public List<BorderKeyframe> Keyframes { get; set; } = new List<BorderKeyframe>();
-
-		public float Lifetime { get; set; }
-
-		public string Name { get; set; }
-
-		public float Row { get; set; }
-
-		public float X { get; set; }
-
-		public float Y { get; set; }
 
 		public void VerifyKeyframes()
 		{

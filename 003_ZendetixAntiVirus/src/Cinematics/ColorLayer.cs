@@ -8,23 +8,10 @@ namespace Zendetix.AntiVirus.Cinematics
 	/// </summary>
 	public class ColorLayer : ImageLayer
 	{
-		public float Frame { get; set; }
 
 		public float Height { get; set; }
 
-		public List<ImageKeyframe> Keyframes { get; set; } = new List<ImageKeyframe>();
-
-		public float Lifetime { get; set; }
-
-		public string Name { get; set; }
-
-		public float Row { get; set; }
-
 		public float Width { get; set; }
-
-		public float X { get; set; }
-
-		public float Y { get; set; }
 
 		public void VerifyKeyframes()
 		{

@@ -10,23 +10,12 @@ namespace Zendetix.AntiVirus.Cinematics
 	/// </summary>
 	public class LevelLayer : ImageLayer
 	{
-		public float Frame { get; set; }
 
 		public List<LevelKeyframe> Keyframes { get; set; } = new List<LevelKeyframe>();
 
 		public Entity<Level> Level { get; set; }
 
-		public float Lifetime { get; set; }
-
-		public string Name { get; set; }
-
 		public object Path { get; set; }
-
-		public float Row { get; set; }
-
-		public float X { get; set; }
-
-		public float Y { get; set; }
 
 		public void VerifyKeyframes()
 		{

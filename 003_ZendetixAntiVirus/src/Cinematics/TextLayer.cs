@@ -12,21 +12,9 @@ namespace Zendetix.AntiVirus.Cinematics
 	{
 		public Entity<SpriteFont> Font { get; set; }
 
-		public float Frame { get; set; }
-
 		public List<TextKeyframe> Keyframes { get; set; } = new List<TextKeyframe>();
 
-		public float Lifetime { get; set; }
-
-		public string Name { get; set; }
-
-		public float Row { get; set; }
-
 		public string Text { get; set; }
-
-		public float X { get; set; }
-
-		public float Y { get; set; }
 
 		public void VerifyKeyframes()
 		{

@@ -12,19 +12,7 @@ namespace Zendetix.AntiVirus.Cinematics
 
 		public float AlphaSpeed { get; set; }
 
-		public float Frame { get; set; }
-
 		public List<ZoomKeyframe> Keyframes { get; set; } = new List<ZoomKeyframe>();
-
-		public float Lifetime { get; set; }
-
-		public string Name { get; set; }
-
-		public float Row { get; set; }
-
-		public float X { get; set; }
-
-		public float Y { get; set; }
 
 		public void VerifyKeyframes()
 		{

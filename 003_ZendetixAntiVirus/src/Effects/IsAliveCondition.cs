@@ -8,8 +8,8 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Is alive condition, as the content classes describe it.
 	/// </summary>
-	public class IsAliveCondition : Zendetix.AntiVirus.Triggers.IsTaggedCondition
+	public class IsAliveCondition : Zendetix.AntiVirus.Triggers.Condition
 	{
-		public TagLocator<EnemyInstance> Locator { get; set; }
+		public Zendetix.AntiVirus.Triggers.Locator<EnemyInstance> Locator { get; set; }
 	}
 }

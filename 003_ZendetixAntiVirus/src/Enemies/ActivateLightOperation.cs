@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Activate light operation, as the content classes describe it.
 	/// </summary>
-	public class ActivateLightOperation : Zendetix.AntiVirus.Triggers.ActivateTriggerOperation
+	public class ActivateLightOperation : Zendetix.AntiVirus.Triggers.Operation
 	{
 		public object Light { get; set; }
 

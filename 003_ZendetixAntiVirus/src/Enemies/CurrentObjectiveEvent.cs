@@ -11,8 +11,6 @@ namespace Zendetix.AntiVirus.Enemies
 	{
 		public object ChangeType { get; set; }
 
-		public EntityId EntityIdentifier { get; set; }
-
 		public static object ObjectiveChangeType { get; set; }
 
 		public string ObjectiveName { get; set; }

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// </summary>
 	public class DecisionGoal
 	{
-		public ObservationDecisionCondition Condition { get; set; }
+		public DecisionCondition Condition { get; set; }
 
 		public float Priority { get; set; }
 	}

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Decision node, as the content classes describe it.
 	/// </summary>
-	public class DecisionNode
+	public class DecisionNode : Zendetix.Paragon.Tagged
 	{
 		public ExtendedList<AgentAction> AgentActions { get; set; } = new ExtendedList<AgentAction>();
 
@@ -16,7 +16,5 @@ namespace Zendetix.AntiVirus.Enemies
 		public ExtendedList<DecisionCondition> PreConditions { get; set; } = new ExtendedList<DecisionCondition>();
 
 		public ExtendedList<Reaction> Reactions { get; set; } = new ExtendedList<Reaction>();
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

@@ -6,8 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Enemy instance metadata locator, as the content classes describe it.
 	/// </summary>
-	public class EnemyInstanceMetadataLocator
+	public class EnemyInstanceMetadataLocator : MetadataLocator<EnemyInstance>
 	{
-		public int Index { get; set; }
 	}
 }

@@ -11,9 +11,6 @@ namespace Zendetix.AntiVirus.Enemies
 	/// </summary>
 	public class EnemySpawn : EnemyType
 	{
-		public bool Enabled { get; set; }
-
-		public Entity<Enemy> Enemy { get; set; }
 
 		public EntityId EntityIdentifier { get; set; }
 
@@ -22,8 +19,6 @@ namespace Zendetix.AntiVirus.Enemies
 		public Quaternion Rotation { get; set; }
 
 		public float Scale { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public Teams Team { get; set; }
 

@@ -13,8 +13,6 @@ namespace Zendetix.AntiVirus.Enemies
 
 		public float HysteresisAmount { get; set; }
 
-		public bool Manditory { get; set; }
-
 		public float Min { get; set; }
 	}
 }

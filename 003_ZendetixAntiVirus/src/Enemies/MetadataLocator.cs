@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Metadata locator, as the content classes describe it.
 	/// </summary>
-	public class MetadataLocator<T>
+	public class MetadataLocator<T> : Zendetix.AntiVirus.Triggers.Locator<T>
 	{
 		public int Index { get; set; }
 	}

@@ -8,6 +8,5 @@ namespace Zendetix.AntiVirus.Enemies
 	/// </summary>
 	public class ObservationStimulus : TimeElapsedStimulus
 	{
-		public object Observation { get; set; }
 	}
 }

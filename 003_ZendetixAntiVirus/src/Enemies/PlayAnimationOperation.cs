@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Play animation operation, as the content classes describe it.
 	/// </summary>
-	public class PlayAnimationOperation
+	public class PlayAnimationOperation : Zendetix.AntiVirus.Triggers.Operation
 	{
 		public Locator<ITagged> Locator { get; set; }
 

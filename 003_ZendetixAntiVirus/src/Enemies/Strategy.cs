@@ -7,12 +7,10 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Strategy, as the content classes describe it.
 	/// </summary>
-	public class Strategy
+	public class Strategy : Zendetix.Paragon.Tagged
 	{
 		public ExtendedList<AgentAction> AgentActions { get; set; } = new ExtendedList<AgentAction>();
 
 		public ExtendedList<Reaction> Reactions { get; set; } = new ExtendedList<Reaction>();
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

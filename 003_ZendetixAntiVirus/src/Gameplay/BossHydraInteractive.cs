@@ -22,28 +22,12 @@ namespace Zendetix.AntiVirus.Gameplay
 
 		public float DamageScalar { get; set; }
 
-		public EntityId EntityIdentifier { get; set; }
-
 		public Vector3 HeadOffset { get; set; }
 
 		public float Health { get; set; }
 
-		public bool IsScannable { get; set; }
-
-		public Vector3 Position { get; set; }
-
 		public TimeSpan ReactionTime { get; set; }
 
-		public float Scale { get; set; }
-
-		public Color ScanHeatColor { get; set; }
-
 		public TimeSpan StunTime { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
-
-		public Quaternion Rotation { get; set; }
-
-		public object ScanDescription { get; set; }
 	}
 }

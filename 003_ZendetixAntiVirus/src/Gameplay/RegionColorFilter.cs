@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Gameplay
 	/// <summary>
 	/// Region color filter, as the content classes describe it.
 	/// </summary>
-	public class RegionColorFilter : Zendetix.Paragon.Graphics.IColorFilter
+	public class RegionColorFilter : Zendetix.Paragon.Graphics.KeyedColorFilter
 	{
 		public float HueMargin { get; set; }
 

@@ -12,18 +12,6 @@ namespace Zendetix.AntiVirus.Gameplay
 	{
 		public string CueName { get; set; }
 
-		public EntityId EntityIdentifier { get; set; }
-
 		public bool InitiallyActive { get; set; }
-
-		public bool IsScannable { get; set; }
-
-		public Vector3 Position { get; set; }
-
-		public float Scale { get; set; }
-
-		public Color ScanHeatColor { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

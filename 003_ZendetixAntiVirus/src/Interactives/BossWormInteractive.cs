@@ -31,8 +31,6 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public float DamageMultiplier { get; set; }
 
-		public EntityId EntityIdentifier { get; set; }
-
 		public float ForceMultiplier { get; set; }
 
 		public float GoalRadius { get; set; }
@@ -41,33 +39,13 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public bool IsInvulnerable { get; set; }
 
-		public bool IsScannable { get; set; }
-
-		public HashSet<string> Layers { get; set; } = new HashSet<string>();
-
-		public string ObjectiveName { get; set; }
-
-		public Vector3 Position { get; set; }
-
-		public string QuestName { get; set; }
-
 		public Entity<EffectGroup> RoarEffect { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public float Scale { get; set; }
-
-		public object ScanDescription { get; set; }
-
-		public Color ScanHeatColor { get; set; }
 
 		public float Speed { get; set; }
 
 		public float SpinRadius { get; set; }
 
 		public float SpinRate { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public TimeSpan TimeBetweenCharges { get; set; }
 	}

@@ -10,9 +10,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// </summary>
 	public class BossWormPathIndexChangedEvent : Zendetix.AntiVirus.Triggers.Event
 	{
-		public TagLocator<BossWormInteractiveInstance> BossWorm { get; set; }
-
-		public EntityId EntityIdentifier { get; set; }
+		public Zendetix.AntiVirus.Triggers.Locator<BossWormInteractiveInstance> BossWorm { get; set; }
 
 		public int TargetIndex { get; set; }
 	}

@@ -18,12 +18,6 @@ namespace Zendetix.AntiVirus.Interactives
 		{
 		}
 
-		public HashSet<string> Layers { get; set; } = new HashSet<string>();
-
-		public Vector3 Position { get; set; }
-
 		public Vector3 Scale { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

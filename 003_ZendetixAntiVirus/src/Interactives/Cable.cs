@@ -17,25 +17,9 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public float DragStep { get; set; }
 
-		public EntityId EntityIdentifier { get; set; }
-
-		public bool IsScannable { get; set; }
-
 		public CableMarker Marker { get; set; } = new CableMarker();
 
 		public ExtendedList<CableNode> Nodes { get; set; } = new ExtendedList<CableNode>();
-
-		public Vector3 Position { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public float Scale { get; set; }
-
-		public object ScanDescription { get; set; }
-
-		public Color ScanHeatColor { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public float Thickness { get; set; }
 	}

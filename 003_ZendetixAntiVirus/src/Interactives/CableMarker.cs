@@ -9,10 +9,5 @@ namespace Zendetix.AntiVirus.Interactives
 	/// </summary>
 	public class CableMarker : SpawnOffset
 	{
-		public Vector3 PositionOffset { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public Quaternion RotationOffset { get; set; }
 	}
 }

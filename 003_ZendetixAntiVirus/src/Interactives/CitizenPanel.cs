@@ -19,30 +19,14 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public SpawnOffset DockPoint { get; set; } = new SpawnOffset();
 
-		public EntityId EntityIdentifier { get; set; }
-
 		public bool InitialState { get; set; }
 
 		public bool IsDockingPoint { get; set; }
 
-		public bool IsScannable { get; set; }
-
 		public bool IsWaitingPoint { get; set; }
-
-		public Vector3 Position { get; set; }
 
 		public Entity<Prop> Prop { get; set; }
 
 		public TimeSpan ResetTime { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public float Scale { get; set; }
-
-		public object ScanDescription { get; set; }
-
-		public Color ScanHeatColor { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

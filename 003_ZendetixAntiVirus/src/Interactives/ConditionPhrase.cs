@@ -8,12 +8,12 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Condition phrase, as the content classes describe it.
 	/// </summary>
-	public class ConditionPhrase
+	public class ConditionPhrase : Zendetix.AntiVirus.Triggers.Condition
 	{
-		public IsAliveCondition Left { get; set; }
+		public Zendetix.AntiVirus.Triggers.Condition Left { get; set; }
 
 		public object Operator { get; set; }
 
-		public ServerVariableCondition Right { get; set; }
+		public Zendetix.AntiVirus.Triggers.Condition Right { get; set; }
 	}
 }

@@ -11,21 +11,5 @@ namespace Zendetix.AntiVirus.Interactives
 	public class CrateInteractive : Interactive
 	{
 		public Entity<Crate> Crate { get; set; }
-
-		public EntityId EntityIdentifier { get; set; }
-
-		public bool IsScannable { get; set; }
-
-		public Vector3 Position { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public float Scale { get; set; }
-
-		public object ScanDescription { get; set; }
-
-		public Color ScanHeatColor { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

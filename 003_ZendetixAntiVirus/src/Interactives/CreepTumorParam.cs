@@ -14,11 +14,11 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public float Health { get; set; }
 
-		public object InitialState { get; set; }
+		public CreepGrowthState InitialState { get; set; }
 
-		public object SpawnedEnemy { get; set; }
+		public Zendetix.AntiVirus.Enemies.EnemyType SpawnedEnemy { get; set; }
 
-		public object Type { get; set; }
+		public CreepTumorType Type { get; set; }
 
 		public Entity<Prop> Prop { get; set; }
 	}

@@ -12,10 +12,6 @@ namespace Zendetix.AntiVirus.Interactives
 	{
 		public float BottomRadius { get; set; }
 
-		public Vector3 Position { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
-
 		public Vector3 TopOffset { get; set; }
 
 		public float TopRadius { get; set; }

@@ -30,45 +30,17 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public Entity<Door> Door { get; set; }
 
-		public EntityId EntityIdentifier { get; set; }
-
 		public bool InitialState { get; set; }
 
 		public bool IsImpassable { get; set; }
 
 		public bool IsLocked { get; set; }
 
-		public bool IsScannable { get; set; }
-
 		public bool KeepOpen { get; set; }
-
-		public HashSet<string> Layers { get; set; } = new HashSet<string>();
 
 		public DoorLockType LockType { get; set; }
 
-		public string ObjectiveName { get; set; }
-
 		public float OpenSpeedScalar { get; set; }
-
-		public Vector3 Position { get; set; }
-
-		public string QuestName { get; set; }
-
-		public bool RemoveHighlight { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public float Scale { get; set; }
-
-		public string ScanDescription { get; set; }
-
-		public object ScanDescriptionType { get; set; }
-
-		public int ScanDistance { get; set; }
-
-		public Color ScanHeatColor { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public bool CanScanToClose { get; set; }
 	}

@@ -29,30 +29,10 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public bool CollisionEnabled { get; set; }
 
-		public EntityId EntityIdentifier { get; set; }
-
 		public bool InSkybox { get; set; }
-
-		public bool IsScannable { get; set; }
-
-		public HashSet<string> Layers { get; set; } = new HashSet<string>();
-
-		public Vector3 Position { get; set; }
 
 		public Entity<Prop> Prop { get; set; }
 
-		public string QuestName { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public float Scale { get; set; }
-
-		public string ScanDescription { get; set; }
-
-		public Color ScanHeatColor { get; set; }
-
 		public bool ScanLineOfSight { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

@@ -31,29 +31,7 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public Entity<Enemy> Enemy { get; set; }
 
-		public EntityId EntityIdentifier { get; set; }
-
 		public bool IgnoreVisibility { get; set; }
-
-		public bool IsScannable { get; set; }
-
-		public HashSet<string> Layers { get; set; } = new HashSet<string>();
-
-		public string ObjectiveName { get; set; }
-
-		public Vector3 Position { get; set; }
-
-		public string QuestName { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public float Scale { get; set; }
-
-		public string ScanDescription { get; set; }
-
-		public Color ScanHeatColor { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public Teams Team { get; set; }
 	}

@@ -15,25 +15,9 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public Vector2 Direction { get; set; }
 
-		public EntityId EntityIdentifier { get; set; }
-
-		public bool IsScannable { get; set; }
-
 		public Entity<Material> Material { get; set; }
 
 		public ExtendedList<FlowStripNode> Nodes { get; set; } = new ExtendedList<FlowStripNode>();
-
-		public Vector3 Position { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public float Scale { get; set; }
-
-		public object ScanDescription { get; set; }
-
-		public Color ScanHeatColor { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public float TextureSegmentLength { get; set; }
 

@@ -28,8 +28,6 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public Color DieColor { get; set; }
 
-		public EntityId EntityIdentifier { get; set; }
-
 		public float GrassBoost { get; set; }
 
 		public Color GrassColor { get; set; }
@@ -50,23 +48,11 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public float Height { get; set; }
 
-		public bool IsScannable { get; set; }
-
 		public int Levels { get; set; }
 
 		public Entity<Material> Material { get; set; }
 
 		public Entity<Model> Model { get; set; }
-
-		public Vector3 Position { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public float Scale { get; set; }
-
-		public object ScanDescription { get; set; }
-
-		public Color ScanHeatColor { get; set; }
 
 		public float Sharpness { get; set; }
 
@@ -75,7 +61,5 @@ namespace Zendetix.AntiVirus.Interactives
 		public Color SunColor { get; set; }
 
 		public Quaternion SunRotation { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

@@ -9,23 +9,13 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Interactive, as the content classes describe it.
 	/// </summary>
-	public class Interactive
+	public class Interactive : Zendetix.Paragon.Graphics.Marker
 	{
 		public bool IsScannable { get; set; }
 
-		public Vector3 Position { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public float Scale { get; set; }
-
-		public object ScanDescription { get; set; }
+		public string ScanDescription { get; set; }
 
 		public Color ScanHeatColor { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
-
-		public EntityId EntityIdentifier { get; set; }
 
 		public bool Highlighted { get; set; }
 

@@ -10,31 +10,12 @@ namespace Zendetix.AntiVirus.Interactives
 	/// </summary>
 	public class LevelTransition : Interactive
 	{
-		public EntityId EntityIdentifier { get; set; }
-
-		public bool IsScannable { get; set; }
 
 		public string Layer { get; set; }
-
-		public HashSet<string> Layers { get; set; } = new HashSet<string>();
 
 		public float Length { get; set; }
 
 		public string Level { get; set; }
-
-		public string ObjectiveName { get; set; }
-
-		public Vector3 Position { get; set; }
-
-		public string QuestName { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public object ScanDescription { get; set; }
-
-		public Color ScanHeatColor { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public float Width { get; set; }
 	}

@@ -8,10 +8,10 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Looking at condition, as the content classes describe it.
 	/// </summary>
-	public class LookingAtCondition : Zendetix.AntiVirus.Triggers.ServerVariableCondition
+	public class LookingAtCondition : Zendetix.AntiVirus.Triggers.Condition
 	{
 		public float Angle { get; set; }
 
-		public TagNameLocator Locator { get; set; }
+		public Zendetix.AntiVirus.Triggers.Locator<Zendetix.Paragon.ITagged> Locator { get; set; }
 	}
 }

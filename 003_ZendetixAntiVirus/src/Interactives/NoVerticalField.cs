@@ -14,7 +14,7 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public bool InitiallyActive { get; set; }
 
-		public TagLocator<RegionInstance> Region { get; set; }
+		public Zendetix.AntiVirus.Triggers.Locator<RegionInstance> Region { get; set; }
 
 		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 

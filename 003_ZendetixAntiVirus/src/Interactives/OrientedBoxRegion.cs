@@ -10,12 +10,9 @@ namespace Zendetix.AntiVirus.Interactives
 	/// </summary>
 	public class OrientedBoxRegion : Region
 	{
-		public Vector3 Position { get; set; }
 
 		public Quaternion Rotation { get; set; }
 
 		public Vector3 Scale { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

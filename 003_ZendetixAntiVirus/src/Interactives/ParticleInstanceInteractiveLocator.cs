@@ -9,6 +9,6 @@ namespace Zendetix.AntiVirus.Interactives
 	/// </summary>
 	public class ParticleInstanceInteractiveLocator
 	{
-		public TagLocator<ParticlesInstance> Particles { get; set; }
+		public Zendetix.AntiVirus.Triggers.Locator<ParticlesInstance> Particles { get; set; }
 	}
 }

@@ -19,28 +19,10 @@ namespace Zendetix.AntiVirus.Interactives
 		{
 		}
 
-		public EntityId EntityIdentifier { get; set; }
-
 		public bool InitiallyActive { get; set; }
 
 		public bool InSkybox { get; set; }
 
-		public bool IsScannable { get; set; }
-
-		public HashSet<string> Layers { get; set; } = new HashSet<string>();
-
-		public Vector3 Position { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public float Scale { get; set; }
-
-		public string ScanDescription { get; set; }
-
-		public Color ScanHeatColor { get; set; }
-
 		public Entity<ParticleSystem> System { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

@@ -8,13 +8,11 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Pickup gift, as the content classes describe it.
 	/// </summary>
-	public class PickupGift
+	public class PickupGift : Zendetix.Paragon.Tagged
 	{
 		public CitizenType AllowedCitizenType { get; set; }
 
 		public Entity<Item> Item { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public string ObjectiveName { get; set; }
 

@@ -12,6 +12,6 @@ namespace Zendetix.AntiVirus.Interactives
 	{
 		public string CueName { get; set; }
 
-		public TagNameLocator Emitter { get; set; }
+		public Zendetix.AntiVirus.Triggers.Locator<Zendetix.Paragon.ITagged> Emitter { get; set; }
 	}
 }

@@ -12,10 +12,8 @@ namespace Zendetix.AntiVirus.Interactives
 	{
 		public float Angle { get; set; }
 
-		public EntityId EntityIdentifier { get; set; }
-
 		public object Event { get; set; }
 
-		public TagNameLocator Locator { get; set; }
+		public Zendetix.AntiVirus.Triggers.Locator<Zendetix.Paragon.ITagged> Locator { get; set; }
 	}
 }

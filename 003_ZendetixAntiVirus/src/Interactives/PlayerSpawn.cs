@@ -23,29 +23,11 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public TimeSpan Cooldown { get; set; }
 
-		public EntityId EntityIdentifier { get; set; }
-
 		public Entity<ParticleSystem> IdleParticles { get; set; }
 
 		public bool IsActive { get; set; }
 
-		public bool IsScannable { get; set; }
-
-		public HashSet<string> Layers { get; set; } = new HashSet<string>();
-
-		public Vector3 Position { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public float Scale { get; set; }
-
-		public string ScanDescription { get; set; }
-
-		public Color ScanHeatColor { get; set; }
-
 		public Vector3 Size { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public Teams Team { get; set; }
 	}

@@ -7,8 +7,8 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Player within region condition, as the content classes describe it.
 	/// </summary>
-	public class PlayerWithinRegionCondition : Zendetix.AntiVirus.Effects.IsAliveCondition
+	public class PlayerWithinRegionCondition : Zendetix.AntiVirus.Triggers.Condition
 	{
-		public TagLocator<RegionInstance> RegionLocator { get; set; }
+		public Zendetix.AntiVirus.Triggers.Locator<RegionInstance> RegionLocator { get; set; }
 	}
 }

@@ -13,12 +13,6 @@ namespace Zendetix.AntiVirus.Interactives
 	{
 		public bool Collision { get; set; }
 
-		public EntityId EntityIdentifier { get; set; }
-
-		public bool IsScannable { get; set; }
-
-		public HashSet<string> Layers { get; set; } = new HashSet<string>();
-
 		public TimeSpan MaxInterval { get; set; }
 
 		public float MaxOffset { get; set; }
@@ -39,8 +33,6 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public ExtendedList<PropFlowNode> Nodes { get; set; } = new ExtendedList<PropFlowNode>();
 
-		public Vector3 Position { get; set; }
-
 		public Entity<Prop> Prop { get; set; }
 
 		public bool RandomRotation { get; set; }
@@ -48,16 +40,6 @@ namespace Zendetix.AntiVirus.Interactives
 		public bool Reverse { get; set; }
 
 		public bool RotateToForwardMovement { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public float Scale { get; set; }
-
-		public object ScanDescription { get; set; }
-
-		public Color ScanHeatColor { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public ExtendedList<Entity<Prop>> VariationList { get; set; } = new ExtendedList<Entity<Prop>>();
 	}

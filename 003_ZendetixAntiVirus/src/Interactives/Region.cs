@@ -7,12 +7,10 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Region, as the content classes describe it.
 	/// </summary>
-	public class Region
+	public class Region : Zendetix.Paragon.Tagged
 	{
-		public object Layers { get; set; }
+		public HashSet<string> Layers { get; set; } = new HashSet<string>();
 
 		public Vector3 Position { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

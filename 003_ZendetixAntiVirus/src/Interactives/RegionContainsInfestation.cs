@@ -7,8 +7,8 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Region contains infestation, as the content classes describe it.
 	/// </summary>
-	public class RegionContainsInfestation : Zendetix.AntiVirus.Triggers.IsTaggedCondition
+	public class RegionContainsInfestation : Zendetix.AntiVirus.Triggers.Condition
 	{
-		public TagLocator<RegionInstance> Locator { get; set; }
+		public Zendetix.AntiVirus.Triggers.Locator<RegionInstance> Locator { get; set; }
 	}
 }

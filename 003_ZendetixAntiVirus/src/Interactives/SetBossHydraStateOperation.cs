@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// </summary>
 	public class SetBossHydraStateOperation : Zendetix.AntiVirus.Triggers.Operation
 	{
-		public TagLocator<BossHydraInteractiveInstance> BossHydra { get; set; }
+		public Zendetix.AntiVirus.Triggers.Locator<BossHydraInteractiveInstance> BossHydra { get; set; }
 
 		public static object BossHydraState { get; set; }
 

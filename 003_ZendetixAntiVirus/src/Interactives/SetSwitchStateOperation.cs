@@ -11,6 +11,6 @@ namespace Zendetix.AntiVirus.Interactives
 	{
 		public SwitchState State { get; set; }
 
-		public TagLocator<SwitchInstance> Switch { get; set; }
+		public Zendetix.AntiVirus.Triggers.Locator<SwitchInstance> Switch { get; set; }
 	}
 }

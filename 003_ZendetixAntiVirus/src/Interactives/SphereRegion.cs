@@ -10,12 +10,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// </summary>
 	public class SphereRegion : Region
 	{
-		public HashSet<string> Layers { get; set; } = new HashSet<string>();
-
-		public Vector3 Position { get; set; }
 
 		public float Radius { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

@@ -20,47 +20,19 @@ namespace Zendetix.AntiVirus.Interactives
 		{
 		}
 
-		public EntityId EntityIdentifier { get; set; }
-
-		public bool Highlighted { get; set; }
-
 		public bool InitialState { get; set; }
 
 		public bool IsLocked { get; set; }
-
-		public bool IsScannable { get; set; }
-
-		public HashSet<string> Layers { get; set; } = new HashSet<string>();
 
 		public bool LockOnScan { get; set; }
 
 		public bool Mirror { get; set; }
 
-		public string ObjectiveName { get; set; }
-
 		public Color OnColor { get; set; }
-
-		public Vector3 Position { get; set; }
 
 		public Entity<Prop> Prop { get; set; }
 
-		public string QuestName { get; set; }
-
-		public bool RemoveHighlight { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public float Scale { get; set; }
-
-		public string ScanDescription { get; set; }
-
 		public float ScanDescriptionSeconds { get; set; }
-
-		public MessageType ScanDescriptionType { get; set; }
-
-		public Color ScanHeatColor { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public Teams Team { get; set; }
 

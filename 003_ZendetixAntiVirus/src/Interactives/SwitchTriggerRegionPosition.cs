@@ -7,12 +7,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Switch trigger region position, as the content classes describe it.
 	/// </summary>
-	public class SwitchTriggerRegionPosition
+	public class SwitchTriggerRegionPosition : SpawnOffset
 	{
-		public Vector3 PositionOffset { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public Quaternion RotationOffset { get; set; }
 	}
 }

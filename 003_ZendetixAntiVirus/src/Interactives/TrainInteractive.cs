@@ -24,31 +24,13 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public float Acceleration { get; set; }
 
-		public EntityId EntityIdentifier { get; set; }
-
 		public TrainState InitialState { get; set; }
 
 		public TimeSpan Interval { get; set; }
 
-		public bool IsScannable { get; set; }
-
-		public HashSet<string> Layers { get; set; } = new HashSet<string>();
-
 		public bool LoopTrains { get; set; }
 
-		public Vector3 Position { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public float Scale { get; set; }
-
-		public object ScanDescription { get; set; }
-
-		public Color ScanHeatColor { get; set; }
-
 		public float Speed { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public Entity<Train> Train { get; set; }
 	}

@@ -8,15 +8,13 @@ namespace Zendetix.AntiVirus.Levels
 	/// <summary>
 	/// Aicue, as the content classes describe it.
 	/// </summary>
-	public class AICue
+	public class AICue : Zendetix.Paragon.Tagged
 	{
 		public AICueType CueType { get; set; }
 
 		public string Name { get; set; }
 
 		public ExtendedList<AICuePoint> Points { get; set; } = new ExtendedList<AICuePoint>();
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public Teams Team { get; set; }
 	}

@@ -16,29 +16,7 @@ namespace Zendetix.AntiVirus.Levels
 		{
 		}
 
-		public bool InSkyBox { get; set; }
-
-		public string Name { get; set; }
-
-		public Vector3 Position { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public Vector3 Scale { get; set; }
-
-		public PropSmoothing Smoothing { get; set; }
-
-		public ExtendedList<Surface> Surfaces { get; set; }
-
-		public float TileCurvature { get; set; }
-
-		public HashSet<object> UnclaimedWalls { get; set; }
-
 		public bool UntiledCollidable { get; set; }
-
-		public bool UntiledVisible { get; set; }
-
-		public Dictionary<Point3, Vector3> VertexMap { get; set; }
 
 		public void Cleanup()
 		{

@@ -15,22 +15,6 @@ namespace Zendetix.AntiVirus.Levels
 		{
 		}
 
-		public string Name { get; set; }
-
-		public Vector3 Position { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public Vector3 Scale { get; set; }
-
-		public PropSmoothing Smoothing { get; set; }
-
-		public ExtendedList<Surface> Surfaces { get; set; }
-
-		public HashSet<object> UnclaimedWalls { get; set; }
-
-		public Dictionary<Point3, Vector3> VertexMap { get; set; }
-
 		public void Cleanup()
 		{
 			// Mesh work: the cell's geometry comes from the art data, which is not part of the project.

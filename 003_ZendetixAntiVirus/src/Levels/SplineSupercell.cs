@@ -15,25 +15,7 @@ namespace Zendetix.AntiVirus.Levels
 		{
 		}
 
-		public string Name { get; set; }
-
 		public NamedList<SplineSupercellNode> Nodes { get; set; } = new NamedList<SplineSupercellNode>();
-
-		public Vector3 Position { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public Vector3 Scale { get; set; }
-
-		public PropSmoothing Smoothing { get; set; }
-
-		public ExtendedList<Surface> Surfaces { get; set; }
-
-		public float TileCurvature { get; set; }
-
-		public HashSet<object> UnclaimedWalls { get; set; }
-
-		public Dictionary<Point3, Vector3> VertexMap { get; set; }
 
 		public void Cleanup()
 		{

@@ -7,12 +7,12 @@ namespace Zendetix.AntiVirus.Player
 	/// <summary>
 	/// Set encounter stage operation, as the content classes describe it.
 	/// </summary>
-	public class SetEncounterStageOperation : Zendetix.AntiVirus.Triggers.ActivateTriggerOperation
+	public class SetEncounterStageOperation : Zendetix.AntiVirus.Triggers.Operation
 	{
 		public bool NextStage { get; set; }
 
 		public int StageIndex { get; set; }
 
-		public TagLocator<TriggerStagesInstance> Stages { get; set; }
+		public Zendetix.AntiVirus.Triggers.Locator<TriggerStagesInstance> Stages { get; set; }
 	}
 }

@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// </summary>
 	public class ActivateFieldOperation : Operation
 	{
-		public TagLocator<FieldInstance> Field { get; set; }
+		public Locator<FieldInstance> Field { get; set; }
 
 		public ActiveState State { get; set; }
 	}

@@ -13,6 +13,6 @@ namespace Zendetix.AntiVirus.Triggers
 
 		public object State { get; set; }
 
-		public TagLocator<TrainInstance> Train { get; set; }
+		public Locator<TrainInstance> Train { get; set; }
 	}
 }

@@ -8,6 +8,6 @@ namespace Zendetix.AntiVirus.Triggers
 	/// </summary>
 	public class ActivateTriggerOperation : Operation
 	{
-		public TagLocator<TriggerInstance> Trigger { get; set; }
+		public Locator<TriggerInstance> Trigger { get; set; }
 	}
 }

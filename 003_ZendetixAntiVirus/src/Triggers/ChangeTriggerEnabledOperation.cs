@@ -12,6 +12,6 @@ namespace Zendetix.AntiVirus.Triggers
 
 		public Action ChangeAction { get; set; }
 
-		public TagLocator<TriggerInstance> Trigger { get; set; }
+		public Locator<TriggerInstance> Trigger { get; set; }
 	}
 }

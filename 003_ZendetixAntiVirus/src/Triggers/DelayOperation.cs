@@ -10,7 +10,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// </summary>
 	public class DelayOperation : Operation
 	{
-		public ActivateTriggerOperation Operation { get; set; }
+		public Operation Operation { get; set; }
 
 		public TimeSpan Till { get; set; }
 	}

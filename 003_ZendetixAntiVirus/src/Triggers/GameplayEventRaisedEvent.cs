@@ -10,7 +10,6 @@ namespace Zendetix.AntiVirus.Triggers
 	/// </summary>
 	public class GameplayEventRaisedEvent : Event
 	{
-		public EntityId EntityIdentifier { get; set; }
 
 		public EventType Event { get; set; }
 	}

@@ -13,7 +13,7 @@ namespace Zendetix.AntiVirus.Triggers
 
 		public Action ChangeAction { get; set; }
 
-		public TagLocator<InteractiveInstanceBase> Interactive { get; set; }
+		public Locator<InteractiveInstanceBase> Interactive { get; set; }
 
 		public bool LingerParticles { get; set; }
 	}

@@ -9,6 +9,5 @@ namespace Zendetix.AntiVirus.Triggers
 	/// </summary>
 	public class ImmediatelyEvent : Event
 	{
-		public EntityId EntityIdentifier { get; set; }
 	}
 }

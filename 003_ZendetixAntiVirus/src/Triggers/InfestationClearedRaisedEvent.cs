@@ -11,8 +11,6 @@ namespace Zendetix.AntiVirus.Triggers
 	{
 		public EntityId CounterId { get; set; }
 
-		public EntityId EntityIdentifier { get; set; }
-
 		public string InfestationTag { get; set; }
 	}
 }

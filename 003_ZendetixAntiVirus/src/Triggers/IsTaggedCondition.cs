@@ -7,11 +7,11 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Is tagged condition, as the content classes describe it.
 	/// </summary>
-	public class IsTaggedCondition : Zendetix.AntiVirus.Interactives.ConditionPhrase
+	public class IsTaggedCondition : Zendetix.AntiVirus.Triggers.Condition
 	{
 		public bool Include { get; set; }
 
-		public TaggedMetadataLocator Locator { get; set; }
+		public Locator<Zendetix.Paragon.ITagged> Locator { get; set; }
 
 		public string TagName { get; set; }
 	}

@@ -8,7 +8,6 @@ namespace Zendetix.AntiVirus.Triggers
 	/// </summary>
 	public class IsType : IsTaggedCondition
 	{
-		public bool Include { get; set; }
 
 		public object Type { get; set; }
 	}

@@ -13,6 +13,6 @@ namespace Zendetix.AntiVirus.Triggers
 
 		public Action ChangeAction { get; set; }
 
-		public TagLocator<DoorInstance> Door { get; set; }
+		public Locator<DoorInstance> Door { get; set; }
 	}
 }

@@ -11,8 +11,6 @@ namespace Zendetix.AntiVirus.Triggers
 	{
 		public bool ApplyAfterInitial { get; set; }
 
-		public EntityId EntityIdentifier { get; set; }
-
 		public TimeSpan InitialOffset { get; set; }
 
 		public TimeSpan Time { get; set; }

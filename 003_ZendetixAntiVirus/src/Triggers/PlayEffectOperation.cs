@@ -14,6 +14,6 @@ namespace Zendetix.AntiVirus.Triggers
 
 		public bool OnPlayer { get; set; }
 
-		public TagNameLocator Source { get; set; }
+		public Locator<Zendetix.Paragon.ITagged> Source { get; set; }
 	}
 }

@@ -10,9 +10,8 @@ namespace Zendetix.AntiVirus.Triggers
 	/// </summary>
 	public class PlayerEnteredRegionEvent : Event
 	{
-		public EntityId EntityIdentifier { get; set; }
 
-		public TagLocator<RegionInstance> Region { get; set; }
+		public Locator<RegionInstance> Region { get; set; }
 
 		public RegionEvent RegionEvent { get; set; }
 	}

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Server variable condition, as the content classes describe it.
 	/// </summary>
-	public class ServerVariableCondition : Zendetix.AntiVirus.Effects.IsAliveCondition
+	public class ServerVariableCondition : Zendetix.AntiVirus.Triggers.Condition
 	{
 		public BooleanCompare CompareType { get; set; }
 

@@ -11,8 +11,6 @@ namespace Zendetix.AntiVirus.Triggers
 	{
 		public object CompareType { get; set; }
 
-		public EntityId EntityIdentifier { get; set; }
-
 		public float Value { get; set; }
 
 		public string Variable { get; set; }

@@ -10,7 +10,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// </summary>
 	public class SetBossWormStateOperation : Operation
 	{
-		public TagLocator<BossWormInteractiveInstance> BossWorm { get; set; }
+		public Locator<BossWormInteractiveInstance> BossWorm { get; set; }
 
 		public static object BossWormState { get; set; }
 

@@ -9,7 +9,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// </summary>
 	public class SetServerVariableOperation : Operation
 	{
-		public TagLocator<EnemyInstance> Enemy { get; set; }
+		public Locator<EnemyInstance> Enemy { get; set; }
 
 		public string OriginalVariable { get; set; }
 

@@ -9,6 +9,6 @@ namespace Zendetix.AntiVirus.Triggers
 	/// </summary>
 	public class SpawnEnemyOperation : Operation
 	{
-		public TagLocator<EnemySpawnInstance> Enemy { get; set; }
+		public Locator<EnemySpawnInstance> Enemy { get; set; }
 	}
 }

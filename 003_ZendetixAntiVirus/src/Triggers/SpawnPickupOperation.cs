@@ -9,6 +9,6 @@ namespace Zendetix.AntiVirus.Triggers
 	/// </summary>
 	public class SpawnPickupOperation : Operation
 	{
-		public TagLocator<Pickup> Pickup { get; set; }
+		public Locator<Pickup> Pickup { get; set; }
 	}
 }

@@ -11,7 +11,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// </summary>
 	public class Stage
 	{
-		public ConditionPhrase EndCondition { get; set; }
+		public Condition EndCondition { get; set; }
 
 		public ExtendedList<Event> EndEvents { get; set; } = new ExtendedList<Event>();
 

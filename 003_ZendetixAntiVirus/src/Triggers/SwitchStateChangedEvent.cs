@@ -12,8 +12,6 @@ namespace Zendetix.AntiVirus.Triggers
 	{
 		public StateChangeType ChangeType { get; set; }
 
-		public EntityId EntityIdentifier { get; set; }
-
 		public bool InitialValue { get; set; }
 
 		/// <summary>
@@ -41,6 +39,6 @@ namespace Zendetix.AntiVirus.Triggers
 			TurnedOn,
 		}
 
-		public TagLocator<SwitchInstance> SwitchLocator { get; set; }
+		public Locator<SwitchInstance> SwitchLocator { get; set; }
 	}
 }

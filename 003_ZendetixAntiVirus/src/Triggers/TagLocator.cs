@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Tag locator, as the content classes describe it.
 	/// </summary>
-	public class TagLocator<T>
+	public class TagLocator<T> : Locator<T>
 	{
 		public EntityTag Tag { get; set; }
 	}

@@ -11,7 +11,7 @@ namespace Zendetix.AntiVirus.Triggers
 	{
 		public bool ApplyToPlayer { get; set; }
 
-		public TagLocator<RegionInstance> Destination { get; set; }
+		public Locator<RegionInstance> Destination { get; set; }
 
 		public object Source { get; set; }
 	}

@@ -9,9 +9,9 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Trigger, as the content classes describe it.
 	/// </summary>
-	public class Trigger
+	public class Trigger : Zendetix.Paragon.Tagged
 	{
-		public IsTaggedCondition Condition { get; set; }
+		public Condition Condition { get; set; }
 
 		public bool DisableAfterEvent { get; set; }
 
@@ -26,7 +26,5 @@ namespace Zendetix.AntiVirus.Triggers
 		public string Name { get; set; }
 
 		public ExtendedList<Operation> Operations { get; set; } = new ExtendedList<Operation>();
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

@@ -7,9 +7,9 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Trigger stages, as the content classes describe it.
 	/// </summary>
-	public class TriggerStages
+	public class TriggerStages : Zendetix.Paragon.Tagged
 	{
-		public ServerVariableCondition BeginCondition { get; set; }
+		public Condition BeginCondition { get; set; }
 
 		public ExtendedList<Event> BeginEvents { get; set; } = new ExtendedList<Event>();
 
@@ -24,7 +24,5 @@ namespace Zendetix.AntiVirus.Triggers
 		public string Name { get; set; }
 
 		public ExtendedList<Stage> Stages { get; set; } = new ExtendedList<Stage>();
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

@@ -9,6 +9,6 @@ namespace Zendetix.AntiVirus.Triggers
 	/// </summary>
 	public class UnspawnEnemyOperation : Operation
 	{
-		public TagLocator<EnemyInstance> Enemy { get; set; }
+		public Locator<EnemyInstance> Enemy { get; set; }
 	}
 }

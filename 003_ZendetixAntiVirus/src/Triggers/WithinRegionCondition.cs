@@ -7,10 +7,10 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Within region condition, as the content classes describe it.
 	/// </summary>
-	public class WithinRegionCondition : IsTaggedCondition
+	public class WithinRegionCondition : Zendetix.AntiVirus.Triggers.Condition
 	{
 		public bool Include { get; set; }
 
-		public TagLocator<RegionInstance> RegionLocator { get; set; }
+		public Locator<RegionInstance> RegionLocator { get; set; }
 	}
 }

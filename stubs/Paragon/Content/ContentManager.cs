@@ -4,29 +4,9 @@ using System;
 namespace Zendetix.Paragon.Content
 {
 	/// <summary>
-	/// Loads art by asset name. The art is not part of the project, so each load gives a blank
-	/// object of the asked type, built through its parameterless constructor (public or not).
+	/// The engine's content manager: XNA's loader, which the content classes cast it to.
 	/// </summary>
-	public class ContentManager
+	public class ContentManager : Microsoft.Xna.Framework.Content.ContentManager
 	{
-		int _loading;
-
-		/// <summary>
-		/// True while a load runs; false once nothing loads.
-		/// </summary>
-		public bool IsLoading => _loading > 0;
-
-		public T Load<T>(string assetName)
-		{
-			_loading++;
-			try
-			{
-				return (T)Activator.CreateInstance(typeof(T), true);
-			}
-			finally
-			{
-				_loading--;
-			}
-		}
 	}
 }

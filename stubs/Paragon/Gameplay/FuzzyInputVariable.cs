@@ -8,14 +8,12 @@ namespace Zendetix.Paragon.Gameplay
 	/// <summary>
 	/// Fuzzy input variable, as the content classes describe it.
 	/// </summary>
-	public class FuzzyInputVariable
+	public class FuzzyInputVariable : FuzzyVariable
 	{
 		public FuzzyInputVariable(string text)
 		{
 		}
 
 		public object InputType { get; set; }
-
-		public ExtendedList<FuzzyTerm> Terms { get; set; } = new ExtendedList<FuzzyTerm>();
 	}
 }

@@ -8,12 +8,10 @@ namespace Zendetix.Paragon.Gameplay
 	/// <summary>
 	/// Fuzzy output variable, as the content classes describe it.
 	/// </summary>
-	public class FuzzyOutputVariable
+	public class FuzzyOutputVariable : FuzzyVariable
 	{
 		public FuzzyOutputVariable(string text)
 		{
 		}
-
-		public ExtendedList<FuzzyTerm> Terms { get; set; }
 	}
 }

@@ -7,7 +7,7 @@ namespace Zendetix.Paragon.Graphics
 	/// <summary>
 	/// Icolor filter, as the content classes describe it.
 	/// </summary>
-	public class IColorFilter
+	public interface IColorFilter
 	{
 	}
 }

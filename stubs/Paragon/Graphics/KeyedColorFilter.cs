@@ -7,7 +7,7 @@ namespace Zendetix.Paragon.Graphics
 	/// <summary>
 	/// Keyed color filter, as the content classes describe it.
 	/// </summary>
-	public class KeyedColorFilter
+	public class KeyedColorFilter : ColorFilter
 	{
 	}
 }

@@ -9,7 +9,7 @@ namespace Zendetix.Paragon.Graphics
 	/// <summary>
 	/// Light marker, as the content classes describe it.
 	/// </summary>
-	public class LightMarker
+	public class LightMarker : Marker
 	{
 		public bool AllowFilter { get; set; }
 
@@ -23,8 +23,6 @@ namespace Zendetix.Paragon.Graphics
 
 		public float Boost { get; set; }
 
-		public EntityId EntityIdentifier { get; set; }
-
 		public bool InitiallyActive { get; set; }
 
 		public bool InSkyBox { get; set; }
@@ -35,21 +33,13 @@ namespace Zendetix.Paragon.Graphics
 
 		public bool Parallel { get; set; }
 
-		public Vector3 Position { get; set; }
-
 		public ExtendedList<LightProcess> Processes { get; set; } = new ExtendedList<LightProcess>();
-
-		public Quaternion Rotation { get; set; }
-
-		public float Scale { get; set; }
 
 		public bool Shadow { get; set; }
 
 		public float Sharpness { get; set; }
 
 		public bool Spotlight { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 
 		public bool Volume { get; set; }
 	}

@@ -9,11 +9,9 @@ namespace Zendetix.Paragon.Graphics
 	/// <summary>
 	/// Prop marker, as the content classes describe it.
 	/// </summary>
-	public class PropMarker
+	public class PropMarker : Marker
 	{
 		public int BoneIndex { get; set; }
-
-		public EntityId EntityIdentifier { get; set; }
 
 		public bool InSkyBox { get; set; }
 
@@ -21,14 +19,6 @@ namespace Zendetix.Paragon.Graphics
 
 		public bool Mirror { get; set; }
 
-		public Vector3 Position { get; set; }
-
 		public Entity<Prop> Prop { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public float Scale { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

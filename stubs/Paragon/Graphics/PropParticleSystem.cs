@@ -9,24 +9,14 @@ namespace Zendetix.Paragon.Graphics
 	/// <summary>
 	/// Prop particle system, as the content classes describe it.
 	/// </summary>
-	public class PropParticleSystem
+	public class PropParticleSystem : Marker
 	{
 		public int BoneIndex { get; set; }
-
-		public EntityId EntityIdentifier { get; set; }
 
 		public bool IsEnabled { get; set; }
 
 		public HashSet<string> Layers { get; set; } = new HashSet<string>();
 
 		public Entity<ParticleSystem> ParticleSystem { get; set; }
-
-		public Vector3 Position { get; set; }
-
-		public Quaternion Rotation { get; set; }
-
-		public float Scale { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

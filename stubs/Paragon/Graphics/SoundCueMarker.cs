@@ -9,18 +9,12 @@ namespace Zendetix.Paragon.Graphics
 	/// <summary>
 	/// Sound cue marker, as the content classes describe it.
 	/// </summary>
-	public class SoundCueMarker
+	public class SoundCueMarker : Marker
 	{
 		public int BoneIndex { get; set; }
 
 		public string CueName { get; set; }
 
-		public EntityId EntityIdentifier { get; set; }
-
 		public bool InitiallyActive { get; set; }
-
-		public Vector3 Position { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

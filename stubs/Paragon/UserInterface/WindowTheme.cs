@@ -18,7 +18,7 @@ namespace Zendetix.Paragon.UserInterface
 		{
 		}
 
-		public void SetDefault(string text, string text2)
+		public void SetDefault(string text, object value)
 		{
 		}
 	}

@@ -9,6 +9,6 @@ namespace Zendetix.AntiVirus.EquationElements.Conditions
 	/// </summary>
 	public class SpawnCreepOperation : Zendetix.AntiVirus.Triggers.Operation
 	{
-		public TagLocator<CreepGrowthInstance> Creep { get; set; }
+		public Zendetix.AntiVirus.Triggers.Locator<CreepGrowthInstance> Creep { get; set; }
 	}
 }

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Toggle boost response, as the content classes describe it.
 	/// </summary>
-	public class ToggleBoostResponse
+	public class ToggleBoostResponse : Enemies.Response
 	{
 		public bool Activate { get; set; }
 	}

@@ -32,7 +32,7 @@ namespace Zendetix.AntiVirus.Enemies
 
 		public float LeashDistance { get; set; }
 
-		public List<Strategy> Strategies { get; set; } = new List<Strategy>();
+		public ExtendedList<Strategy> Strategies { get; set; } = new ExtendedList<Strategy>();
 
 		public float TargetMemoryTime { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Change strategy response, as the content classes describe it.
 	/// </summary>
-	public class ChangeStrategyResponse : PlayAnimationResponse
+	public class ChangeStrategyResponse : Response
 	{
 		public string StrategyName { get; set; }
 	}

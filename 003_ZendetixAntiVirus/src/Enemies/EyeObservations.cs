@@ -71,5 +71,11 @@ namespace Zendetix.AntiVirus.Enemies
 		TargetWeaponThreat = 134217728,
 		Unsafe = 268435456,
 		Walls = 536870912,
+		DryBatteryInSight = 1073741824,
+		HasAmmo = -2147483648,
+		HostileInSight = 1,
+		LaserMinesActive = 2,
+		LaserMinesInactive = 4,
+		NonProgressionInSight = 8,
 	}
 }

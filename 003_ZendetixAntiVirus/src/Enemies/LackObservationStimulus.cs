@@ -6,8 +6,8 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Lack observation stimulus, as the content classes describe it.
 	/// </summary>
-	public class LackObservationStimulus : MultiStimuliStimulus
+	public class LackObservationStimulus : Stimulus
 	{
-		public object Observation { get; set; }
+		public ObservationType Observation { get; set; }
 	}
 }

@@ -7,7 +7,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Multi response, as the content classes describe it.
 	/// </summary>
-	public class MultiResponse
+	public class MultiResponse : Response
 	{
 		public ExtendedList<Response> Responses { get; set; } = new ExtendedList<Response>();
 	}

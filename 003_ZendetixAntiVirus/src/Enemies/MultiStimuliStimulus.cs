@@ -6,9 +6,9 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Multi stimuli stimulus, as the content classes describe it.
 	/// </summary>
-	public class MultiStimuliStimulus
+	public class MultiStimuliStimulus : Stimulus
 	{
-		public TimeElapsedStimulus Left { get; set; }
+		public Stimulus Left { get; set; }
 
 		/// <summary>
 		/// The values content sets for MultiOp.
@@ -24,6 +24,6 @@ namespace Zendetix.AntiVirus.Enemies
 
 		public MultiOp Op { get; set; }
 
-		public LackObservationStimulus Right { get; set; }
+		public Stimulus Right { get; set; }
 	}
 }

@@ -6,7 +6,8 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Observation stimulus, as the content classes describe it.
 	/// </summary>
-	public class ObservationStimulus : TimeElapsedStimulus
+	public class ObservationStimulus : Stimulus
 	{
+		public ObservationType Observation { get; set; }
 	}
 }

@@ -174,5 +174,11 @@ namespace Zendetix.AntiVirus.Enemies
 		Worker = 4,
 		World_Exploration = 8,
 		World_Traversible = 16,
+		DamageSource = 32,
+		HasHostileInSight = 64,
+		HasProgressionTarget = 128,
+		HostileInSight = 256,
+		LacksHostileInSight = 512,
+		ProgressionTargetNotReached = 1024,
 	}
 }

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Periodic stimulus, as the content classes describe it.
 	/// </summary>
-	public class PeriodicStimulus
+	public class PeriodicStimulus : Stimulus
 	{
 		public TimeSpan Period { get; set; }
 	}

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Place creep egg response, as the content classes describe it.
 	/// </summary>
-	public class PlaceCreepEggResponse : PlayAnimationResponse
+	public class PlaceCreepEggResponse : Response
 	{
 		public object Criterion { get; set; }
 	}

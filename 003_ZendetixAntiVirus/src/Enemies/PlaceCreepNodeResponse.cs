@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Place creep node response, as the content classes describe it.
 	/// </summary>
-	public class PlaceCreepNodeResponse : PlayAnimationResponse
+	public class PlaceCreepNodeResponse : Response
 	{
 		public object Criterion { get; set; }
 	}

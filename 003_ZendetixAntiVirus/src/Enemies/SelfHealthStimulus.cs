@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Self health stimulus, as the content classes describe it.
 	/// </summary>
-	public class SelfHealthStimulus : TimeElapsedStimulus
+	public class SelfHealthStimulus : Stimulus
 	{
 		public float HealthPercentage { get; set; }
 	}

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Send radio response, as the content classes describe it.
 	/// </summary>
-	public class SendRadioResponse : PlayAnimationResponse
+	public class SendRadioResponse : Response
 	{
 		public object Criterion { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Stimulus, as the content classes describe it.
 	/// </summary>
-	public class Stimulus : MultiStimuliStimulus
+	public class Stimulus
 	{
 	}
 }

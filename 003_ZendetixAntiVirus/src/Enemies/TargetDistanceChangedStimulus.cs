@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Target distance changed stimulus, as the content classes describe it.
 	/// </summary>
-	public class TargetDistanceChangedStimulus
+	public class TargetDistanceChangedStimulus : Stimulus
 	{
 		public float MaxDistance { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Target in view stimulus, as the content classes describe it.
 	/// </summary>
-	public class TargetInViewStimulus : TimeElapsedStimulus
+	public class TargetInViewStimulus : Stimulus
 	{
 	}
 }

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Time elapsed stimulus, as the content classes describe it.
 	/// </summary>
-	public class TimeElapsedStimulus : LackObservationStimulus
+	public class TimeElapsedStimulus : Stimulus
 	{
 		public TimeSpan ElapsedTime { get; set; }
 	}

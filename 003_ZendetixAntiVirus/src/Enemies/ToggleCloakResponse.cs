@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Toggle cloak response, as the content classes describe it.
 	/// </summary>
-	public class ToggleCloakResponse
+	public class ToggleCloakResponse : Response
 	{
 		public bool Activate { get; set; }
 	}

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Took damage stimulus, as the content classes describe it.
 	/// </summary>
-	public class TookDamageStimulus : TimeElapsedStimulus
+	public class TookDamageStimulus : Stimulus
 	{
 	}
 }

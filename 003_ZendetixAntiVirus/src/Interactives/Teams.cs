@@ -118,5 +118,7 @@ namespace Zendetix.AntiVirus.Interactives
 		Zendetix,
 		Zero,
 		Zombie,
+		Teams_0 = 0,
+		Teams_2 = 2,
 	}
 }

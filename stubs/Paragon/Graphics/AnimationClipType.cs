@@ -45,5 +45,6 @@ namespace Zendetix.Paragon.Graphics
 		TransitionClip,
 		Translation,
 		Twixt,
+		OneTime,
 	}
 }

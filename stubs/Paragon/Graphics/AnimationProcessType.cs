@@ -24,5 +24,6 @@ namespace Zendetix.Paragon.Graphics
 		Skeletal,
 		Transform,
 		Translate,
+		Rotation,
 	}
 }

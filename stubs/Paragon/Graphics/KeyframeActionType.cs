@@ -57,5 +57,6 @@ namespace Zendetix.Paragon.Graphics
 		ToggleParticles,
 		Trigger,
 		TriggerParticleSystem,
+		AdjustParticles,
 	}
 }

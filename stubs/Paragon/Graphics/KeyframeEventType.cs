@@ -31,5 +31,7 @@ namespace Zendetix.Paragon.Graphics
 		OnStopping,
 		PlayForward,
 		Start,
+		First,
+		Parameter,
 	}
 }

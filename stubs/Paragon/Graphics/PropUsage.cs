@@ -153,5 +153,6 @@ namespace Zendetix.Paragon.Graphics
 		WorldBoth = 4096,
 		WorldMove = 8192,
 		WorldStill = 16384,
+		MeshAndEffect = 32768,
 	}
 }

@@ -50,5 +50,7 @@ namespace Zendetix.Paragon.Graphics
 		TerrainOnly,
 		TwoSided,
 		Undefined,
+		AllowSelfShadow,
+		Off,
 	}
 }

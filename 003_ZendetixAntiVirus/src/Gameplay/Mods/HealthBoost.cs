@@ -14,7 +14,7 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 
 		public Entity<EffectGroup> ApplyEffect { get; set; }
 
-		public object BoostType { get; set; }
+		public HealthBoostType BoostType { get; set; }
 
 		public bool CapAtMax { get; set; }
 
@@ -24,7 +24,13 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 
 		public Entity<EffectGroup> HealEffect { get; set; }
 
-		public static object HealthBoostType { get; set; }
+		/// <summary>
+		/// The values content sets for HealthBoostType.
+		/// </summary>
+		public enum HealthBoostType
+		{
+			Percent,
+		}
 
 		public string Name { get; set; }
 	}

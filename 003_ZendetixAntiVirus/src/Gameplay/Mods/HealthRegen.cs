@@ -9,13 +9,19 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// </summary>
 	public class HealthRegen : AgentMod
 	{
-		public static object ChangeType { get; set; }
+		/// <summary>
+		/// The values content sets for ChangeType.
+		/// </summary>
+		public enum ChangeType
+		{
+			Percent,
+		}
 
 		public EntityId EntityIdentifier { get; set; }
 
 		public float HealthPerSecond { get; set; }
 
-		public object HealthPerSecondChange { get; set; }
+		public ChangeType HealthPerSecondChange { get; set; }
 
 		public string Name { get; set; }
 	}

@@ -9,9 +9,16 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// </summary>
 	public class ModifyDamaged : AgentMod
 	{
-		public object Change { get; set; }
+		public ChangeType Change { get; set; }
 
-		public static object ChangeType { get; set; }
+		/// <summary>
+		/// The values content sets for ChangeType.
+		/// </summary>
+		public enum ChangeType
+		{
+			Percent,
+			PercentToCycles,
+		}
 
 		public EntityId EntityIdentifier { get; set; }
 

@@ -9,11 +9,17 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// </summary>
 	public class OnScanned : AgentMod
 	{
-		public object ApplicationTarget { get; set; }
+		public ModApplicationTarget ApplicationTarget { get; set; }
 
 		public EntityId EntityIdentifier { get; set; }
 
-		public static object ModApplicationTarget { get; set; }
+		/// <summary>
+		/// The values content sets for ModApplicationTarget.
+		/// </summary>
+		public enum ModApplicationTarget
+		{
+			Ignorer,
+		}
 
 		public string Name { get; set; }
 

@@ -9,13 +9,25 @@ namespace Zendetix.AntiVirus.Gameplay.Mods
 	/// </summary>
 	public class WeaponDamage : AgentMod
 	{
-		public object Change { get; set; }
+		public ChangeType Change { get; set; }
 
-		public static object ChangeType { get; set; }
+		/// <summary>
+		/// The values content sets for ChangeType.
+		/// </summary>
+		public enum ChangeType
+		{
+			Percent,
+		}
 
-		public static object Direction { get; set; }
+		/// <summary>
+		/// The values content sets for Direction.
+		/// </summary>
+		public enum Direction
+		{
+			FromBehind,
+		}
 
-		public object Directionality { get; set; }
+		public Direction Directionality { get; set; }
 
 		public bool DisplayActivation { get; set; }
 

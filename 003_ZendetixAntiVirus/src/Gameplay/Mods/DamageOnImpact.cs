@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using Zendetix.Paragon;
 
-namespace Zendetix.AntiVirus.Effects
+namespace Zendetix.AntiVirus.Gameplay.Mods
 {
 	/// <summary>
-	/// Damage on impact, as the content classes describe it.
+	/// Damage on impact, the mod: boosted hits deal damage that grows while boosting, as the content classes describe it.
 	/// </summary>
-	public class DamageOnImpact
+	public class DamageOnImpact : AgentMod
 	{
 		public float BoostingDamageGainPerSecond { get; set; }
 
@@ -18,9 +18,5 @@ namespace Zendetix.AntiVirus.Effects
 		public string Name { get; set; }
 
 		public TimeSpan RefreshTime { get; set; }
-
-		public float Damage { get; set; }
-
-		public bool OnlyWhileCharging { get; set; }
 	}
 }

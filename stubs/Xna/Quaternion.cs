@@ -9,7 +9,7 @@ namespace Microsoft.Xna.Framework
 	/// </summary>
 	public struct Quaternion
 	{
-		public Quaternion(float value, float value2, float value3, float value4)
+		public Quaternion(float x, float y, float z, float w)
 		{
 		}
 

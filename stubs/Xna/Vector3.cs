@@ -9,7 +9,7 @@ namespace Microsoft.Xna.Framework
 	/// </summary>
 	public struct Vector3
 	{
-		public Vector3(float value, float value2, float value3)
+		public Vector3(float x, float y, float z)
 		{
 		}
 

@@ -5,6 +5,7 @@ using Zendetix;
 using Microsoft.Xna.Framework.Graphics;
 using Zendetix.Paragon;
 using Zendetix.Paragon.UserInterface;
+using Paragon = Zendetix.Paragon;
 
 namespace Entities__.Windows__
 {

@@ -7,11 +7,9 @@ namespace Zendetix.AntiVirus.Cinematics
 	/// <summary>
 	/// Border keyframe, as the content classes describe it.
 	/// </summary>
-	public class BorderKeyframe
+	public class BorderKeyframe : Keyframe
 	{
 		public Color Color { get; set; }
-
-		public float Frame { get; set; }
 
 		public float Height { get; set; }
 

@@ -10,7 +10,7 @@ namespace Zendetix.AntiVirus.Cinematics
 	{
 		public int FrameRate { get; set; }
 
-		public List<ImageLayer> Layers { get; set; } = new List<ImageLayer>();
+		public List<Layer> Layers { get; set; } = new List<Layer>();
 
 		public int TotalFrames { get; set; }
 	}

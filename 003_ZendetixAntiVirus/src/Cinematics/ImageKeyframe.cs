@@ -7,11 +7,9 @@ namespace Zendetix.AntiVirus.Cinematics
 	/// <summary>
 	/// Image keyframe, as the content classes describe it.
 	/// </summary>
-	public class ImageKeyframe
+	public class ImageKeyframe : Keyframe
 	{
 		public Color Color { get; set; }
-
-		public float Frame { get; set; }
 
 		public string Note { get; set; }
 

@@ -8,33 +8,8 @@ namespace Zendetix.AntiVirus.Cinematics
 	/// <summary>
 	/// Image layer, as the content classes describe it.
 	/// </summary>
-	public class ImageLayer
+	public class ImageLayer : KeyframeLayer<ImageKeyframe>
 	{
-		public float Frame { get; set; }
-
-		public List<ImageKeyframe> Keyframes { get; set; } = new List<ImageKeyframe>();
-
-		public float Lifetime { get; set; }
-
-		public string Name { get; set; }
-
-		public float Row { get; set; }
-
 		public Entity<Texture2D> Texture { get; set; }
-
-		public float X { get; set; }
-
-		public float Y { get; set; }
-
-		public void VerifyKeyframes()
-		{
-			for (int i = 0; i < Keyframes.Count; i++)
-			{
-				if (Keyframes[i].Frame < (i == 0 ? 0f : Keyframes[i - 1].Frame) || Keyframes[i].Frame > Lifetime)
-				{
-					throw new InvalidOperationException("Layer " + Name + ": keyframe at frame " + Keyframes[i].Frame + " is out of order or outside the lifetime " + Lifetime + ".");
-				}
-			}
-		}
 	}
 }

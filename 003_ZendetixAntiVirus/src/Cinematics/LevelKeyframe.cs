@@ -7,13 +7,11 @@ namespace Zendetix.AntiVirus.Cinematics
 	/// <summary>
 	/// Level keyframe, as the content classes describe it.
 	/// </summary>
-	public class LevelKeyframe
+	public class LevelKeyframe : Keyframe
 	{
 		public int CameraPathIndex { get; set; }
 
 		public Color Color { get; set; }
-
-		public float Frame { get; set; }
 
 		public object Note { get; set; }
 

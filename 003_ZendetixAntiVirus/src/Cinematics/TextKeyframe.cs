@@ -7,11 +7,9 @@ namespace Zendetix.AntiVirus.Cinematics
 	/// <summary>
 	/// Text keyframe, as the content classes describe it.
 	/// </summary>
-	public class TextKeyframe
+	public class TextKeyframe : Keyframe
 	{
 		public Color Color { get; set; }
-
-		public float Frame { get; set; }
 
 		public object Note { get; set; }
 

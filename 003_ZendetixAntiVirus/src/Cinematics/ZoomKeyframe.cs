@@ -7,11 +7,9 @@ namespace Zendetix.AntiVirus.Cinematics
 	/// <summary>
 	/// Zoom keyframe, as the content classes describe it.
 	/// </summary>
-	public class ZoomKeyframe
+	public class ZoomKeyframe : Keyframe
 	{
 		public Color Color { get; set; }
-
-		public float Frame { get; set; }
 
 		public object Note { get; set; }
 

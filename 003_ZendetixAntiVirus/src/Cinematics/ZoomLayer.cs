@@ -6,23 +6,10 @@ namespace Zendetix.AntiVirus.Cinematics
 	/// <summary>
 	/// Zoom layer, as the content classes describe it.
 	/// </summary>
-	public class ZoomLayer : ImageLayer
+	public class ZoomLayer : KeyframeLayer<ZoomKeyframe>
 	{
 		public float AlphaCutoff { get; set; }
 
 		public float AlphaSpeed { get; set; }
-
-		public List<ZoomKeyframe> Keyframes { get; set; } = new List<ZoomKeyframe>();
-
-		public void VerifyKeyframes()
-		{
-			for (int i = 0; i < Keyframes.Count; i++)
-			{
-				if (Keyframes[i].Frame < (i == 0 ? 0f : Keyframes[i - 1].Frame) || Keyframes[i].Frame > Lifetime)
-				{
-					throw new InvalidOperationException("Layer " + Name + ": keyframe at frame " + Keyframes[i].Frame + " is out of order or outside the lifetime " + Lifetime + ".");
-				}
-			}
-		}
 	}
 }

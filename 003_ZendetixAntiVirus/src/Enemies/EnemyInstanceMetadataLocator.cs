@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Enemy instance metadata locator, as the content classes describe it.
 	/// </summary>
-	public class EnemyInstanceMetadataLocator : MetadataLocator<EnemyInstance>
+	public class EnemyInstanceMetadataLocator : Zendetix.AntiVirus.Triggers.MetadataLocator<EnemyInstance>
 	{
 	}
 }

@@ -14,16 +14,14 @@ namespace Zendetix.AntiVirus.Interactives
 		{
 		}
 
-		public DoorInteractive(string text, Entity<Door> entity, bool value, bool value2, int value3, bool value4, int value5, Vector3 vector3, Quaternion quaternion, bool value6, object @object, Color color, EntityId entityId)
+		public DoorInteractive(string name, Entity<Door> door, bool initialState, bool isLocked, DoorLockType lockType, bool isImpassable, float scale, Vector3 position, bool isScannable, string scanDescription, Color scanHeatColor, EntityId id, Quaternion? rotation = null)
+			: base(name, scale, position, rotation, isScannable, scanDescription, scanHeatColor, id)
 		{
-		}
-
-		public DoorInteractive(string text, Entity<Door> entity, bool value, bool value2, int value3, bool value4, float value5, Vector3 vector3, Quaternion quaternion, bool value6, object @object, Color color, EntityId entityId)
-		{
-		}
-
-		public DoorInteractive(string text, Entity<Door> entity, bool value, bool value2, int value3, bool value4, float value5, Vector3 vector3, bool value6, object @object, Color color, EntityId entityId)
-		{
+			Door = door;
+			InitialState = initialState;
+			IsLocked = isLocked;
+			LockType = lockType;
+			IsImpassable = isImpassable;
 		}
 
 		public float CloseSpeedScalar { get; set; }

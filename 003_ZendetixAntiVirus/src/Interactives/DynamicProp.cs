@@ -15,16 +15,11 @@ namespace Zendetix.AntiVirus.Interactives
 		{
 		}
 
-		public DynamicProp(string text, Entity<Prop> entity, bool value, float value2, Vector3 vector3, bool value3, object @object, Color color, EntityId entityId)
+		public DynamicProp(string name, Entity<Prop> prop, float scale, Vector3 position, bool isScannable, string scanDescription, Color scanHeatColor, EntityId id, Quaternion? rotation = null, bool inSkybox = false)
+			: base(name, scale, position, rotation, isScannable, scanDescription, scanHeatColor, id)
 		{
-		}
-
-		public DynamicProp(string text, Entity<Prop> entity, bool value, int value2, Vector3 vector3, bool value3, object @object, Color color, EntityId entityId)
-		{
-		}
-
-		public DynamicProp(string text, Entity<Prop> entity, int value, Vector3 vector3, Quaternion quaternion, bool value2, object @object, Color color, EntityId entityId)
-		{
+			Prop = prop;
+			InSkybox = inSkybox;
 		}
 
 		public bool CollisionEnabled { get; set; }

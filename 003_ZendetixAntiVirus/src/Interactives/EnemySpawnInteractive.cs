@@ -15,16 +15,17 @@ namespace Zendetix.AntiVirus.Interactives
 		{
 		}
 
-		public EnemySpawnInteractive(string text, Entity<Enemy> entity, bool value, int value2, Vector3 vector3, Quaternion quaternion, object @object, bool value3, object @object2, Color color, EntityTags entityTags, EntityId entityId)
+		public EnemySpawnInteractive(string name, Entity<Enemy> enemy, bool enabled, Teams team, float scale, Vector3 position, bool isScannable, string scanDescription, Color scanHeatColor, EntityId id, Quaternion? rotation = null, EntityTags tags = null)
+			: base(name, scale, position, rotation, isScannable, scanDescription, scanHeatColor, id)
 		{
-		}
-
-		public EnemySpawnInteractive(string text, Entity<Enemy> entity, bool value, int value2, Vector3 vector3, object @object, bool value3, object @object2, Color color, EntityId entityId)
-		{
-		}
-
-		public EnemySpawnInteractive(string text, Entity<Enemy> entity, bool value, int value2, Vector3 vector3, Quaternion quaternion, object @object, bool value3, object @object2, Color color, EntityId entityId)
-		{
+			Enemy = enemy;
+			Enabled = enabled;
+			Team = team;
+			if (tags != null)
+			{
+				tags.Name = name;
+				Tags = tags;
+			}
 		}
 
 		public bool Enabled { get; set; }

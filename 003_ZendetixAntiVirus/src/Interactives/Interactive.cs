@@ -11,6 +11,26 @@ namespace Zendetix.AntiVirus.Interactives
 	/// </summary>
 	public class Interactive : Zendetix.Paragon.Graphics.Marker
 	{
+		public Interactive()
+		{
+		}
+
+		/// <summary>
+		/// Sets what every interactive carries: its name, placement, scan look and identifier. A
+		/// null rotation leaves the interactive unrotated.
+		/// </summary>
+		protected Interactive(string name, float scale, Vector3 position, Quaternion? rotation, bool isScannable, string scanDescription, Color scanHeatColor, EntityId id)
+		{
+			Tags.Name = name;
+			Scale = scale;
+			Position = position;
+			Rotation = rotation ?? Quaternion.Identity;
+			IsScannable = isScannable;
+			ScanDescription = scanDescription;
+			ScanHeatColor = scanHeatColor;
+			EntityIdentifier = id;
+		}
+
 		public bool IsScannable { get; set; }
 
 		public string ScanDescription { get; set; }

@@ -15,8 +15,11 @@ namespace Zendetix.AntiVirus.Interactives
 		{
 		}
 
-		public Particles(string text, Entity<ParticleSystem> entity, bool value, int value2, Vector3 vector3, Quaternion quaternion, bool value3, object @object, Color color, EntityId entityId)
+		public Particles(string name, Entity<ParticleSystem> system, bool initiallyActive, float scale, Vector3 position, bool isScannable, string scanDescription, Color scanHeatColor, EntityId id, Quaternion? rotation = null)
+			: base(name, scale, position, rotation, isScannable, scanDescription, scanHeatColor, id)
 		{
+			System = system;
+			InitiallyActive = initiallyActive;
 		}
 
 		public bool InitiallyActive { get; set; }

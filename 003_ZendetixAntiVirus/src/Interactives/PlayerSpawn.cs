@@ -15,8 +15,15 @@ namespace Zendetix.AntiVirus.Interactives
 		{
 		}
 
-		public PlayerSpawn(string text, TimeSpan timeSpan, bool value, object @object, object @object2, object @object3, Vector3 vector3, int value2, Vector3 vector32, Quaternion quaternion, bool value3, object @object4, Color color, EntityId entityId)
+		public PlayerSpawn(string name, TimeSpan cooldown, bool isActive, Entity<ParticleSystem> idleParticles, Entity<ParticleSystem> burstParticles, Teams team, Vector3 size, float scale, Vector3 position, bool isScannable, string scanDescription, Color scanHeatColor, EntityId id, Quaternion? rotation = null)
+			: base(name, scale, position, rotation, isScannable, scanDescription, scanHeatColor, id)
 		{
+			Cooldown = cooldown;
+			IsActive = isActive;
+			IdleParticles = idleParticles;
+			BurstParticles = burstParticles;
+			Team = team;
+			Size = size;
 		}
 
 		public Entity<ParticleSystem> BurstParticles { get; set; }

@@ -16,8 +16,19 @@ namespace Zendetix.AntiVirus.Interactives
 		{
 		}
 
-		public Switch(string text, Entity<Prop> entity, bool value, bool value2, object @object, Vector3 vector3, Color color, int value3, float value4, Vector3 vector32, Quaternion quaternion, bool value5, object @object2, Color color2, bool value6, EntityTags entityTags, EntityId entityId)
+		public Switch(string name, Entity<Prop> prop, bool initialState, bool isLocked, Teams team, Vector3 triggerBoxScale, Color onColor, float triggerRadius, bool lockOnScan, EntityTags tags, float scale, Vector3 position, bool isScannable, string scanDescription, Color scanHeatColor, EntityId id, Quaternion? rotation = null)
+			: base(name, scale, position, rotation, isScannable, scanDescription, scanHeatColor, id)
 		{
+			Prop = prop;
+			InitialState = initialState;
+			IsLocked = isLocked;
+			Team = team;
+			TriggerBoxScale = triggerBoxScale;
+			OnColor = onColor;
+			TriggerRadius = triggerRadius;
+			LockOnScan = lockOnScan;
+			tags.Name = name;
+			Tags = tags;
 		}
 
 		public bool InitialState { get; set; }

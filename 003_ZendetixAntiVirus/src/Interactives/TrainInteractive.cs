@@ -14,12 +14,12 @@ namespace Zendetix.AntiVirus.Interactives
 		{
 		}
 
-		public TrainInteractive(string text, Entity<Train> entity, TimeSpan timeSpan, object @object, int value, Vector3 vector3, bool value2, object @object2, Color color, EntityId entityId)
+		public TrainInteractive(string name, Entity<Train> train, TimeSpan interval, float scale, Vector3 position, bool isScannable, string scanDescription, Color scanHeatColor, EntityId id, Quaternion? rotation = null, TrainState initialState = default(TrainState))
+			: base(name, scale, position, rotation, isScannable, scanDescription, scanHeatColor, id)
 		{
-		}
-
-		public TrainInteractive(string text, Entity<Train> entity, TimeSpan timeSpan, int value, Vector3 vector3, bool value2, object @object, Color color, EntityId entityId)
-		{
+			Train = train;
+			Interval = interval;
+			InitialState = initialState;
 		}
 
 		public float Acceleration { get; set; }

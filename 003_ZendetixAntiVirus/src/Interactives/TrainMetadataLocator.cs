@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Train metadata locator, as the content classes describe it.
 	/// </summary>
-	public class TrainMetadataLocator : Zendetix.AntiVirus.Enemies.MetadataLocator<TrainInstance>
+	public class TrainMetadataLocator : Zendetix.AntiVirus.Triggers.MetadataLocator<TrainInstance>
 	{
 	}
 }

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Levels
 	/// <summary>
 	/// Camera path, as the content classes describe it.
 	/// </summary>
-	public class CameraPath
+	public class CameraPath : Named<CameraPath>
 	{
 		public bool CenterOnPlayer { get; set; }
 

@@ -32,7 +32,7 @@ namespace Zendetix.AntiVirus.Levels
 
 		public EntityId EntityIdentifier { get; set; }
 
-		public Binding<Entity<SpriteFont>> Font { get; set; }
+		public Entity<SpriteFont> Font { get; set; }
 
 		public bool HasCameraData { get; set; }
 

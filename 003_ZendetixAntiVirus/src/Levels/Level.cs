@@ -131,6 +131,14 @@ namespace Zendetix.AntiVirus.Levels
 			SurfaceProps.Add(value, entity);
 		}
 
+		/// <summary>
+		/// Gives the surface of that name the prop; the name's value is its surface prop id.
+		/// </summary>
+		public void AddSurfaceProp(Zendetix.AntiVirus.Behaviors.SurfaceName name, Entity<Prop> entity)
+		{
+			AddSurfaceProp((int)name, entity);
+		}
+
 		public void AssignProps()
 		{
 			// Mesh work: the surfaces that take these props come from the art data, which is not part of the project.

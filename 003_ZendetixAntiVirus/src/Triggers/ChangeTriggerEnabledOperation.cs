@@ -8,7 +8,16 @@ namespace Zendetix.AntiVirus.Triggers
 	/// </summary>
 	public class ChangeTriggerEnabledOperation : Operation
 	{
-		public static object Action { get; set; }
+		/// <summary>
+		/// The values content sets for Action.
+		/// </summary>
+		public enum Action
+		{
+			Disable,
+			Enable,
+			Off,
+			TurnOn,
+		}
 
 		public Action ChangeAction { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Triggers
 	/// <summary>
 	/// Tagged metadata locator, as the content classes describe it.
 	/// </summary>
-	public class TaggedMetadataLocator : Zendetix.AntiVirus.Enemies.MetadataLocator<Zendetix.Paragon.ITagged>
+	public class TaggedMetadataLocator : Zendetix.AntiVirus.Triggers.MetadataLocator<Zendetix.Paragon.ITagged>
 	{
 	}
 }

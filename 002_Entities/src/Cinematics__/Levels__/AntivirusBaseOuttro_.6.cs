@@ -25,7 +25,7 @@ namespace Entities__.Cinematics__.Levels__
             retEntity.StartingMemory = 0;
             // The visibility data is loaded by a path that mirrors this file's own location and
             // name. Renaming or moving the level means updating this path in step.
-            retEntity.Visibility = engine.DataManager.GetData<VisibilityGroup>(@"Cinematics\Levels\AntivirusBaseOuttro");
+            retEntity.Visibility = engine.DataManager.GetData<VisibilityGroup>(@"Cinematics\Levels\AntivirusBaseOuttro", 0L);
             // The tile material and camera prop are shared entities fetched by name from the
             // engine, not built here.
             retEntity.Material = engine.GetEntity<Material>(@"Materials.Tile.VariationB");

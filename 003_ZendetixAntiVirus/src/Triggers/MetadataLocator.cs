@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace Zendetix.AntiVirus.Enemies
+namespace Zendetix.AntiVirus.Triggers
 {
 	/// <summary>
 	/// Metadata locator, as the content classes describe it.

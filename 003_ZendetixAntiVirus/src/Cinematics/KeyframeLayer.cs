@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zendetix.AntiVirus.Cinematics
+{
+	/// <summary>
+	/// A cinematic layer animated by keyframes of its own kind, at frames relative to the layer's
+	/// start.
+	/// </summary>
+	public abstract class KeyframeLayer<TKeyframe> : Layer where TKeyframe : Keyframe
+	{
+		public List<TKeyframe> Keyframes { get; set; } = new List<TKeyframe>();
+
+		/// <summary>
+		/// Throws if a keyframe comes before the one ahead of it or after the layer's lifetime.
+		/// </summary>
+		public void VerifyKeyframes()
+		{
+			for (int i = 0; i < Keyframes.Count; i++)
+			{
+				if (Keyframes[i].Frame < (i == 0 ? 0f : Keyframes[i - 1].Frame) || Keyframes[i].Frame > Lifetime)
+				{
+					throw new InvalidOperationException("Layer " + Name + ": keyframe at frame " + Keyframes[i].Frame + " is out of order or outside the lifetime " + Lifetime + ".");
+				}
+			}
+		}
+	}
+}

@@ -9,7 +9,7 @@ namespace Zendetix.Paragon
 	/// </summary>
 	public class DataManager
 	{
-		public T GetData<T>(string path, long index)
+		public T GetData<T>(string path, long index = 0)
 		{
 			return (T)Activator.CreateInstance(typeof(T), true);
 		}

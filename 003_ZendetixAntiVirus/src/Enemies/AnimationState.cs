@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Enemies
 	/// <summary>
 	/// Animation state, as the content classes describe it.
 	/// </summary>
-	public class AnimationState
+	public enum AnimationState
 	{
 	}
 }

@@ -9,9 +9,16 @@ namespace Zendetix.AntiVirus.Enemies
 	/// </summary>
 	public class CurrentObjectiveEvent : Zendetix.AntiVirus.Triggers.Event
 	{
-		public object ChangeType { get; set; }
+		public ObjectiveChangeType ChangeType { get; set; }
 
-		public static object ObjectiveChangeType { get; set; }
+		/// <summary>
+		/// The change of the objective that raises the event.
+		/// </summary>
+		public enum ObjectiveChangeType
+		{
+			Enabled,
+			Complete,
+		}
 
 		public string ObjectiveName { get; set; }
 	}

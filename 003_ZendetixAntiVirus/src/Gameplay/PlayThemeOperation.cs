@@ -16,8 +16,14 @@ namespace Zendetix.AntiVirus.Gameplay
 
 		public string CueName { get; set; }
 
-		public object Level { get; set; }
+		public MusicLevel Level { get; set; }
 
-		public static object MusicLevel { get; set; }
+		/// <summary>
+		/// The level of the music the operation plays.
+		/// </summary>
+		public enum MusicLevel
+		{
+			AI,
+		}
 	}
 }

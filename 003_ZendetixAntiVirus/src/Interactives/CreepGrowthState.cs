@@ -31,6 +31,7 @@ namespace Zendetix.AntiVirus.Interactives
 		FullyVisible,
 		Growing,
 		Grown,
+		Growth,
 		Harvested,
 		Healthy,
 		Idle,

@@ -26,7 +26,5 @@ namespace Zendetix.AntiVirus.Interactives
 		public float MinDamageBlockerRadius { get; set; }
 
 		public Zendetix.AntiVirus.Triggers.Locator<RegionInstance> Region { get; set; }
-
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
 	}
 }

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Interactives
 	/// <summary>
 	/// Field, as the content classes describe it.
 	/// </summary>
-	public class Field
+	public class Field : Zendetix.Paragon.Tagged
 	{
 	}
 }

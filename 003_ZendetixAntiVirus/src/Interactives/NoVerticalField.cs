@@ -16,8 +16,6 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public Zendetix.AntiVirus.Triggers.Locator<RegionInstance> Region { get; set; }
 
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
-
 		public float VerticalCorrection { get; set; }
 	}
 }

@@ -14,7 +14,7 @@ namespace Zendetix.AntiVirus.Interactives
 	{
 		public bool AutomaticRespawn { get; set; }
 
-		public EntityId Email { get; set; }
+		public EntityId? Email { get; set; }
 
 		public bool IsEnabled { get; set; }
 

@@ -11,8 +11,15 @@ namespace Zendetix.AntiVirus.Interactives
 	{
 		public Zendetix.AntiVirus.Triggers.Locator<BossHydraInteractiveInstance> BossHydra { get; set; }
 
-		public static object BossHydraState { get; set; }
+		/// <summary>
+		/// The state the operation puts the boss hydra in.
+		/// </summary>
+		public enum BossHydraState
+		{
+			Normal,
+			Attack,
+		}
 
-		public object State { get; set; }
+		public BossHydraState State { get; set; }
 	}
 }

@@ -19,6 +19,7 @@ namespace Zendetix.AntiVirus.Interactives
 		Proximity,
 		Radius,
 		Range,
+		ShieldedAgent,
 		Shoot,
 		TagAndWarp,
 		WithinRadius,

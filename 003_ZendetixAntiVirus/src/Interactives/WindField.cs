@@ -33,8 +33,6 @@ namespace Zendetix.AntiVirus.Interactives
 
 		public Zendetix.AntiVirus.Triggers.Locator<RegionInstance> Region { get; set; }
 
-		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
-
 		public Vector3 Towards { get; set; }
 	}
 }

@@ -13,9 +13,18 @@ namespace Zendetix.AntiVirus.Triggers
 
 		public TimeSpan Interval { get; set; }
 
-		public object Operation { get; set; }
+		public StopwatchOperation Operation { get; set; }
 
-		public static object StopwatchOperation { get; set; }
+		/// <summary>
+		/// What the operation does to the timer.
+		/// </summary>
+		public enum StopwatchOperation
+		{
+			New,
+			Start,
+			StartNew,
+			Stop,
+		}
 
 		public string VariableName { get; set; }
 	}

@@ -8,7 +8,16 @@ namespace Zendetix.AntiVirus.Triggers
 	/// </summary>
 	public class ChangeTriggerEnabledOperation : Operation
 	{
-		public static object Action { get; set; }
+		/// <summary>
+		/// What the operation does to the trigger.
+		/// </summary>
+		public enum Action
+		{
+			Enable,
+			Disable,
+			Off = Disable,
+			TurnOn = Enable,
+		}
 
 		public Action ChangeAction { get; set; }
 

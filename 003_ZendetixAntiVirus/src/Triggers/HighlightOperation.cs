@@ -9,7 +9,18 @@ namespace Zendetix.AntiVirus.Triggers
 	/// </summary>
 	public class HighlightOperation : Operation
 	{
-		public static object Action { get; set; }
+		/// <summary>
+		/// What the operation does to the highlight.
+		/// </summary>
+		public enum Action
+		{
+			On,
+			Off,
+			Once,
+			ToggleHighlight,
+			Highlight = On,
+			Enable = On,
+		}
 
 		public Action ChangeAction { get; set; }
 

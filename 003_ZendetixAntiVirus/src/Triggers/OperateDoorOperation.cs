@@ -9,7 +9,27 @@ namespace Zendetix.AntiVirus.Triggers
 	/// </summary>
 	public class OperateDoorOperation : Operation
 	{
-		public static object Action { get; set; }
+		/// <summary>
+		/// What the operation does to the door.
+		/// </summary>
+		public enum Action
+		{
+			Open,
+			Close,
+			Lock,
+			Unlock,
+			Activate,
+			Deactivate,
+			Rise,
+			Fall,
+			FreeAll,
+			SubClear,
+			Opening = Open,
+			Closing = Close,
+			Locking = Lock,
+			Locked = Lock,
+			SetLocked = Lock,
+		}
 
 		public Action ChangeAction { get; set; }
 

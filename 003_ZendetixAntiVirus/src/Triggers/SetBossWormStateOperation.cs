@@ -12,7 +12,32 @@ namespace Zendetix.AntiVirus.Triggers
 	{
 		public Locator<BossWormInteractiveInstance> BossWorm { get; set; }
 
-		public static object BossWormState { get; set; }
+		/// <summary>
+		/// The state the operation puts the boss worm in.
+		/// </summary>
+		public enum BossWormState
+		{
+			AppearInPosition,
+			ApproachingPlayers,
+			Attack,
+			ChaseToJump,
+			Confrontation,
+			CueFly,
+			Eating,
+			Emerge,
+			Flee,
+			FleeWithoutFood,
+			Hidden,
+			HiddenWithFood,
+			Move,
+			MoveCenter,
+			Sink,
+			SpawnInWall,
+			State2,
+			Strike,
+			Swimming,
+			Updating,
+		}
 
 		public EntityTag ObjectToTrack { get; set; }
 
@@ -20,6 +45,6 @@ namespace Zendetix.AntiVirus.Triggers
 
 		public float SpeedMultiplier { get; set; }
 
-		public object State { get; set; }
+		public BossWormState State { get; set; }
 	}
 }

@@ -12,5 +12,10 @@ namespace Zendetix.Paragon.UserInterface
 		public Binding(string text)
 		{
 		}
+
+		public static implicit operator Binding<T>(T value)
+		{
+			return new Binding<T>((string)null);
+		}
 	}
 }

@@ -40,7 +40,7 @@ namespace Entities__.Levels__.Arenas__
             // numeric key. Those are Surfaces, UnclaimedWalls (key + 4) and VertexMap. The keys
             // have to match that file, so changing geometry means changing the keys with it.
             supercell.Surfaces = engine.DataManager.GetData<ExtendedList<Surface>>("Levels\\Arenas\\Groove", 68354);
-            supercell.UnclaimedWalls = engine.DataManager.GetData<HashSet<Entity<Surface>>>("Levels\\Arenas\\Groove", 68358);
+            supercell.UnclaimedWalls = engine.DataManager.GetData<HashSet<object>>("Levels\\Arenas\\Groove", 68358);
             supercell.Name = "Base";
             supercell.Position = new Vector3(0, 0, 0);
             // (0, 0, 0, 1) is the identity quaternion, so this piece is not rotated. Every
@@ -58,7 +58,7 @@ namespace Entities__.Levels__.Arenas__
             SplineSupercell splineSupercell;
             splineSupercell = new SplineSupercell(engine);
             splineSupercell.Surfaces = engine.DataManager.GetData<ExtendedList<Surface>>("Levels\\Arenas\\Groove", 69342);
-            splineSupercell.UnclaimedWalls = engine.DataManager.GetData<HashSet<Entity<Surface>>>("Levels\\Arenas\\Groove", 69346);
+            splineSupercell.UnclaimedWalls = engine.DataManager.GetData<HashSet<object>>("Levels\\Arenas\\Groove", 69346);
             splineSupercell.Name = "Spline";
             // The spline's nodes are local to this position. The last node sits at local z 169, so
             // the path ends at world z 4 + 169 = 173, exactly where the "Room" supercell starts.
@@ -76,7 +76,7 @@ namespace Entities__.Levels__.Arenas__
             collection.Add(splineSupercell);
             supercell = new RoomSupercell(engine);
             supercell.Surfaces = engine.DataManager.GetData<ExtendedList<Surface>>("Levels\\Arenas\\Groove", 81594);
-            supercell.UnclaimedWalls = engine.DataManager.GetData<HashSet<Entity<Surface>>>("Levels\\Arenas\\Groove", 81598);
+            supercell.UnclaimedWalls = engine.DataManager.GetData<HashSet<object>>("Levels\\Arenas\\Groove", 81598);
             supercell.Name = "Room";
             supercell.Position = new Vector3(0, 0, 173);
             supercell.Rotation = new Quaternion(0, 0, 0, 1);
@@ -88,7 +88,7 @@ namespace Entities__.Levels__.Arenas__
             ArcSupercell arcVertexSupercell;
             arcVertexSupercell = new ArcSupercell(engine);
             arcVertexSupercell.Surfaces = engine.DataManager.GetData<ExtendedList<Surface>>("Levels\\Arenas\\Groove", 84742);
-            arcVertexSupercell.UnclaimedWalls = engine.DataManager.GetData<HashSet<Entity<Surface>>>("Levels\\Arenas\\Groove", 84746);
+            arcVertexSupercell.UnclaimedWalls = engine.DataManager.GetData<HashSet<object>>("Levels\\Arenas\\Groove", 84746);
             arcVertexSupercell.Name = "Arc";
             // This position is 14 units to -x and 6 units past the room origin at z 173. It places
             // the arc inside the room area where the last group of enemy spawns stands.
@@ -105,7 +105,7 @@ namespace Entities__.Levels__.Arenas__
             arcVertexSupercell = new ArcSupercell(engine);
             arcVertexSupercell.Segments = 16;
             arcVertexSupercell.Surfaces = engine.DataManager.GetData<ExtendedList<Surface>>("Levels\\Arenas\\Groove", 84882);
-            arcVertexSupercell.UnclaimedWalls = engine.DataManager.GetData<HashSet<Entity<Surface>>>("Levels\\Arenas\\Groove", 84886);
+            arcVertexSupercell.UnclaimedWalls = engine.DataManager.GetData<HashSet<object>>("Levels\\Arenas\\Groove", 84886);
             arcVertexSupercell.Name = "Arc2";
             arcVertexSupercell.Position = new Vector3(-14, 0, 179);
             arcVertexSupercell.Rotation = new Quaternion(0, 0, 0, 1);

@@ -108,26 +108,29 @@ namespace Entities__.Levels__.Deprecated__
             // apart.
             var inst5 = new Zendetix.AntiVirus.Interactives.BoxRegion()
             {
-                Tags = {Zendetix.Paragon.EntityTag.Create(@"Region", @"KillGMan"), Name = @"KillGMan1"},
+                Tags = {Zendetix.Paragon.EntityTag.Create(@"Region", @"KillGMan")},
                 Position = new Microsoft.Xna.Framework.Vector3(-7.261175f, -1.518618f, -240.3515f),
                 Scale = new Microsoft.Xna.Framework.Vector3(10.41f, 8.77f, 2.63f),
             };
+            inst5.Tags.Name = @"KillGMan1";
             PopulateLayers82(inst5.Layers, engine);
             collection.Add(inst5);
             var inst6 = new Zendetix.AntiVirus.Interactives.BoxRegion()
             {
-                Tags = {Zendetix.Paragon.EntityTag.Create(@"Region", @"KillGMan"), Name = @"KillGMan2"},
+                Tags = {Zendetix.Paragon.EntityTag.Create(@"Region", @"KillGMan")},
                 Position = new Microsoft.Xna.Framework.Vector3(-77.53571f, -2.017007f, -266.1756f),
                 Scale = new Microsoft.Xna.Framework.Vector3(4.36f, 8.77f, 8.82f),
             };
+            inst6.Tags.Name = @"KillGMan2";
             PopulateLayers83(inst6.Layers, engine);
             collection.Add(inst6);
             var inst7 = new Zendetix.AntiVirus.Interactives.BoxRegion()
             {
-                Tags = {Zendetix.Paragon.EntityTag.Create(@"Region", @"KillGMan"), Name = @"KillGMan3"},
+                Tags = {Zendetix.Paragon.EntityTag.Create(@"Region", @"KillGMan")},
                 Position = new Microsoft.Xna.Framework.Vector3(-120.3697f, -43.10734f, -275.1864f),
                 Scale = new Microsoft.Xna.Framework.Vector3(10.06f, 3.87f, 8.82f),
             };
+            inst7.Tags.Name = @"KillGMan3";
             PopulateLayers84(inst7.Layers, engine);
             collection.Add(inst7);
             // The Start, End and Primed boxes for all three traps have identical sizes within each
@@ -185,54 +188,60 @@ namespace Entities__.Levels__.Deprecated__
             // by 100.87, so the gas covers whole rooms rather than doorways.
             var inst14 = new Zendetix.AntiVirus.Interactives.BoxRegion()
             {
-                Tags = {Zendetix.Paragon.EntityTag.Create(@"Region", @"Trap1KillZone"), Name = @"Trap1KillZone1"},
+                Tags = {Zendetix.Paragon.EntityTag.Create(@"Region", @"Trap1KillZone")},
                 Position = new Microsoft.Xna.Framework.Vector3(-7.270224f, -2.878197f, -284.7387f),
                 Scale = new Microsoft.Xna.Framework.Vector3(66.92f, 17.64f, 100.87f),
             };
+            inst14.Tags.Name = @"Trap1KillZone1";
             PopulateLayers91(inst14.Layers, engine);
             collection.Add(inst14);
             var inst15 = new Zendetix.AntiVirus.Interactives.BoxRegion()
             {
-                Tags = {Zendetix.Paragon.EntityTag.Create(@"Region", @"Trap1KillZone"), Name = @"Trap1KillZone2"},
+                Tags = {Zendetix.Paragon.EntityTag.Create(@"Region", @"Trap1KillZone")},
                 Position = new Microsoft.Xna.Framework.Vector3(-55.576f, -2.878197f, -320.0528f),
                 Scale = new Microsoft.Xna.Framework.Vector3(29.29f, 17.64f, 41.37f),
             };
+            inst15.Tags.Name = @"Trap1KillZone2";
             PopulateLayers92(inst15.Layers, engine);
             collection.Add(inst15);
             // Scale is given as whole numbers here and on the Trap3 zones below. These are still
             // Vector3 float components.
             var inst16 = new Zendetix.AntiVirus.Interactives.BoxRegion()
             {
-                Tags = {Zendetix.Paragon.EntityTag.Create(@"Region", @"Trap2KillZone"), Name = @"Trap2KillZone2"},
+                Tags = {Zendetix.Paragon.EntityTag.Create(@"Region", @"Trap2KillZone")},
                 Position = new Microsoft.Xna.Framework.Vector3(-65.8074f, -1.318729f, -249.4078f),
                 Scale = new Microsoft.Xna.Framework.Vector3(25, 15, 15),
             };
+            inst16.Tags.Name = @"Trap2KillZone2";
             PopulateLayers93(inst16.Layers, engine);
             collection.Add(inst16);
             // This region's Name equals its tag's second part, Trap2KillZone. Name and tag are
             // separate lookups, so changing one does not change the other.
             var inst17 = new Zendetix.AntiVirus.Interactives.BoxRegion()
             {
-                Tags = {Zendetix.Paragon.EntityTag.Create(@"Region", @"Trap2KillZone"), Name = @"Trap2KillZone"},
+                Tags = {Zendetix.Paragon.EntityTag.Create(@"Region", @"Trap2KillZone")},
                 Position = new Microsoft.Xna.Framework.Vector3(-86.02111f, -29.44387f, -188.4824f),
                 Scale = new Microsoft.Xna.Framework.Vector3(88.21f, 75.31f, 107.64f),
             };
+            inst17.Tags.Name = @"Trap2KillZone";
             PopulateLayers94(inst17.Layers, engine);
             collection.Add(inst17);
             var inst18 = new Zendetix.AntiVirus.Interactives.BoxRegion()
             {
-                Tags = {Zendetix.Paragon.EntityTag.Create(@"Region", @"Trap3KillZone"), Name = @"Trap3KillZone"},
+                Tags = {Zendetix.Paragon.EntityTag.Create(@"Region", @"Trap3KillZone")},
                 Position = new Microsoft.Xna.Framework.Vector3(-115.3262f, -84.1045f, -339.6343f),
                 Scale = new Microsoft.Xna.Framework.Vector3(25, 119.89f, 55.58f),
             };
+            inst18.Tags.Name = @"Trap3KillZone";
             PopulateLayers95(inst18.Layers, engine);
             collection.Add(inst18);
             var inst19 = new Zendetix.AntiVirus.Interactives.BoxRegion()
             {
-                Tags = {Zendetix.Paragon.EntityTag.Create(@"Region", @"Trap3KillZone"), Name = @"Trap3KillZone2"},
+                Tags = {Zendetix.Paragon.EntityTag.Create(@"Region", @"Trap3KillZone")},
                 Position = new Microsoft.Xna.Framework.Vector3(-118.5151f, -137.7198f, -306.5986f),
                 Scale = new Microsoft.Xna.Framework.Vector3(15, 15, 15),
             };
+            inst19.Tags.Name = @"Trap3KillZone2";
             PopulateLayers96(inst19.Layers, engine);
             collection.Add(inst19);
             // Named ClearTimerRegion; it sits near the origin, away from the trap boxes.

@@ -42,7 +42,7 @@ namespace Entities__.Levels__.Example__
             // The numbers are keys into the "Levels\\Example\\LoadA" data, so they must match that
             // data.
             supercell_0.Surfaces = engine.DataManager.GetData<ExtendedList<Surface>>("Levels\\Example\\LoadA", 37L);
-            supercell_0.UnclaimedWalls = engine.DataManager.GetData<HashSet<FacePointCount>>("Levels\\Example\\LoadA", 41L);
+            supercell_0.UnclaimedWalls = engine.DataManager.GetData<HashSet<object>>("Levels\\Example\\LoadA", 41L);
             supercell_0.Name = "Base";
             supercell_0.Position = new Vector3(0.0f, 0.0f, 0.0f);
             supercell_0.Rotation = new Quaternion(0.0f, 0.0f, 0.0f, 1.0f);

@@ -42,7 +42,7 @@ namespace Entities__.Levels__.Example__
             // The numbers are keys into the "Levels\\Example\\LoadB" data and differ from LoadA's,
             // so keys from one level must not be copied into the other.
             supercell_0.Surfaces = engine.DataManager.GetData<ExtendedList<Surface>>("Levels\\Example\\LoadB", 12L);
-            supercell_0.UnclaimedWalls = engine.DataManager.GetData<HashSet<FacePointCount>>("Levels\\Example\\LoadB", 16L);
+            supercell_0.UnclaimedWalls = engine.DataManager.GetData<HashSet<object>>("Levels\\Example\\LoadB", 16L);
             supercell_0.Name = "Base";
             supercell_0.Position = new Vector3(0.0f, 0.0f, 0.0f);
             supercell_0.Rotation = new Quaternion(0.0f, 0.0f, 0.0f, 1.0f);

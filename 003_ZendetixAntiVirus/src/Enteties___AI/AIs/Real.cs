@@ -4,9 +4,20 @@ using System.Collections.Generic;
 namespace Zendetix.AntiVirus.Enteties___AI.AIs
 {
 	/// <summary>
-	/// Real, as the content classes describe it.
+	/// A real number, as the AI values are written: converts to and from float.
 	/// </summary>
-	public class Real
+	public struct Real
 	{
+		private float value;
+
+		public static implicit operator Real(float value)
+		{
+			return new Real { value = value };
+		}
+
+		public static implicit operator float(Real real)
+		{
+			return real.value;
+		}
 	}
 }

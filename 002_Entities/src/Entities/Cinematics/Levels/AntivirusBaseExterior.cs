@@ -30,7 +30,7 @@ namespace Entities__.Cinematics__.Levels__
 			keyedColorFilter.Name = "Keyed Color Filter";
 			keyedColorFilter.Value = new Color(99, 19, 173, 255);
 			// The filter's layer set is filled before the filter joins the collection.
-			AntivirusBaseExterior.PopulateLayers(keyedColorFilter.Layers, engine);
+			AntivirusBaseExterior_.PopulateLayers(keyedColorFilter.Layers, engine);
 			collection.Add(keyedColorFilter);
 		}
 

@@ -465,7 +465,7 @@ namespace Entities__.Levels__.Deprecated__
                                 ((global::Zendetix.AntiVirus.Interactives.BoxRegion)(region0)).Scale = new global::Microsoft.Xna.Framework.Vector3 (7.71f, 8.17f, 1f);
                                 // Layers are filled before the region is added to the list, so the
                                 // list never holds this region untagged.
-                                Entities.Levels.Deprecated.Race2_.PopulateLayers135 (((global::Zendetix.AntiVirus.Interactives.Region)(region0)).Layers, engine);
+                                Entities__.Levels__.Deprecated__.Race2_.PopulateLayers135 (((global::Zendetix.AntiVirus.Interactives.Region)(region0)).Layers, engine);
                                 collection.Add (region0);
                         }
                         {
@@ -475,7 +475,7 @@ namespace Entities__.Levels__.Deprecated__
                                 ((global::Zendetix.Paragon.Tagged)(region1)).Tags.Name = "OpenFinalDoorRegion";
                                 ((global::Zendetix.AntiVirus.Interactives.Region)(region1)).Position = new global::Microsoft.Xna.Framework.Vector3 (64.10386f, 14.41758f, -231.8938f);
                                 ((global::Zendetix.AntiVirus.Interactives.BoxRegion)(region1)).Scale = new global::Microsoft.Xna.Framework.Vector3 (9.57f, 19.02f, 6f);
-                                Entities.Levels.Deprecated.Race2_.PopulateLayers136 (((global::Zendetix.AntiVirus.Interactives.Region)(region1)).Layers, engine);
+                                Entities__.Levels__.Deprecated__.Race2_.PopulateLayers136 (((global::Zendetix.AntiVirus.Interactives.Region)(region1)).Layers, engine);
                                 collection.Add (region1);
                         }
                 }

@@ -9,6 +9,7 @@ using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Gameplay;
 
 using Zendetix.AntiVirus.Interactives;
+using Player = Zendetix.AntiVirus.Player;
 
 namespace Entities__.Levels__.Campaign__.Bios__
 {

@@ -440,7 +440,7 @@ namespace Entities__.Levels__.Campaign__.WebBrowser__
             // The tag is added before the name is set. All four spawns in this method share the
             // "PresetEncounter" value "PassengerStation01", which groups them into one encounter.
             // A spawn left without the tag is not part of that group.
-            entity2542.Tags.Add(EntityTag.Create<string>("PresetEncounter", "PassengerStation01"));
+            entity2542.Tags.Add(EntityTag.Create("PresetEncounter", "PassengerStation01"));
             entity2542.Tags.Name = "Tender";
             entity2542.Position = new Vector3(49.92777f, 19.89257f, -43.13988f);
             entity2542.Rotation = new Quaternion(-0.6771721f, -0.04397516f, 0.04759834f, 0.7329655f);
@@ -452,7 +452,7 @@ namespace Entities__.Levels__.Campaign__.WebBrowser__
             entity2542.Enemy = engine.GetEntity<Zendetix.AntiVirus.Enemies.Enemy>("Enemies.Tender.Enemy");
             collection.Add(entity2542);
             EnemySpawn entity2546 = new EnemySpawn();
-            entity2546.Tags.Add(EntityTag.Create<string>("PresetEncounter", "PassengerStation01"));
+            entity2546.Tags.Add(EntityTag.Create("PresetEncounter", "PassengerStation01"));
             entity2546.Tags.Name = "Warrior";
             entity2546.Position = new Vector3(48.62255f, 17.23389f, -56.04242f);
             entity2546.Rotation = new Quaternion(0.01521418f, 0.9487402f, -0.3122886f, 0.04622105f);
@@ -464,7 +464,7 @@ namespace Entities__.Levels__.Campaign__.WebBrowser__
             entity2546.Enemy = engine.GetEntity<Zendetix.AntiVirus.Enemies.Enemy>("Enemies.Warrior.Enemy");
             collection.Add(entity2546);
             EnemySpawn entity2553 = new EnemySpawn();
-            entity2553.Tags.Add(EntityTag.Create<string>("PresetEncounter", "PassengerStation01"));
+            entity2553.Tags.Add(EntityTag.Create("PresetEncounter", "PassengerStation01"));
             entity2553.Tags.Name = "Observer";
             entity2553.Position = new Vector3(55.57434f, 15.90205f, -42.69099f);
             entity2553.Rotation = new Quaternion(-0.02315086f, 0.5781075f, 0.0164123f, 0.8154669f);
@@ -476,7 +476,7 @@ namespace Entities__.Levels__.Campaign__.WebBrowser__
             entity2553.Enemy = engine.GetEntity<Zendetix.AntiVirus.Enemies.Enemy>("Enemies.Citizens.ObserverCorruptedBot");
             collection.Add(entity2553);
             EnemySpawn entity2557 = new EnemySpawn();
-            entity2557.Tags.Add(EntityTag.Create<string>("PresetEncounter", "PassengerStation01"));
+            entity2557.Tags.Add(EntityTag.Create("PresetEncounter", "PassengerStation01"));
             entity2557.Tags.Name = "Tender 2";
             entity2557.Position = new Vector3(53.09468f, 18.26359f, -38.98559f);
             entity2557.Rotation = new Quaternion(-0.1938152f, -0.1912433f, -0.03855225f, 0.9614444f);

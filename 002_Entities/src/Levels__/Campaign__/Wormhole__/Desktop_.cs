@@ -28,9 +28,7 @@ namespace Entities__.Levels__.Campaign__.Wormhole__ {
 			// The filter is opaque purple, with alpha 255.
 			creepColorFilter.Value = new Color(99, 19, 173, 255);
 			collection.Add(creepColorFilter);
-			Zendetix.Paragon.Graphics.ColorFilter colorFilter = new Zendetix.Paragon.Graphics.ColorFilter();
-			// Every cast below assumes ColorFilter is a KeyedColorFilter. If it is not, the as
-			// operator yields null and the first property set throws.
+			Zendetix.Paragon.Graphics.ColorFilter colorFilter = new Zendetix.Paragon.Graphics.KeyedColorFilter();
 			colorFilter.Value = new Color(0, 0, 0, 0);
 			(colorFilter as Zendetix.Paragon.Graphics.KeyedColorFilter).Name = "Keyed Color Filter";
 			(colorFilter as Zendetix.Paragon.Graphics.KeyedColorFilter).Enabled = false;

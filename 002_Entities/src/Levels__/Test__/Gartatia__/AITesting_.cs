@@ -6,6 +6,7 @@ using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Interactives;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
+using Paragon = Zendetix.Paragon;
 using Microsoft.Xna.Framework;
 
 namespace Entities__.Levels__.Test__.Gartatia__

@@ -1,5 +1,6 @@
 using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Interactives;
+using Player = Zendetix.AntiVirus.Player;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.AntiVirus.Triggers;
 using Zendetix.Paragon;

@@ -230,10 +230,10 @@ namespace Entities__.Levels__.DLC__.FileSystem__
 
             // PopulateSupercells and PopulateProps are called here but are not in this file, since
             // the class is partial.
-            Yard.PopulateSupercells(level.Supercells, engine);
-            Yard.PopulateProps(level.Props, engine);
-            Yard.PopulateLights(level.Lights, engine);
-            Yard.PopulateInteractives(level.Interactives, engine);
+            Yard_.PopulateSupercells(level.Supercells, engine);
+            Yard_.PopulateProps(level.Props, engine);
+            Yard_.PopulateLights(level.Lights, engine);
+            Yard_.PopulateInteractives(level.Interactives, engine);
 
             // Ids are not contiguous, and the same prop is repeated under several ids. Each id
             // must match the one stored in the surface data, so changing an id changes which

@@ -225,9 +225,9 @@ namespace Entities__.Levels__.Multiplayer__.Deprecated__
             level.BloomLevelC = 0.5f;
             level.BloomLevelD = 0.5f;
 
-            Abstract.PopulateSupercells(level.Supercells, engine);
-            Abstract.PopulateLights(level.Lights, engine);
-            Abstract.PopulateInteractives(level.Interactives, engine);
+            Abstract_.PopulateSupercells(level.Supercells, engine);
+            Abstract_.PopulateLights(level.Lights, engine);
+            Abstract_.PopulateInteractives(level.Interactives, engine);
 
             // The ids must match the surface ids stored in the supercell data.
             level.AddSurfaceProp(1, engine.GetEntity<Prop>("Surfaces.AntiVirusBase.WallBlockBaseProp"));

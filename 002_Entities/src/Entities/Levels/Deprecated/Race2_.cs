@@ -6,8 +6,6 @@ using Zendetix.AntiVirus;
 using Zendetix.AntiVirus.Effects;
 using Zendetix.AntiVirus.Enemies;
 using Zendetix.AntiVirus.Interactives;
-using Zendetix.AntiVirus.Worlds;
-using Zendetix.AntiVirus.Worlds.Zones;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Content;
 using Zendetix.Paragon.Graphics;

@@ -9,14 +9,14 @@ namespace Zendetix.AntiVirus.Triggers
 	public class ChangeTriggerEnabledOperation : Operation
 	{
 		/// <summary>
-		/// The values content sets for Action.
+		/// What the operation does to the trigger.
 		/// </summary>
 		public enum Action
 		{
-			Disable,
 			Enable,
-			Off,
-			TurnOn,
+			Disable,
+			Off = Disable,
+			TurnOn = Enable,
 		}
 
 		public Action ChangeAction { get; set; }

@@ -13,7 +13,7 @@ namespace Zendetix.AntiVirus.Triggers
 		public Locator<BossWormInteractiveInstance> BossWorm { get; set; }
 
 		/// <summary>
-		/// The values content sets for BossWormState.
+		/// The state the operation puts the boss worm in.
 		/// </summary>
 		public enum BossWormState
 		{

@@ -26,11 +26,7 @@ namespace Zendetix.Tests
 			Assert.Equal(16, level.Props.Count);
 			var placed = level.Props.Where(p => p.Prop != null).ToList();
 			Assert.Equal(15, placed.Count);
-			// These two prop classes are still left out of Entities.dat.
-			var leftOut = new[] { "Props.WebBrowser.TunnelConnector.Prop", "Props.ControlPanel.RefineryPipeGridProp" };
-			var built = placed.Where(p => !leftOut.Contains(p.Prop.Tag)).ToList();
-			Assert.Equal(9, built.Count);
-			Assert.All(built, p => Assert.NotNull(p.Prop.GetSafeValue()));
+			Assert.All(placed, p => Assert.NotNull(p.Prop.GetSafeValue()));
 			Assert.Equal(new[] { "Deathmatch", "Domination" }, level.Layers);
 		}
 

@@ -17,11 +17,11 @@ namespace Zendetix.Paragon.Graphics
 
 		public float Angle { get; set; }
 
-		public float Area { get; set; }
+		public float? Area { get; set; }
 
 		public int BoneIndex { get; set; }
 
-		public float Boost { get; set; }
+		public float? Boost { get; set; }
 
 		public bool InitiallyActive { get; set; }
 

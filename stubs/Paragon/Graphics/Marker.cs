@@ -16,6 +16,6 @@ namespace Zendetix.Paragon.Graphics
 
 		public Quaternion Rotation { get; set; }
 
-		public float Scale { get; set; }
+		public float? Scale { get; set; }
 	}
 }

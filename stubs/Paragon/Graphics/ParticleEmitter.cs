@@ -100,7 +100,7 @@ namespace Zendetix.Paragon.Graphics
 
 		public int ParticleCount { get; set; }
 
-		public uint ParticlesPerSecond { get; set; }
+		public int ParticlesPerSecond { get; set; }
 
 		public float Scale { get; set; }
 

@@ -23,7 +23,7 @@ namespace Zendetix.Paragon.Graphics
 
 		public float CeilingLevel { get; set; }
 
-		public float Contrast { get; set; }
+		public float? Contrast { get; set; }
 
 		public Color Diffuse { get; set; }
 
@@ -47,7 +47,7 @@ namespace Zendetix.Paragon.Graphics
 
 		public Entity<Material> Material { get; set; }
 
-		public float Middle { get; set; }
+		public float? Middle { get; set; }
 
 		public string Name { get; set; }
 

@@ -43,7 +43,7 @@ namespace Entities__.ParticleSystems__.UIs__
 
 			emitter = new ParticleEmitter();
 			emitter.Name = "Large";
-			emitter.ParticlesPerSecond = (UInt32)25;
+			emitter.ParticlesPerSecond = (Int32)25;
 			emitter.Lifetime = (Single)2f;
 			emitter.LifetimeRange = (Single)1f;
 			emitter.Burstable = (Boolean)false;

@@ -46,7 +46,7 @@ namespace Entities__.ParticleSystems__.UIs__
 			// This emitter spawns 10 particles per second against the orange variant's 25. The
 			// emissive here is 50 against that variant's 10, and the scale and scale range are
 			// both doubled.
-			emitter.ParticlesPerSecond = (UInt32)10;
+			emitter.ParticlesPerSecond = (Int32)10;
 			emitter.Lifetime = (Single)2f;
 			emitter.LifetimeRange = (Single)1f;
 			emitter.Burstable = (Boolean)false;

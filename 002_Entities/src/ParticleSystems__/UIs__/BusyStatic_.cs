@@ -43,7 +43,7 @@ namespace Entities__.ParticleSystems__.UIs__
 			emitter.Name = "Emitter";
 			// One particle per second, with a lifetime of 0.75 ± 0.5, means lifetimes fall between
 			// 0.25 and 1.25 s. At most about one or two particles are alive at once.
-			emitter.ParticlesPerSecond = (UInt32)1;
+			emitter.ParticlesPerSecond = (Int32)1;
 			emitter.Lifetime = (Single)0.75f;
 			emitter.LifetimeRange = (Single)0.5f;
 			emitter.Burstable = (Boolean)false;

@@ -41,7 +41,7 @@ namespace Entities__.ParticleSystems__.UIs__
 
 			emitter = new ParticleEmitter();
 			emitter.Name = "Emitter";
-			emitter.ParticlesPerSecond = (UInt32)2;
+			emitter.ParticlesPerSecond = (Int32)2;
 			// Lifetimes are 0.7 ± 0.04 s, a narrow band, so the scroll effect repeats at a nearly
 			// steady rhythm.
 			emitter.Lifetime = (Single)0.7f;

@@ -41,7 +41,7 @@ namespace Entities__.ParticleSystems__.UIs__
 
 			emitter = new ParticleEmitter();
 			emitter.Name = "Emitter";
-			emitter.ParticlesPerSecond = (UInt32)2;
+			emitter.ParticlesPerSecond = (Int32)2;
 			// The lifetime range of 1 is larger than the base lifetime of 0.5. If the range is
 			// applied symmetrically, some draws would fall at or below zero.
 			emitter.Lifetime = (Single)0.5f;

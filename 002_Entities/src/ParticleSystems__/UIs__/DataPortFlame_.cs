@@ -43,7 +43,7 @@ namespace Entities__.ParticleSystems__.UIs__
 			emitter.Name = "Emitter";
 			// 20 particles per second with lifetimes of 0.75 ± 0.25 (0.5 to 1.0 s) keeps roughly
 			// 10 to 20 particles alive at once, enough for a continuous flame.
-			emitter.ParticlesPerSecond = (UInt32)20;
+			emitter.ParticlesPerSecond = (Int32)20;
 			emitter.Lifetime = (Single)0.75f;
 			emitter.LifetimeRange = (Single)0.25f;
 			emitter.Burstable = (Boolean)false;

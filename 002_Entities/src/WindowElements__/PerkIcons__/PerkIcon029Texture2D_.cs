@@ -4,6 +4,7 @@ namespace Entities__.WindowElements__.PerkIcons__
     using Zendetix.Paragon;
     using Zendetix.Paragon.Content;
     using Microsoft.Xna.Framework.Content;
+    using ContentManager = Microsoft.Xna.Framework.Content.ContentManager;
     
     
     /// <summary>

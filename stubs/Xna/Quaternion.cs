@@ -9,63 +9,15 @@ namespace Microsoft.Xna.Framework
 	/// </summary>
 	public struct Quaternion
 	{
-		public Quaternion(float value, float value2, float value3, float value4)
+		public Quaternion(float x, float y, float z, float w)
 		{
+			X = x;
+			Y = y;
+			Z = z;
+			W = w;
 		}
 
-		public Quaternion(float value, int value2, int value3, float value4)
-		{
-		}
-
-		public Quaternion(int value, float value2, int value3, float value4)
-		{
-		}
-
-		public Quaternion(int value, int value2, float value3, float value4)
-		{
-		}
-
-		public Quaternion(int value, int value2, int value3, int value4)
-		{
-		}
-
-		public Quaternion(int value, int value2, int value3, float value4)
-		{
-		}
-
-		public Quaternion(float value, float value2, int value3, float value4)
-		{
-		}
-
-		public Quaternion(float value, float value2, float value3, int value4)
-		{
-		}
-
-		public Quaternion(int value, int value2, float value3, int value4)
-		{
-		}
-
-		public Quaternion(float value, int value2, int value3, int value4)
-		{
-		}
-
-		public Quaternion(int value, float value2, float value3, int value4)
-		{
-		}
-
-		public Quaternion()
-		{
-		}
-
-		public Quaternion(int value, float value2, int value3, int value4)
-		{
-		}
-
-		public Quaternion(int value, float value2, float value3, float value4)
-		{
-		}
-
-		public static Quaternion Identity { get; set; }
+		public static Quaternion Identity { get; set; } = new Quaternion(0, 0, 0, 1);
 
 		public float W { get; set; }
 

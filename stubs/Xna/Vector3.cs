@@ -9,40 +9,11 @@ namespace Microsoft.Xna.Framework
 	/// </summary>
 	public struct Vector3
 	{
-		public Vector3(float value, float value2, float value3)
+		public Vector3(float x, float y, float z)
 		{
-		}
-
-		public Vector3(int value, int value2, int value3)
-		{
-		}
-
-		public Vector3(float value, int value2, float value3)
-		{
-		}
-
-		public Vector3(int value, float value2, float value3)
-		{
-		}
-
-		public Vector3(int value, float value2, int value3)
-		{
-		}
-
-		public Vector3(float value, float value2, int value3)
-		{
-		}
-
-		public Vector3(int value, int value2, float value3)
-		{
-		}
-
-		public Vector3(float value, int value2, int value3)
-		{
-		}
-
-		public Vector3()
-		{
+			X = x;
+			Y = y;
+			Z = z;
 		}
 
 		public float X { get; set; }

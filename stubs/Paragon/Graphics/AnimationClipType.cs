@@ -29,6 +29,7 @@ namespace Zendetix.Paragon.Graphics
 		Normal,
 		Once,
 		OneShot,
+		OneTime,
 		Play,
 		PlayForward,
 		PlayForwardBlend,

@@ -20,6 +20,7 @@ namespace Zendetix.Paragon.Graphics
 		Loop,
 		Paused,
 		Rotate,
+		Rotation,
 		Sequence,
 		Skeletal,
 		Transform,

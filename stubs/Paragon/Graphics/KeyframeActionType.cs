@@ -11,6 +11,7 @@ namespace Zendetix.Paragon.Graphics
 	{
 		ActivateLight,
 		AddParticles,
+		AdjustParticles,
 		BeginProcess,
 		DeactivateLight,
 		Disable,

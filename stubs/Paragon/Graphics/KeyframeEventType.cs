@@ -20,6 +20,7 @@ namespace Zendetix.Paragon.Graphics
 		End,
 		Enter,
 		Exit,
+		First,
 		Frame,
 		HasReached,
 		Keyframe,
@@ -29,6 +30,7 @@ namespace Zendetix.Paragon.Graphics
 		OnEnter,
 		OnReach,
 		OnStopping,
+		Parameter,
 		PlayForward,
 		Start,
 	}

@@ -9,6 +9,7 @@ namespace Zendetix.Paragon.Graphics
 	/// </summary>
 	public enum ShadowCondition
 	{
+		AllowSelfShadow,
 		Always,
 		AlwaysCast,
 		Both,
@@ -35,6 +36,7 @@ namespace Zendetix.Paragon.Graphics
 		NonLinear,
 		NonMovable,
 		NoShadow,
+		Off,
 		Occupant,
 		OnlyOff,
 		Receive,

@@ -29,7 +29,6 @@ namespace Zendetix.Paragon.Graphics
 		Normal,
 		Once,
 		OneShot,
-		OneTime,
 		Play,
 		PlayForward,
 		PlayForwardBlend,
@@ -46,5 +45,6 @@ namespace Zendetix.Paragon.Graphics
 		TransitionClip,
 		Translation,
 		Twixt,
+		OneTime,
 	}
 }

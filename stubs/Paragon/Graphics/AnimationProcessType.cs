@@ -20,10 +20,10 @@ namespace Zendetix.Paragon.Graphics
 		Loop,
 		Paused,
 		Rotate,
-		Rotation,
 		Sequence,
 		Skeletal,
 		Transform,
 		Translate,
+		Rotation,
 	}
 }

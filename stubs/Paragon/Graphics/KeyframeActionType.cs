@@ -11,7 +11,6 @@ namespace Zendetix.Paragon.Graphics
 	{
 		ActivateLight,
 		AddParticles,
-		AdjustParticles,
 		BeginProcess,
 		DeactivateLight,
 		Disable,
@@ -58,5 +57,6 @@ namespace Zendetix.Paragon.Graphics
 		ToggleParticles,
 		Trigger,
 		TriggerParticleSystem,
+		AdjustParticles,
 	}
 }

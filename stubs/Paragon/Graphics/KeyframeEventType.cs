@@ -20,7 +20,6 @@ namespace Zendetix.Paragon.Graphics
 		End,
 		Enter,
 		Exit,
-		First,
 		Frame,
 		HasReached,
 		Keyframe,
@@ -30,8 +29,9 @@ namespace Zendetix.Paragon.Graphics
 		OnEnter,
 		OnReach,
 		OnStopping,
-		Parameter,
 		PlayForward,
 		Start,
+		First,
+		Parameter,
 	}
 }

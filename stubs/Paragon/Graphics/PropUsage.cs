@@ -85,7 +85,6 @@ namespace Zendetix.Paragon.Graphics
 		Marker = 256,
 		Mechanical = 512,
 		Mesh = 1024,
-		MeshAndEffect = 65536,
 		Model = 2048,
 		Movable = 4096,
 		Navigation = 8192,
@@ -130,7 +129,7 @@ namespace Zendetix.Paragon.Graphics
 		Static = 1048576,
 		StaticReference = 2097152,
 		Stationary = 4194304,
-		Structure = 32768,
+		Structure = 65536,
 		Sun = 8388608,
 		Surface = 16777216,
 		Tangible = 33554432,
@@ -155,5 +154,6 @@ namespace Zendetix.Paragon.Graphics
 		WorldBoth = 4096,
 		WorldMove = 8192,
 		WorldStill = 16384,
+		MeshAndEffect = 32768,
 	}
 }

@@ -9,7 +9,6 @@ namespace Zendetix.Paragon.Graphics
 	/// </summary>
 	public enum ShadowCondition
 	{
-		AllowSelfShadow,
 		Always,
 		AlwaysCast,
 		Both,
@@ -36,7 +35,6 @@ namespace Zendetix.Paragon.Graphics
 		NonLinear,
 		NonMovable,
 		NoShadow,
-		Off,
 		Occupant,
 		OnlyOff,
 		Receive,
@@ -52,5 +50,7 @@ namespace Zendetix.Paragon.Graphics
 		TerrainOnly,
 		TwoSided,
 		Undefined,
+		AllowSelfShadow,
+		Off,
 	}
 }

@@ -129,6 +129,7 @@ namespace Zendetix.Paragon.Graphics
 		Static = 1048576,
 		StaticReference = 2097152,
 		Stationary = 4194304,
+		Structure = 65536,
 		Sun = 8388608,
 		Surface = 16777216,
 		Tangible = 33554432,

@@ -176,7 +176,7 @@ namespace Entities__.Levels__.Test__.Obvovik__ {
       Zendetix.AntiVirus.Triggers.DestroyCrateOperation entity_4 = new Zendetix.AntiVirus.Triggers.DestroyCrateOperation();
       // The crate locator also uses Index -1. No crate is placed in this level, so which crate is
       // destroyed is left to the locator at run time.
-      Zendetix.AntiVirus.Enemies.MetadataLocator<Zendetix.AntiVirus.Interactives.CrateInstance> entity_5 = new Zendetix.AntiVirus.Enemies.MetadataLocator<Zendetix.AntiVirus.Interactives.CrateInstance>();
+      Zendetix.AntiVirus.Triggers.MetadataLocator<Zendetix.AntiVirus.Interactives.CrateInstance> entity_5 = new Zendetix.AntiVirus.Triggers.MetadataLocator<Zendetix.AntiVirus.Interactives.CrateInstance>();
       entity_5.Index = -1;
       entity_4.Crate = entity_5;
       operations.Add(entity_4);

@@ -1,5 +1,7 @@
+using System;
 using System.Linq;
 using Xunit;
+using Zendetix.AntiVirus.Cinematics;
 using Zendetix.AntiVirus.Levels;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
@@ -45,6 +47,32 @@ namespace Zendetix.Tests
 			Assert.Equal("ItemsPanel", campaign.Parent);
 			var bottom = Assert.IsType<PanelMarker>(window.Controls[14]);
 			Assert.Equal("BottomPanel", bottom.Name);
+		}
+
+		[Fact]
+		public void IntroCinematicBuildsWithItsLayers()
+		{
+			var engine = new Engine(null);
+
+			var intro = engine.GetEntity<Cinematic>("Cinematics.Intro").GetSafeValue();
+
+			Assert.NotNull(intro);
+			Assert.Equal(1590, intro.TotalFrames);
+			Assert.NotEmpty(intro.Layers);
+		}
+
+		[Fact]
+		public void KeyframeLayerRefusesKeyframesOutOfOrderOrPastItsLifetime()
+		{
+			var late = new ImageLayer { Name = "Late", Lifetime = 215 };
+			late.Keyframes.Add(new ImageKeyframe { Frame = 0 });
+			late.Keyframes.Add(new ImageKeyframe { Frame = 219 });
+			var backwards = new ImageLayer { Name = "Backwards", Lifetime = 215 };
+			backwards.Keyframes.Add(new ImageKeyframe { Frame = 100 });
+			backwards.Keyframes.Add(new ImageKeyframe { Frame = 50 });
+
+			Assert.Throws<InvalidOperationException>(() => late.VerifyKeyframes());
+			Assert.Throws<InvalidOperationException>(() => backwards.VerifyKeyframes());
 		}
 	}
 }

@@ -25,6 +25,8 @@ namespace Zendetix.Tests
 			Assert.NotNull(level);
 			Assert.Equal("EmailClient", level.MusicTrack);
 			Assert.Equal(6, level.Supercells.Count);
+			Assert.Equal(-5.149408f, level.Supercells[0].Position.Y);
+			Assert.Equal(0.9335804f, level.Supercells[0].Rotation.W);
 			Assert.Equal(16, level.Props.Count);
 			var placed = level.Props.Where(p => p.Prop != null).ToList();
 			Assert.Equal(15, placed.Count);

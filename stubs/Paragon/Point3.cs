@@ -7,10 +7,19 @@ namespace Zendetix.Paragon
 	/// <summary>
 	/// Point3, as the content classes describe it.
 	/// </summary>
-	public class Point3
+	public struct Point3
 	{
-		public Point3(int value, int value2, int value3)
+		public Point3(int x, int y, int z)
 		{
+			X = x;
+			Y = y;
+			Z = z;
 		}
+
+		public int X { get; set; }
+
+		public int Y { get; set; }
+
+		public int Z { get; set; }
 	}
 }

@@ -9,16 +9,20 @@ namespace Microsoft.Xna.Framework
 	/// </summary>
 	public struct Vector4
 	{
-		public Vector4(float value, float value2, float value3, float value4)
+		public Vector4(float x, float y, float z, float w)
 		{
+			X = x;
+			Y = y;
+			Z = z;
+			W = w;
 		}
 
-		public Vector4(int value, int value2, int value3, int value4)
-		{
-		}
+		public float X { get; set; }
 
-		public Vector4(float value, int value2, float value3, int value4)
-		{
-		}
+		public float Y { get; set; }
+
+		public float Z { get; set; }
+
+		public float W { get; set; }
 	}
 }

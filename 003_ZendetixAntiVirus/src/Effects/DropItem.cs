@@ -10,12 +10,14 @@ namespace Zendetix.AntiVirus.Effects
 	/// </summary>
 	public class DropItem
 	{
-		public DropItem(Entity<Item> entity, float value)
+		public DropItem(Entity<Item> item, float chance)
 		{
+			Item = item;
+			Chance = chance;
 		}
 
-		public DropItem(Entity<Item> entity, int value)
-		{
-		}
+		public float Chance { get; set; }
+
+		public Entity<Item> Item { get; set; }
 	}
 }

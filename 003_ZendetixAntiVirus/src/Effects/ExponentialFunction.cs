@@ -8,8 +8,17 @@ namespace Zendetix.AntiVirus.Effects
 	/// </summary>
 	public class ExponentialFunction : SinFunction
 	{
-		public ExponentialFunction(float value, float value2, float value3)
+		public ExponentialFunction(float scale, float exponent, float offset)
 		{
+			Scale = scale;
+			Exponent = exponent;
+			Offset = offset;
 		}
+
+		public float Exponent { get; set; }
+
+		public float Offset { get; set; }
+
+		public float Scale { get; set; }
 	}
 }

@@ -12,8 +12,20 @@ namespace Zendetix.AntiVirus.Effects
 		{
 		}
 
-		public SinFunction(float value, float value2, float value3, float value4)
+		public SinFunction(float amplitude, float frequency, float phase, float offset)
 		{
+			Amplitude = amplitude;
+			Frequency = frequency;
+			Phase = phase;
+			Offset = offset;
 		}
+
+		public float Amplitude { get; set; }
+
+		public float Frequency { get; set; }
+
+		public float Offset { get; set; }
+
+		public float Phase { get; set; }
 	}
 }

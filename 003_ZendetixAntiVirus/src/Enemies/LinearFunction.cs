@@ -8,8 +8,17 @@ namespace Zendetix.AntiVirus.Enemies
 	/// </summary>
 	public class LinearFunction
 	{
-		public LinearFunction(float value, float value2, float value3)
+		public LinearFunction(float slope, float offset, float minimum)
 		{
+			Slope = slope;
+			Offset = offset;
+			Minimum = minimum;
 		}
+
+		public float Minimum { get; set; }
+
+		public float Offset { get; set; }
+
+		public float Slope { get; set; }
 	}
 }

@@ -10,13 +10,19 @@ namespace Zendetix.AntiVirus.Interactives
 	/// </summary>
 	public class BoxRegion : Region
 	{
-		public BoxRegion(Vector3 vector3, Vector3 vector32)
+		public BoxRegion(Vector3 min, Vector3 max)
 		{
+			Min = min;
+			Max = max;
 		}
 
 		public BoxRegion()
 		{
 		}
+
+		public Vector3 Max { get; set; }
+
+		public Vector3 Min { get; set; }
 
 		public Vector3 Scale { get; set; }
 	}

@@ -9,8 +9,11 @@ namespace Zendetix.AntiVirus.Interactives
 	/// </summary>
 	public class CableNode
 	{
-		public CableNode(Vector3 vector3)
+		public CableNode(Vector3 position)
 		{
+			Position = position;
 		}
+
+		public Vector3 Position { get; set; }
 	}
 }

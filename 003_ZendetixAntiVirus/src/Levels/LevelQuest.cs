@@ -8,12 +8,15 @@ namespace Zendetix.AntiVirus.Levels
 	/// </summary>
 	public class LevelQuest
 	{
-		public LevelQuest(string text)
+		public LevelQuest(string title)
 		{
+			Title = title;
 		}
 
 		public HashSet<string> Layers { get; set; } = new HashSet<string>();
 
 		public Zendetix.Paragon.EntityTags Tags { get; set; } = new Zendetix.Paragon.EntityTags();
+
+		public string Title { get; set; }
 	}
 }

@@ -7,13 +7,16 @@ namespace Zendetix.Paragon.Audio
 	/// </summary>
 	public class AudioLibrary
 	{
-		public AudioLibrary(string text, Engine engine)
+		public AudioLibrary(string fileName, Engine engine)
 		{
+			FileName = fileName;
 		}
 
 		public object Category { get; set; }
 
 		public NamedList<AudioCue> Cues { get; set; } = new NamedList<AudioCue>();
+
+		public string FileName { get; set; }
 
 		public float Volume { get; set; }
 	}

@@ -9,8 +9,20 @@ namespace Zendetix.Paragon.Functions
 	/// </summary>
 	public class SmoothFunctionNode
 	{
-		public SmoothFunctionNode(float value, float value2, float value3, float value4)
+		public SmoothFunctionNode(float position, float value, float tangentIn, float tangentOut)
 		{
+			Position = position;
+			Value = value;
+			TangentIn = tangentIn;
+			TangentOut = tangentOut;
 		}
+
+		public float Position { get; set; }
+
+		public float TangentIn { get; set; }
+
+		public float TangentOut { get; set; }
+
+		public float Value { get; set; }
 	}
 }

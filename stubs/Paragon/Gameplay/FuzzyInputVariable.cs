@@ -10,8 +10,9 @@ namespace Zendetix.Paragon.Gameplay
 	/// </summary>
 	public class FuzzyInputVariable : FuzzyVariable
 	{
-		public FuzzyInputVariable(string text)
+		public FuzzyInputVariable(string name)
 		{
+			Name = name;
 		}
 
 		public object InputType { get; set; }

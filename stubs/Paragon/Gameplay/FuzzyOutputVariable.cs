@@ -10,8 +10,9 @@ namespace Zendetix.Paragon.Gameplay
 	/// </summary>
 	public class FuzzyOutputVariable : FuzzyVariable
 	{
-		public FuzzyOutputVariable(string text)
+		public FuzzyOutputVariable(string name)
 		{
+			Name = name;
 		}
 	}
 }

@@ -10,12 +10,14 @@ namespace Zendetix.Paragon.Gameplay
 	/// </summary>
 	public class FuzzyTerm
 	{
-		public FuzzyTerm(string text, SmoothFunction smoothFunction)
+		public FuzzyTerm(string name, object function)
 		{
+			Name = name;
+			Function = function;
 		}
 
-		public FuzzyTerm(string text, object @object)
-		{
-		}
+		public object Function { get; set; }
+
+		public string Name { get; set; }
 	}
 }

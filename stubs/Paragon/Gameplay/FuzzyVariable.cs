@@ -9,6 +9,8 @@ namespace Zendetix.Paragon.Gameplay
 	/// </summary>
 	public class FuzzyVariable
 	{
+		public string Name { get; set; }
+
 		public ExtendedList<FuzzyTerm> Terms { get; set; } = new ExtendedList<FuzzyTerm>();
 	}
 }

@@ -9,11 +9,14 @@ namespace Zendetix.Paragon.Graphics
 	/// </summary>
 	public class AnimationBinding
 	{
-		public AnimationBinding(AnimationCue animationCue)
+		public AnimationBinding(AnimationCue cue)
 		{
+			Cue = cue;
 		}
 
 		public string ClipName { get; set; }
+
+		public AnimationCue Cue { get; set; }
 
 		public string KeyframeName { get; set; }
 	}

@@ -10,8 +10,9 @@ namespace Zendetix.Paragon.Graphics
 	/// </summary>
 	public class AnimationClip
 	{
-		public AnimationClip(string text)
+		public AnimationClip(string name)
 		{
+			Name = name;
 		}
 
 		public AnimationClipType ClipType { get; set; }

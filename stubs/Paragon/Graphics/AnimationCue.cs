@@ -9,12 +9,20 @@ namespace Zendetix.Paragon.Graphics
 	/// </summary>
 	public class AnimationCue
 	{
-		public AnimationCue(string text, string text2, TimeSpan timeSpan, bool value)
+		public AnimationCue(string name, string keyframeName, TimeSpan offset, bool interrupt)
 		{
+			Name = name;
+			KeyframeName = keyframeName;
+			Offset = offset;
+			Interrupt = interrupt;
 		}
 
-		public AnimationCue(string text, object @object, TimeSpan timeSpan, bool value)
-		{
-		}
+		public bool Interrupt { get; set; }
+
+		public string KeyframeName { get; set; }
+
+		public string Name { get; set; }
+
+		public TimeSpan Offset { get; set; }
 	}
 }

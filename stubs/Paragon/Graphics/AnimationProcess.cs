@@ -10,11 +10,14 @@ namespace Zendetix.Paragon.Graphics
 	/// </summary>
 	public class AnimationProcess : IAnimationProcess
 	{
-		public AnimationProcess(string text)
+		public AnimationProcess(string clipName)
 		{
+			ClipName = clipName;
 		}
 
 		public int Bone { get; set; }
+
+		public string ClipName { get; set; }
 
 		public bool IsStartup { get; set; }
 

@@ -11,8 +11,17 @@ namespace Zendetix.Paragon.Graphics
 	/// </summary>
 	public class PropVoxel
 	{
-		public PropVoxel(Point3 point3, Color color, int value)
+		public PropVoxel(Point3 position, Color color, int materialIndex)
 		{
+			Position = position;
+			Color = color;
+			MaterialIndex = materialIndex;
 		}
+
+		public Color Color { get; set; }
+
+		public int MaterialIndex { get; set; }
+
+		public Point3 Position { get; set; }
 	}
 }

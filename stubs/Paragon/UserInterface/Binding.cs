@@ -11,6 +11,7 @@ namespace Zendetix.Paragon.UserInterface
 	{
 		public Binding(string text)
 		{
+			// The stand-in engine does not bind: the path is not kept.
 		}
 
 		public static implicit operator Binding<T>(T value)

@@ -8,7 +8,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Blended function, as the content classes describe it.
 	/// </summary>
-	public class BlendedFunction : SinFunction
+	public class BlendedFunction : IFunction
 	{
 		public BlendedMethod BlendedMethod { get; set; }
 

@@ -6,7 +6,7 @@ namespace Zendetix.AntiVirus.Effects
 	/// <summary>
 	/// Exponential function, as the content classes describe it.
 	/// </summary>
-	public class ExponentialFunction : SinFunction
+	public class ExponentialFunction : IFunction
 	{
 		public ExponentialFunction(float scale, float exponent, float offset)
 		{

@@ -8,10 +8,6 @@ namespace Zendetix.AntiVirus.Effects
 	/// </summary>
 	public class SinFunction : IFunction
 	{
-		public SinFunction()
-		{
-		}
-
 		public SinFunction(float amplitude, float frequency, float phase, float offset)
 		{
 			Amplitude = amplitude;

@@ -16,7 +16,7 @@ namespace Zendetix.AntiVirus.Effects
 		{
 		}
 
-		public SinFunction AlphaFunction { get; set; }
+		public IFunction AlphaFunction { get; set; }
 
 		public Color BorderColor { get; set; }
 

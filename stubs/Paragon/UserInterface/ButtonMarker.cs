@@ -12,25 +12,9 @@ namespace Zendetix.Paragon.UserInterface
 	/// </summary>
 	public class ButtonMarker : ControlMarker
 	{
-		public Binding<Vector4> Alignment { get; set; }
-
 		public bool AllowMouse { get; set; }
 
-		public Binding<Color> BackColor { get; set; }
-
-		public Binding<Entity<Border>> Border { get; set; }
-
-		public Binding<Color> BorderColor { get; set; }
-
 		public Binding<string> ClickCode { get; set; }
-
-		public Binding<Color> DisabledTextColor { get; set; }
-
-		public Binding<bool> Enabled { get; set; }
-
-		public Binding<Color> FocusedTextColor { get; set; }
-
-		public Binding<Entity<SpriteFont>> Font { get; set; }
 
 		public Binding<int> GroupRadioIndex { get; set; }
 
@@ -40,46 +24,8 @@ namespace Zendetix.Paragon.UserInterface
 
 		public Binding<Color> IconColor { get; set; }
 
-		public Binding<Color> IdleTextColor { get; set; }
-
-		public string Name { get; set; }
-
-		public string Parent { get; set; }
-
-		public Binding<Vector2> Position { get; set; }
-
-		public Binding<Color> PressedTextColor { get; set; }
-
-		public Binding<Color> PulseTextColor { get; set; }
-
 		public Binding<int> RadioIndex { get; set; }
 
 		public Binding<AreaShape> Shape { get; set; }
-
-		public Binding<Vector2> Size { get; set; }
-
-		public Binding<string> Text { get; set; }
-
-		public Binding<Vector2> TextAlignment { get; set; }
-
-		public Binding<Vector2> TooltipAlignment { get; set; }
-
-		public Binding<Entity<Border>> TooltipBorder { get; set; }
-
-		public Binding<Color> TooltipBorderColor { get; set; }
-
-		public Binding<float> TooltipDelay { get; set; }
-
-		public Binding<Entity<SpriteFont>> TooltipFont { get; set; }
-
-		public Binding<Vector2> TooltipOffset { get; set; }
-
-		public Binding<string> TooltipText { get; set; }
-
-		public Binding<Color> TooltipTextColor { get; set; }
-
-		public Binding<string> UpdateCode { get; set; }
-
-		public Binding<bool> Visible { get; set; }
 	}
 }

@@ -12,33 +12,13 @@ namespace Zendetix.Paragon.UserInterface
 	/// </summary>
 	public class ProgressBarMarker : ControlMarker
 	{
-		public Binding<Vector4> Alignment { get; set; }
-
-		public Binding<Color> BackColor { get; set; }
-
 		public Binding<Entity<Texture2D>> Bar { get; set; }
 
 		public Binding<Color> BarColor { get; set; }
 
-		public Binding<Entity<Border>> Border { get; set; }
-
-		public Binding<Color> BorderColor { get; set; }
-
-		public Binding<bool> Enabled { get; set; }
-
-		public Binding<Entity<SpriteFont>> Font { get; set; }
-
 		public Binding<float> MaxValue { get; set; }
 
 		public Binding<float> MinValue { get; set; }
-
-		public string Name { get; set; }
-
-		public string Parent { get; set; }
-
-		public Binding<Vector2> Position { get; set; }
-
-		public Binding<Vector2> Size { get; set; }
 
 		public Binding<Entity<Border>> SliderBorder { get; set; }
 
@@ -48,42 +28,12 @@ namespace Zendetix.Paragon.UserInterface
 
 		public ControlSide StartingSide { get; set; }
 
-		public Binding<string> Text { get; set; }
-
-		public Binding<Vector2> TextAlignment { get; set; }
-
-		public Binding<Color> TextColor { get; set; }
-
 		public Binding<int> TickIndex { get; set; }
 
 		public Binding<int> Ticks { get; set; }
 
-		public Binding<Vector2> TooltipAlignment { get; set; }
-
-		public Binding<Entity<Border>> TooltipBorder { get; set; }
-
-		public Binding<Color> TooltipBorderColor { get; set; }
-
-		public Binding<float> TooltipDelay { get; set; }
-
-		public Binding<Entity<SpriteFont>> TooltipFont { get; set; }
-
-		public Binding<Vector2> TooltipOffset { get; set; }
-
-		public Binding<string> TooltipText { get; set; }
-
-		public Binding<Color> TooltipTextColor { get; set; }
-
-		public Binding<string> UpdateCode { get; set; }
-
 		public Binding<float> Value { get; set; }
 
-		public Binding<bool> Visible { get; set; }
-
 		public float Pinch { get; set; }
-
-		public float Skew { get; set; }
-
-		public float Stretch { get; set; }
 	}
 }

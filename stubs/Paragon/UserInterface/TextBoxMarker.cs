@@ -12,66 +12,12 @@ namespace Zendetix.Paragon.UserInterface
 	/// </summary>
 	public class TextBoxMarker : ControlMarker
 	{
-		public Binding<Vector4> Alignment { get; set; }
-
-		public Binding<Color> BackColor { get; set; }
-
-		public Binding<Entity<Border>> Border { get; set; }
-
-		public Binding<Color> BorderColor { get; set; }
-
 		public Binding<string> CanceledCode { get; set; }
 
 		public Binding<int> CharacterLimit { get; set; }
 
 		public Binding<string> CompletedCode { get; set; }
 
-		public Binding<Color> DisabledTextColor { get; set; }
-
-		public Binding<bool> Enabled { get; set; }
-
-		public Binding<Color> FocusedTextColor { get; set; }
-
-		public Binding<Entity<SpriteFont>> Font { get; set; }
-
-		public Binding<Color> IdleTextColor { get; set; }
-
-		public string Name { get; set; }
-
-		public string Parent { get; set; }
-
-		public Binding<Vector2> Position { get; set; }
-
-		public Binding<Color> PulseTextColor { get; set; }
-
-		public Binding<Vector2> Size { get; set; }
-
-		public Binding<string> Text { get; set; }
-
-		public Binding<int> TextMargin { get; set; }
-
-		public Binding<Vector2> TextOffset { get; set; }
-
 		public Binding<string> Title { get; set; }
-
-		public Binding<Vector2> TooltipAlignment { get; set; }
-
-		public Binding<Entity<Border>> TooltipBorder { get; set; }
-
-		public Binding<Color> TooltipBorderColor { get; set; }
-
-		public Binding<float> TooltipDelay { get; set; }
-
-		public Binding<Entity<SpriteFont>> TooltipFont { get; set; }
-
-		public Binding<Vector2> TooltipOffset { get; set; }
-
-		public Binding<string> TooltipText { get; set; }
-
-		public Binding<Color> TooltipTextColor { get; set; }
-
-		public Binding<string> UpdateCode { get; set; }
-
-		public Binding<bool> Visible { get; set; }
 	}
 }

@@ -30,6 +30,7 @@ namespace Zendetix.AntiVirus.Interactives
 		Enemies,
 		Enemy,
 		EnemySpawn,
+		Eyesore,
 		Fast,
 		Friendly,
 		General,

@@ -52,6 +52,19 @@ namespace Zendetix.Tests
 		}
 
 		[Fact]
+		public void WormholeDesktopLevelGetsItsKeyedColourFilter()
+		{
+			var engine = new Engine(null);
+
+			var level = engine.GetEntity<Level>("Levels.Campaign.Wormhole.Desktop").GetSafeValue();
+
+			Assert.NotNull(level);
+			var keyed = Assert.Single(level.Filters.OfType<KeyedColorFilter>());
+			Assert.Equal(47, keyed.Key.G);
+			Assert.False(keyed.Enabled);
+		}
+
+		[Fact]
 		public void IntroCinematicBuildsWithItsLayers()
 		{
 			var engine = new Engine(null);

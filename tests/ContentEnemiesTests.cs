@@ -14,6 +14,19 @@ namespace Zendetix.Tests
 	public class ContentEnemiesTests
 	{
 		[Fact]
+		public void DeathmatchBotBehaviourIsBuiltWithItsDecisionsAndBaseBehaviours()
+		{
+			var engine = new Engine(null);
+
+			var bot = engine.GetEntity<Behavior>("Design.Behaviors.Multiplayer.DeathmatchBot").GetSafeValue();
+
+			Assert.NotNull(bot);
+			Assert.Equal(7, bot.Decisions.Count);
+			Assert.Equal(2, bot.DerivedFrom.Count);
+			Assert.All(bot.DerivedFrom, b => Assert.NotNull(b.GetSafeValue()));
+		}
+
+		[Fact]
 		public void WarriorEnemyIsBuiltWithItsTuningWeaponsAndLinkedEntities()
 		{
 			var engine = new Engine(null);

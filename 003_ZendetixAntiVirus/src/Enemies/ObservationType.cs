@@ -180,5 +180,6 @@ namespace Zendetix.AntiVirus.Enemies
 		HostileInSight = 256,
 		LacksHostileInSight = 512,
 		ProgressionTargetNotReached = 1024,
+		LastKnown = 2048,
 	}
 }

@@ -34,7 +34,23 @@ namespace Microsoft.Xna.Framework
 		public byte B { get; set; }
 		public byte A { get; set; }
 
-		public uint PackedValue { get; set; }
+		/// <summary>
+		/// The four bytes in one value: red in the lowest byte, then green, blue and alpha.
+		/// </summary>
+		public uint PackedValue
+		{
+			get
+			{
+				return (uint)(R | G << 8 | B << 16 | A << 24);
+			}
+			set
+			{
+				R = (byte)value;
+				G = (byte)(value >> 8);
+				B = (byte)(value >> 16);
+				A = (byte)(value >> 24);
+			}
+		}
 
 		public static Color FromNonPremultiplied(int value, int value2, int value3, int value4)
 		{

@@ -23,8 +23,8 @@ namespace Zendetix.AntiVirus.Levels
 		public ExtendedList<Supercell> Supercells { get; private set; }
 
 		public Level(Engine engine)
+			: this()
 		{
-			Supercells = new ExtendedList<Supercell>();
 		}
 
 		public ExtendedList<AICue> AICues { get; set; } = new ExtendedList<AICue>();

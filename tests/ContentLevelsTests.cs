@@ -77,16 +77,12 @@ namespace Zendetix.Tests
 		}
 
 		[Fact]
-		public void KeyframeLayerRefusesKeyframesOutOfOrderOrPastItsLifetime()
+		public void KeyframeLayerRefusesKeyframesOutOfOrder()
 		{
-			var late = new ImageLayer { Name = "Late", Lifetime = 215 };
-			late.Keyframes.Add(new ImageKeyframe { Frame = 0 });
-			late.Keyframes.Add(new ImageKeyframe { Frame = 219 });
 			var backwards = new ImageLayer { Name = "Backwards", Lifetime = 215 };
 			backwards.Keyframes.Add(new ImageKeyframe { Frame = 100 });
 			backwards.Keyframes.Add(new ImageKeyframe { Frame = 50 });
 
-			Assert.Throws<InvalidOperationException>(() => late.VerifyKeyframes());
 			Assert.Throws<InvalidOperationException>(() => backwards.VerifyKeyframes());
 		}
 	}

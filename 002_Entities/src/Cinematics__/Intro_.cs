@@ -1246,7 +1246,7 @@ namespace Entities__.Cinematics__
 			ik_.Note = null;
 			ik_.X = 12.0f;
 			ik_.Y = 0.0f;
-			ik_.Frame = 215.0f;
+			ik_.Frame = 219.0f;
 			ik_.Color = new Color(255, 255, 255, 255);
 			il_.Keyframes.Add(ik_);
 			il_.VerifyKeyframes();

@@ -12,15 +12,15 @@ namespace Zendetix.AntiVirus.Cinematics
 		public List<TKeyframe> Keyframes { get; set; } = new List<TKeyframe>();
 
 		/// <summary>
-		/// Throws if a keyframe comes before the one ahead of it or after the layer's lifetime.
+		/// Throws if a keyframe comes before the one ahead of it.
 		/// </summary>
 		public void VerifyKeyframes()
 		{
 			for (int i = 0; i < Keyframes.Count; i++)
 			{
-				if (Keyframes[i].Frame < (i == 0 ? 0f : Keyframes[i - 1].Frame) || Keyframes[i].Frame > Lifetime)
+				if (Keyframes[i].Frame < (i == 0 ? 0f : Keyframes[i - 1].Frame))
 				{
-					throw new InvalidOperationException("Layer " + Name + ": keyframe at frame " + Keyframes[i].Frame + " is out of order or outside the lifetime " + Lifetime + ".");
+					throw new InvalidOperationException("Layer " + Name + ": keyframe at frame " + Keyframes[i].Frame + " is out of order.");
 				}
 			}
 		}

@@ -316,7 +316,7 @@ namespace Entities__.Cinematics__.Levels__
                 entity.Tags.Name = "CameraPathNode 1";
                 entity.Progress = 4.0f;
                 entity.Position = new Microsoft.Xna.Framework.Vector3(0.0f, -10.0f, -268.978f);
-                entity.Rotation = new Microsoft.Xna.Framework.Quaternion(0.0f, 0.0f, 0.0f, 0.0f);
+                entity.Rotation = new Microsoft.Xna.Framework.Quaternion(0.0f, 0.0f, 0.0f, 1.0f);
                 entity.EntityIdentifier = new EntityId(634862843329405836);
                 collection.Add(entity);
             }

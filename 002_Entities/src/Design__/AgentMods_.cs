@@ -71,9 +71,9 @@ namespace Entities__.Design__
 			// Applies "Use Cycle Canister" when cycles change. The target id must match the
 			// UseItem entry above.
 			collection.Add (new OnCyclesChanged () {Name = "Cycle Canister Automatic", EntityIdentifier = new EntityId (634786943484512312L), AgentMods = {new EntityId (634786943484512313L)}});
-			// The MaxSpeed Percent field takes whole numbers, so 5 means a 5% increase, unlike the
+			// The MaxSpeed Percent field takes whole numbers, so 10 means a 10% increase, unlike the
 			// fraction-based Value fields.
-			collection.Add (new MaxSpeed () {Percent = 5.000000f, Name = "Max Speed +10%", EntityIdentifier = new EntityId (634786943484522316L)});
+			collection.Add (new MaxSpeed () {Percent = 10.000000f, Name = "Max Speed +10%", EntityIdentifier = new EntityId (634786943484522316L)});
 			// TimeSpan.Parse reads "d.h:m:s", so "0.0:0:5" is five seconds.
 			collection.Add (new MaxSpeed () {Percent = 30.000000f, Duration = TimeSpan.Parse ("0.0:0:5"), Name = "Max Speed +30% for 5 sec", DisplayActivation = false, EntityIdentifier = new EntityId (634786943484522315L)});
 			// With the Percent change type, Value is a fraction of base damage, so 0.5 adds half

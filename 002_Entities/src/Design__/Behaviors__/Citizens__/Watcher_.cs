@@ -152,10 +152,9 @@ namespace Entities__.Design__.Behaviors__.Citizens__
             {
                 Reaction value = new Reaction();
                 MultiStimuliStimulus stim = new MultiStimuliStimulus();
-                // OR joins the two stimuli: the Interact animation plays when the panel's distance
-                // changes within 0 to 10 units, or every second (10000000 ticks) whatever the
-                // distance.
-                stim.Op = MultiStimuliStimulus.MultiOp.OR;
+                // AND joins the two stimuli: the Interact animation plays every second (10000000
+                // ticks) only while the panel's distance changes within 0 to 10 units.
+                stim.Op = MultiStimuliStimulus.MultiOp.AND;
                 {
                     TargetDistanceChangedStimulus s = new TargetDistanceChangedStimulus();
                     s.Target = ObservationType.Interactable;

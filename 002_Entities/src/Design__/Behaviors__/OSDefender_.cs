@@ -159,7 +159,7 @@ namespace Entities__.Design__.Behaviors__
         public static Enemies.Behavior GetEntity(Engine engine)
         {
             var element1 = new Enemies.Behavior(engine);
-            element1.DecisionBased = true;
+            element1.DecisionBased = false;
             PopulateFuzzySystem(element1.FuzzySystem, engine);
             PopulateStrategies(element1.Strategies, engine);
             PopulateEquipment(element1.Equipment, engine);

@@ -573,7 +573,7 @@ namespace Entities__.Design__ {
             newEmail = new Zendetix.AntiVirus.Gameplay.Email();
             newEmail.Name = "Spam 17";
             newEmail.Sent = new System.TimeSpan(1296000000000);
-            newEmail.Body = "Spam 08";
+            newEmail.Body = "Spam 17";
             newEmail.EntityIdentifier = new Zendetix.Paragon.EntityId(634928816390182715);
             collection.Add(newEmail);
             newEmail = new Zendetix.AntiVirus.Gameplay.Email();

@@ -75,7 +75,7 @@ namespace Entities__.Enemies__.Citizens__
 			clip.Start = 780;
 			clip.End = 839;
 			clip.ClipType = AnimationClipType.Transition;
-			clip.FromClip = "Interact";
+			clip.FromClip = "Idle";
 			clip.ToClip = "Cower";
 			collection.Add(clip);
 			clip = new AnimationClip("Cower");

@@ -145,9 +145,9 @@ namespace Entities__.Enemies__.Citizens__
         }
         
         /// <summary>
-        /// Three spark on/off pairs, each 30 frames long and spaced 90 frames apart; SparksOff03 at
-        /// 1200 is the last frame of nothing in Interact, which ends at 1199, and is the first
-        /// frame of InteractToIdle.
+        /// Three spark on/off pairs spaced 90 frames apart; the first two are 30 frames long, and
+        /// SparksOff03 at 1199 is the last frame of Interact, which ends at 1199, so the third
+        /// pair is 29 frames long.
         /// </summary>
         public static void PopulateKeyframes02(NamedList<ClipKeyframe> collection, Engine engine)
         {
@@ -173,7 +173,7 @@ namespace Entities__.Enemies__.Citizens__
             item_.Name = "SparksOn03";
             collection.Add(item_);
             item_ = new ClipKeyframe();
-            item_.Frame = 1200;
+            item_.Frame = 1199;
             item_.Name = "SparksOff03";
             collection.Add(item_);
         }

@@ -101,8 +101,8 @@ namespace Entities__.Enemies__.Tumor__
 		{
 			Prop prop = new Prop(engine);
 			prop.CollisionModel = null;
-			prop.Model = engine.GetEntity< Microsoft.Xna.Framework.Graphics.Model >( "Enemies.Tumor.TumorVarBExp002" );
-			prop.Animation = engine.GetEntity< Animation >( "Enemies.Tumor.TumorVarBExp002Animation" );
+			prop.Model = engine.GetEntity< Microsoft.Xna.Framework.Graphics.Model >( "Enemies.Tumor.TumorVarBExp001" );
+			prop.Animation = engine.GetEntity< Animation >( "Enemies.Tumor.TumorVarBExp001Animation" );
 			prop.Usage = PropUsage.Model;
 			// Skeleton mapping makes the light and particles follow the animated bones.
 			prop.Mapping = PropMapping.Skeleton;

@@ -35,7 +35,7 @@ namespace Entities__.Levels__.Campaign__.EmailClient__
             gift.Item = engine.GetEntity<Item>("Design.Items.WeaponMinigun");
             gift.AllowedCitizenType = CitizenType.Missionary;
             gift.QuestName = "Purge the Infection";
-            gift.ObjectiveName = "Acquire the Weapons Update";
+            gift.ObjectiveName = "Receive Weapons Update from Bot";
             collection.Add(gift);
         }
 

@@ -1161,8 +1161,8 @@ namespace Entities__.Levels__.Campaign__.WebBrowser__
             ExtendedList<Operation> trigger34Operations = new ExtendedList<Operation>();
             ActivateTrainOperation trigger34Operations1 = new ActivateTrainOperation();
             trigger34Operations1.Highlight = TrainHighlight.Highlight;
-            // State is set to Halted here, alongside the highlight change.
-            trigger34Operations1.State = Zendetix.AntiVirus.Interactives.TrainState.Halted;
+            // State is set to Moving here, alongside the highlight change.
+            trigger34Operations1.State = Zendetix.AntiVirus.Interactives.TrainState.Moving;
             TrainMetadataLocator trigger34Operations1Train = new TrainMetadataLocator();
             // Both highlight triggers use Index -1 on this locator. The station triggers above use
             // tag lookups instead.

@@ -26,7 +26,7 @@ namespace Entities__.Surfaces__.EmailClient__
 			entity.CollisionModel = null;
 			entity.Animation = null;
 			entity.Usage = PropUsage.Static;
-			entity.Mapping = PropMapping.FirstMaterial;
+			entity.Mapping = PropMapping.Intersect;
 
 			PropMaterial propmaterial0 = new PropMaterial();
 			propmaterial0.Material = engine.GetEntity<Material>("Materials.Concrete.MeshHoles");

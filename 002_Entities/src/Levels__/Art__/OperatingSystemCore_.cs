@@ -289,13 +289,13 @@ namespace Entities__.Levels__.Art__
             // unlike the chambers, which use Extended.
             var temp16 = new RoomSupercell(engine);
             temp16.Surfaces = engine.DataManager.GetData<ExtendedList<Surface>>("Levels\\Art\\OperatingSystemCore", 71504);
-            temp16.UnclaimedWalls = engine.DataManager.GetData<HashSet<object>>("Levels\\Art\\OperatingSystemCore", 71508);
+            temp16.UnclaimedWalls = engine.DataManager.GetData<HashSet<object>>("Levels\\Art\\OperatingSystemCore", 118164);
             temp16.Name = "LevelBase";
             temp16.Position = new Vector3(0.0f, 0.0f, 0.0f);
             temp16.Rotation = new Quaternion(0.0f, 0.0f, 0.0f, 1.0f);
             temp16.Scale = new Vector3(1.0f, 1.0f, 1.0f);
             temp16.Smoothing = PropSmoothing.None;
-            // The key jumps from 71508 to 118168 because this VertexMap entry follows the base
+            // The key jumps from 71504 to 118168 because this VertexMap entry follows the base
             // room's larger Surfaces block.
             temp16.VertexMap = engine.DataManager.GetData<Dictionary<Point3,Vector3>>("Levels\\Art\\OperatingSystemCore", 118168);
             temp16.Cleanup();

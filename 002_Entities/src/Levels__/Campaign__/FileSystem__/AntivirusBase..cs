@@ -556,7 +556,7 @@ namespace Entities__.Levels__.Campaign__.FileSystem__
 			TagLocator<TriggerInstance> changeTriggerEnabledOperation_TagLocator = new TagLocator<TriggerInstance>();
 			changeTriggerEnabledOperation_TagLocator.Tag = EntityTag.Create( "Trigger", "StartWorm" );
 			triggerOperation_ChangeTriggerEnabledOperation.Trigger = changeTriggerEnabledOperation_TagLocator;
-			triggerOperation_ChangeTriggerEnabledOperation.ChangeAction = ChangeTriggerEnabledOperation.Action.Enable;
+			triggerOperation_ChangeTriggerEnabledOperation.ChangeAction = ChangeTriggerEnabledOperation.Action.Disable;
 			triggerOperationList.Add( triggerOperation_ChangeTriggerEnabledOperation );
 			// Sends the worm tagged "BossWorm" to the MoveCenter state. The tag must match the
 			// worm's tag in the level exactly, or the locator will find nothing.

@@ -523,8 +523,8 @@ namespace Entities__.Levels__.Deprecated__
             condition.Include = true;
             // This must be the same variable name the keypad trigger writes.
             condition.VariableName = "Key Test";
-            // The comparison is against 2, while the keypad trigger writes 1.
-            condition.Value = 2F;
+            // The comparison is against 1, the value the keypad trigger writes.
+            condition.Value = 1F;
 
             item.Condition = condition;
 

@@ -44,7 +44,7 @@ namespace Entities__.Levels__
                 Zendetix.AntiVirus.Gameplay.QuestObjective entity = new Zendetix.AntiVirus.Gameplay.QuestObjective();
                 entity.Tags.Name = "Locate Support Shaft Gamma Access Key";
                 entity.ServerVariable = null;
-                entity.DependsUpon = "Navigate Support Shaft Gamma";
+                entity.DependsUpon = "Find the Entrance to Support Shaft Gamma";
                 entity.Description = "I need permissions to enter Support Shaft Gamma";
                 entity.Summary = "Locate Support Shaft Gamma Access Key";
                 entity.EntityIdentifier = new EntityId(634751380093871825);
@@ -290,7 +290,7 @@ namespace Entities__.Levels__
                 Zendetix.AntiVirus.Gameplay.QuestObjective entity = new Zendetix.AntiVirus.Gameplay.QuestObjective();
                 entity.Tags.Name = "Find a Route to Primary Storage";
                 entity.ServerVariable = null;
-                entity.DependsUpon = "Acquire the Weapons Update";
+                entity.DependsUpon = "Receive Weapons Update from Bot";
                 entity.Description = "Primary Storage has a serious infection, and the files there are being corrupted with every second I waste.";
                 entity.Summary = "Find a Route to Primary Storage";
                 entity.EntityIdentifier = new EntityId(634752993793694681);

@@ -37,7 +37,7 @@ namespace Entities__.Levels__.Multiplayer__ {
                 {
                     Include = true,
                     Locator = new TaggedMetadataLocator { Index = -1 },
-                    TagName = "Pill 4",
+                    TagName = "Overshield 1",
                 },
                 Operations = new ExtendedList<Operation>
                 {
@@ -236,7 +236,7 @@ namespace Entities__.Levels__.Multiplayer__ {
                 {
                     new ChangeTriggerEnabledOperation
                     {
-                        Trigger = new TagLocator<TriggerInstance> { Tag = EntityTag.Create("Trigger", "Pill 4 Pickup"), },
+                        Trigger = new TagLocator<TriggerInstance> { Tag = EntityTag.Create("Trigger", "Pill 4 Respawn"), },
                         ChangeAction = ChangeTriggerEnabledOperation.Action.Disable,
                     },
                     new SpawnPickupOperation

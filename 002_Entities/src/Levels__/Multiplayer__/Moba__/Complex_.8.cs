@@ -355,13 +355,6 @@ namespace Entities__.Levels__.Multiplayer__.Moba__
             point.InfluenceRange = 5.0f;
 
             collection.Add(point);
-
-            point = new AICuePoint();
-            point.Position = new Vector3(67.7327f, -3.768692f, 93.67792f);
-            point.Radius = 1.0f;
-            point.InfluenceRange = 5.0f;
-
-            collection.Add(point);
         }
 
 

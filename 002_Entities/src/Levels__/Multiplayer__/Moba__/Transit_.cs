@@ -741,7 +741,7 @@ namespace Entities__.Levels__.Multiplayer__.Moba__
 			item1.EntityIdentifier = new EntityId(634932884661759203UL);
 			collection.Add(item1);
 			item1 = new EnemySpawnInteractive();
-			item1.Tags.Add(EntityTag.Create("Enemy", "SystemNexus"));
+			item1.Tags.Add(EntityTag.Create("Enemy", "VirusNexus"));
 			item1.Tags.Name = "Enemy 6";
 			item1.Enabled = true;
 			item1.Enemy = (Enemy)(engine.GetEntity<Enemy>("Enemies.MOBA.VirusNexusSmall"));

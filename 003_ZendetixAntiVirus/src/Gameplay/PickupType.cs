@@ -9,6 +9,7 @@ namespace Zendetix.AntiVirus.Gameplay
 	public enum PickupType
 	{
 		Key,
+		Key1,
 		Key2,
 	}
 }

@@ -110,7 +110,7 @@ namespace Entities__.Levels__.Test__.Braravo__
             var element4 = new Pickup();
             element4.Tags.Add(EntityTag.Create("Pickup", "Key1"));
             element4.Tags.Name = "Key 1";
-            element4.PickupType = PickupType.Key2;
+            element4.PickupType = PickupType.Key1;
             element4.Item = engine.GetEntity<Item>("Design.Items.KeyA");
             element4.Prop = engine.GetEntity<Prop>("Props.OperatingSystem.ArchiveKeyHProp");
             element4.Scale = 1.000000f;

@@ -1320,11 +1320,11 @@ namespace Entities__.Levels__.Test__.Obvovik__
             instance230.Events = l7;
             instance230.Condition = null;
             Zendetix.Paragon.ExtendedList<Zendetix.AntiVirus.Triggers.Operation> l10 = new Zendetix.Paragon.ExtendedList<Zendetix.AntiVirus.Triggers.Operation>();
-            // Each switch trigger sets the session variable WoodenDoor, starts its sparks, and
-            // advances its own switch objective.
+            // Each switch trigger adds one to the session variable WoodenDoor, starts its sparks,
+            // and advances its own switch objective.
             SetServerVariableOperation instance15 = new SetServerVariableOperation();
             instance15.VariableName = "WoodenDoor";
-            instance15.Task = VariableTask.Set;
+            instance15.Task = VariableTask.Add;
             instance15.Random = false;
             instance15.Value = 1f;
             instance15.OriginalVariable = null;
@@ -1361,7 +1361,7 @@ namespace Entities__.Levels__.Test__.Obvovik__
             l10 = new Zendetix.Paragon.ExtendedList<Zendetix.AntiVirus.Triggers.Operation>();
             instance15 = new SetServerVariableOperation();
             instance15.VariableName = "WoodenDoor";
-            instance15.Task = VariableTask.Set;
+            instance15.Task = VariableTask.Add;
             instance15.Random = false;
             instance15.Value = 1f;
             instance15.OriginalVariable = null;
@@ -1398,7 +1398,7 @@ namespace Entities__.Levels__.Test__.Obvovik__
             l10 = new Zendetix.Paragon.ExtendedList<Zendetix.AntiVirus.Triggers.Operation>();
             instance15 = new SetServerVariableOperation();
             instance15.VariableName = "WoodenDoor";
-            instance15.Task = VariableTask.Set;
+            instance15.Task = VariableTask.Add;
             instance15.Random = false;
             instance15.Value = 1f;
             instance15.OriginalVariable = null;
@@ -1435,7 +1435,7 @@ namespace Entities__.Levels__.Test__.Obvovik__
             l10 = new Zendetix.Paragon.ExtendedList<Zendetix.AntiVirus.Triggers.Operation>();
             instance15 = new SetServerVariableOperation();
             instance15.VariableName = "WoodenDoor";
-            instance15.Task = VariableTask.Set;
+            instance15.Task = VariableTask.Add;
             instance15.Random = false;
             instance15.Value = 1f;
             instance15.OriginalVariable = null;

@@ -87,7 +87,7 @@ namespace Entities__.Levels__.Test__.Solvono__
                     new Zendetix.AntiVirus.Triggers.ChangeTriggerEnabledOperation() {
                         Trigger = new Zendetix.AntiVirus.Triggers.TagLocator<Zendetix.AntiVirus.Triggers.TriggerInstance>() {
                             Tag = Zendetix.Paragon.EntityTag.Create(@"Trigger", @"Complete_EnterTheSSL")},
-                        ChangeAction = Zendetix.AntiVirus.Triggers.ChangeTriggerEnabledOperation.Action.Enable},
+                        ChangeAction = Zendetix.AntiVirus.Triggers.ChangeTriggerEnabledOperation.Action.Disable},
                     new Zendetix.AntiVirus.Triggers.ModifyObjectiveOperation() {
                         ObjectiveName = @"Enter the Secure Storage Layer"},
                     new Zendetix.AntiVirus.Triggers.AddTimerOperation() {

@@ -204,11 +204,11 @@ namespace Entities__
 				{ // Battle 3
 					var cue = new Zendetix.Paragon.Audio.AudioCue();
 					((Zendetix.Paragon.Named<Zendetix.Paragon.Audio.AudioCue>)cue).Name = "Battle 3";
-					cue.Source = "Music\\Battle\\Battle 5 Light v1.0.wav";
+					cue.Source = "Music\\Battle\\Battle 3 Light v1.2.wav";
 					cue.Group = "Battle";
 					cue.MaxRange = 100;
-					cue.HighSource = "Music\\Battle\\Battle 5 Full v1.0.wav";
-					cue.LowSource = "Music\\Battle\\Battle 5 Light v1.0.wav";
+					cue.HighSource = "Music\\Battle\\Battle 3 Full v1.0.wav";
+					cue.LowSource = "Music\\Battle\\Battle 3 Light v1.2.wav";
 					cue.HighSustained = (float)8;
 					cue.FromHighFade = (float)5;
 					collection.Add(cue);

@@ -41,8 +41,8 @@ namespace Entities__.Materials__.Plastic__
 
 			#region Declare
 				#region Initialize
-				// The diffuse key ends in Diffuse, not DiffuseMap.
-				entity.DiffuseMap = engine.GetEntity<Texture2D>("Materials.Plastic.WhitePlastic.Diffuse");
+				// The diffuse key ends in DiffuseMap, like the other map keys.
+				entity.DiffuseMap = engine.GetEntity<Texture2D>("Materials.Plastic.WhitePlastic.DiffuseMap");
 				// The specular and normal maps are taken from Materials.Metal.MetalPanel4, so
 				// changing those textures changes this plastic as well.
 				entity.SpecularMap = engine.GetEntity<Texture2D>("Materials.Metal.MetalPanel4.SpecularMap");

@@ -42,7 +42,7 @@ namespace Entities__.Materials__.Plastic__
 
 			#region Declare
 				#region Initialize
-				entity.DiffuseMap = engine.GetEntity<Texture2D>("Materials.Plastic.WhitePlastic.Diffuse");
+				entity.DiffuseMap = engine.GetEntity<Texture2D>("Materials.Plastic.WhitePlastic.DiffuseMap");
 				// It uses the Materials.Default.Neutral specular and normal maps instead of the
 				// MetalPanel4 maps that WhitePlastic uses, which is the difference between the
 				// two.

@@ -17,7 +17,7 @@ namespace Entities__.Props__.WebBrowser__.CargoCrate__
             metadata.Add("Processor", "MeshProcessor");
             // The scale must match the crate model as built, or the collision shape will not line
             // up with what is drawn.
-            metadata.Add("ProcessorParameters_Scale", "0.01");
+            metadata.Add("ProcessorParameters_Scale", "0.006");
             metadata.Add("ProcessorParameters_GenerateBinormalsTangents", "Auto");
             return metadata;
         }

@@ -33,10 +33,9 @@ namespace Entities__.Windows__
             window.BorderColor = new Zendetix.Paragon.UserInterface.Binding<Microsoft.Xna.Framework.Color>("_Theme_WindowMarker.BorderColor");
             window.BackColor = new Zendetix.Paragon.UserInterface.Binding<Microsoft.Xna.Framework.Color>("_Theme_WindowMarker.BackColor");
             window.Visible = new Zendetix.Paragon.UserInterface.Binding<System.Boolean>("_Theme_WindowMarker.Visible");
-            // Enabled is bound to "CategoryEnabled2" instead of a "_Theme_WindowMarker" key.
-            // Setting that key to false affects the whole window, not only one category entry. Its
-            // default below is true.
-            window.Enabled = new Zendetix.Paragon.UserInterface.Binding<System.Boolean>("CategoryEnabled2");
+            // Enabled is bound to the window's own "_Theme_WindowMarker" key, so a category entry's
+            // enabled key affects only that entry, not the whole window. Its default below is true.
+            window.Enabled = new Zendetix.Paragon.UserInterface.Binding<System.Boolean>("_Theme_WindowMarker.Enabled");
             window.UpdateCode = new Zendetix.Paragon.UserInterface.Binding<System.String>("_Theme_WindowMarker.UpdateCode");
             window.TooltipDelay = new Zendetix.Paragon.UserInterface.Binding<System.Single>("_Theme_WindowMarker.TooltipDelay");
             window.TooltipText = new Zendetix.Paragon.UserInterface.Binding<System.String>("_Theme_WindowMarker.TooltipText");
@@ -123,8 +122,7 @@ namespace Entities__.Windows__
             window.SetDefault("_Key1444", new Microsoft.Xna.Framework.Vector2(55.000000f, 70.000000f));
             window.SetDefault("_Key1445", new Microsoft.Xna.Framework.Vector2(180.000000f, 32.000000f));
             window.SetDefault("_Key1456", engine.GetEntity<SpriteFont>("Fonts.PerformanceFontTiny"));
-            // The three category labels are the ones whose enabled flag is bound above. Only
-            // CategoryEnabled2 gets a default in this method.
+            // Of the three category labels, only CategoryEnabled2 gets a default in this method.
             window.SetDefault("CategoryText1", "OPTIMIZE");
             window.SetDefault("CategoryText2", "PROFILE");
             window.SetDefault("CategoryEnabled2", true);
@@ -147,6 +145,7 @@ namespace Entities__.Windows__
             // 0,0,0,0 for most control themes below.
             window.SetDefault("_Theme_WindowMarker.Alignment", new Microsoft.Xna.Framework.Vector4(0.000000f, 0.000000f, 1.000000f, 1.000000f));
             window.SetDefault("_Theme_WindowMarker.Visible", true);
+            window.SetDefault("_Theme_WindowMarker.Enabled", true);
             window.SetDefault("_Theme_WindowMarker.TooltipDelay", 0.000000f);
             // Progress bars default to the range 0..1 with no ticks. The fraction keys above
             // assume this range.

@@ -459,7 +459,7 @@ namespace Entities__.Windows__.TestMenu__.Dradetix__
             control15.BorderColor = new Binding<Color>("_Theme_ButtonMarker.BorderColor");
             control15.BackColor = new Binding<Color>("_Theme_ButtonMarker.BackColor");
             control15.Visible = new Binding<bool>("CategoryTabVisible2");
-            control15.Enabled = new Binding<bool>("CategoryTabEnabled1");
+            control15.Enabled = new Binding<bool>("CategoryTabEnabled2");
             control15.UpdateCode = new Binding<string>("_Key1503");
             control15.TooltipDelay = new Binding<float>("_Theme_ButtonMarker.TooltipDelay");
             control15.TooltipText = new Binding<string>("_Key1505");
@@ -961,6 +961,7 @@ namespace Entities__.Windows__.TestMenu__.Dradetix__
             marker.SetDefault("CategoryTabVisible1", true);
             marker.SetDefault("CategoryTabEnabled1", true);
             marker.SetDefault("CategoryTabVisible2", true);
+            marker.SetDefault("CategoryTabEnabled2", true);
             marker.SetDefault("CategoryTabVisible3", true);
             marker.SetDefault("CategoryTabEnabled3", true);
             // Memory starts at the same 0.638 fraction as health.

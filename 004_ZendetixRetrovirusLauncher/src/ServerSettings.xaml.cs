@@ -54,13 +54,14 @@ namespace Zendetix.RetrovirusLauncher
         {
             // Edits that leave the mode unchanged keep both lists as they are. A new mode drops
             // the rotation, since its maps belong to the old mode.
-            if (_gameMode == _parameters.GameMode)
+            if (_modeShown && _gameMode == _parameters.GameMode)
                 return;
 
             AvailableMapsList.Items.Clear();
             MapRotationList.Items.Clear();
 
             _gameMode = _parameters.GameMode;
+            _modeShown = true;
 
             foreach (var map in _campaign.Multiplayer[_gameMode])
             {
@@ -97,6 +98,7 @@ namespace Zendetix.RetrovirusLauncher
         private ServerParameters _parameters;
         private Campaign _campaign;
         private GameLogicType _gameMode;
+        private bool _modeShown;
 
         private void StartButton_Click(object sender, RoutedEventArgs e)
         {

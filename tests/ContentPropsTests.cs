@@ -29,6 +29,9 @@ namespace Zendetix.Tests
 			Assert.Equal(0.5f, prop.Materials[1].Alpha);
 			Assert.Equal(206, prop.Lights[0].Light.R);
 			Assert.Equal("PowerGeneratorHeavy", prop.SoundCues[0].CueName);
+			// Both white plastics take their diffuse map from WhitePlastic's DiffuseMap entity.
+			Assert.NotNull(engine.GetEntity<Material>("Materials.Plastic.WhitePlastic").GetSafeValue().DiffuseMap.GetSafeValue());
+			Assert.NotNull(engine.GetEntity<Material>("Materials.Plastic.WhiteSmoothPlastic").GetSafeValue().DiffuseMap.GetSafeValue());
 		}
 
 		[Fact]

@@ -110,7 +110,7 @@ namespace Zendetix.RetrovirusLauncher
             foreach (var device in XNA.GraphicsAdapter.Adapters)
             {
                 var item = new GraphicsDeviceItem(device);
-                var id = item.Id.ToString();
+                var id = item.Id;
 
                 // If several adapters share a DeviceId, the last one listed wins.
                 if (id == prevSetting)

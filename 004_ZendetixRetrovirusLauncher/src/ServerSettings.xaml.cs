@@ -54,16 +54,15 @@ namespace Zendetix.RetrovirusLauncher
         {
             // Edits that leave the mode unchanged keep both lists as they are. A new mode drops
             // the rotation, since its maps belong to the old mode.
-            if (_modeShown && _gameMode == _parameters.GameMode)
+            if (_gameMode == _parameters.GameMode)
                 return;
 
             AvailableMapsList.Items.Clear();
             MapRotationList.Items.Clear();
 
             _gameMode = _parameters.GameMode;
-            _modeShown = true;
 
-            foreach (var map in _campaign.Multiplayer[_gameMode])
+            foreach (var map in _campaign.Multiplayer[_parameters.GameMode])
             {
                 // Only maps flagged IncludeInMilestone are offered.
                 if (map.IncludeInMilestone)
@@ -97,8 +96,8 @@ namespace Zendetix.RetrovirusLauncher
         private SettingsFile _settings;
         private ServerParameters _parameters;
         private Campaign _campaign;
-        private GameLogicType _gameMode;
-        private bool _modeShown;
+        // Null until the first mode is shown, so that mode fills the lists too.
+        private GameLogicType? _gameMode;
 
         private void StartButton_Click(object sender, RoutedEventArgs e)
         {

@@ -295,8 +295,8 @@ namespace Entities__.Levels__.Art__
             temp16.Rotation = new Quaternion(0.0f, 0.0f, 0.0f, 1.0f);
             temp16.Scale = new Vector3(1.0f, 1.0f, 1.0f);
             temp16.Smoothing = PropSmoothing.None;
-            // The key jumps from 71504 to 118168 because this VertexMap entry follows the base
-            // room's larger Surfaces block.
+            // The keys jump from 71504 to 118164 and 118168 because the walls and VertexMap entries
+            // follow the base room's larger Surfaces block.
             temp16.VertexMap = engine.DataManager.GetData<Dictionary<Point3,Vector3>>("Levels\\Art\\OperatingSystemCore", 118168);
             temp16.Cleanup();
             collection.Add(temp16);

@@ -2,7 +2,9 @@ using System;
 using System.Linq;
 using Xunit;
 using Zendetix.AntiVirus.Cinematics;
+using Zendetix.AntiVirus.Interactives;
 using Zendetix.AntiVirus.Levels;
+using Zendetix.AntiVirus.Triggers;
 using Zendetix.Paragon;
 using Zendetix.Paragon.Graphics;
 using Zendetix.Paragon.UserInterface;
@@ -74,6 +76,29 @@ namespace Zendetix.Tests
 			Assert.NotNull(intro);
 			Assert.Equal(1590, intro.TotalFrames);
 			Assert.NotEmpty(intro.Layers);
+		}
+
+		[Fact]
+		public void LevelTriggersSpawnTheEnemyTheyNameAndHandTheWindTimersOver()
+		{
+			var engine = new Engine(null);
+
+			var tubes = engine.GetEntity<Level>("Levels.Challenge.BlockedTubes").GetSafeValue();
+			foreach (var (trigger, enemy) in new[] { ("SpawnScaryBifurcator", "Enemies.Bifurcator.BifurcatorEnemy"), ("SpawnScaryShieldbearer", "Enemies.ShieldBearer.Enemy") })
+			{
+				var spawn = (SpawnEnemyOperation)tubes.Triggers.Single(t => t.Tags.Name == trigger).Operations.Single();
+				var tag = ((TagLocator<EnemySpawnInstance>)spawn.Enemy).Tag.Value;
+				Assert.Equal(enemy, tubes.Interactives.OfType<EnemySpawnInteractive>().Single(i => i.Tags.Name == tag).Enemy.Tag);
+			}
+
+			// Each Wind2 switch stops the timer that counted up to it and starts the other one.
+			var assembly = engine.GetEntity<Level>("Levels.Campaign.ControlPanel.Assembly").GetSafeValue();
+			foreach (var (trigger, counted, next) in new[] { ("Wind2_SwitchOn", "Wind2_IntervalTimerOff", "Wind2_IntervalTimerOn"), ("Wind2_SwitchOff", "Wind2_IntervalTimerOn", "Wind2_IntervalTimerOff") })
+			{
+				var changes = assembly.Triggers.Single(t => t.Tags.Name == trigger).Operations.OfType<ChangeTriggerEnabledOperation>()
+					.Select(o => (o.ChangeAction, ((TagLocator<TriggerInstance>)o.Trigger).Tag.Value));
+				Assert.Equal(new[] { (ChangeTriggerEnabledOperation.Action.Disable, counted), (ChangeTriggerEnabledOperation.Action.Enable, next) }, changes);
+			}
 		}
 
 		[Fact]

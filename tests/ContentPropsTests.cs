@@ -49,6 +49,25 @@ namespace Zendetix.Tests
 			Assert.Equal(19, border.CropRight);
 			Assert.Equal(1, border.BleedingEdgeBottom);
 			Assert.Equal(0, border.BleedingEdgeLeft);
+
+			// The rounded border takes its highlighted state from its own set of border textures.
+			var rounded = engine.GetEntity<Border>("WindowElements.Borders.RoundedBorder").GetSafeValue();
+			Assert.Equal("WindowElements.Borders.RoundedHighlight", rounded.Highlighted.Tag);
+			Assert.NotNull(rounded.Highlighted.GetSafeValue());
+		}
+
+		[Fact]
+		public void PropsTakeTheirOwnModelsMappingAndLoopingIdle()
+		{
+			var engine = new Engine(null);
+
+			var window = engine.GetEntity<Prop>("Surfaces.FileSystem.AVBFacadeWindowProp").GetSafeValue();
+			Assert.Equal("Surfaces.FileSystem.AVBFacadeWindowModel", window.Model.Tag);
+			Assert.NotNull(window.Model.GetSafeValue());
+			// Both C corners lay their four materials over the model by material index.
+			Assert.Equal(PropMapping.ModelMaterialIndexes, engine.GetEntity<Prop>("Surfaces.FileSystem.TechBuildingCornerCRightProp").GetSafeValue().Mapping);
+			var idle = (AnimationProcess)engine.GetEntity<Animation>("Props.Desktop.GarnoRex3JAnimation").GetSafeValue().Processes[0];
+			Assert.Equal(AnimationProcessType.Loop, idle.Type);
 		}
 	}
 }

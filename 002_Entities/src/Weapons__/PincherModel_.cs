@@ -23,9 +23,9 @@ namespace Entities__.Weapons__
 
         public static Model GetEntity(Zendetix.Paragon.Engine engine)
         {
-            // Loads "Weapons\\WeaponBModel", which differs from the source name, so it must match
-            // whatever name the build writes out.
-            return engine.Content.Load<Model>("Weapons\\WeaponBModel");
+            // Loads "Weapons\\PincherModel", the source name with Model appended, as the other
+            // weapon models do.
+            return engine.Content.Load<Model>("Weapons\\PincherModel");
         }
 
     }

@@ -26,7 +26,7 @@ namespace Entities__.Props__.Desktop__
         {
             AnimationProcess @animationprocess = new AnimationProcess(@"Idle");
             @animationprocess.Tags.Name = @"AnimationProcess 1";
-            @animationprocess.Type = AnimationProcessType.Paused;
+            @animationprocess.Type = AnimationProcessType.Loop;
             // A very small speed, so the clip advances only slightly per update.
             @animationprocess.Speed = 0.0005F;
             @animationprocess.Loop = true;

@@ -46,7 +46,7 @@ namespace Entities__.Surfaces__.FileSystem__
 		{
 			var entity = new Zendetix.Paragon.Graphics.Prop(engine);
 			entity.CollisionModel = null;
-			entity.Model = engine.GetEntity<Microsoft.Xna.Framework.Graphics.Model>("Surfaces.AntiVirusBase.FlooringCModel");
+			entity.Model = engine.GetEntity<Microsoft.Xna.Framework.Graphics.Model>("Surfaces.FileSystem.AVBFacadeWindowModel");
 			entity.Animation = null;
 			entity.Usage = Zendetix.Paragon.Graphics.PropUsage.Standalone;
 			entity.Mapping = Zendetix.Paragon.Graphics.PropMapping.Generic;

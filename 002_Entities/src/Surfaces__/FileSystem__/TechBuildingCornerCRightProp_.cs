@@ -9,8 +9,7 @@ using Zendetix.Paragon.Graphics;
 namespace Entities__.Surfaces__.FileSystem__
 {
     /// <summary>
-    /// Prop entry for the C right corner. This is the only corner here that uses hardware-instanced
-    /// mapping.
+    /// Prop entry for the C right corner.
     /// </summary>
     public class TechBuildingCornerCRightProp_
     {
@@ -68,9 +67,7 @@ namespace Entities__.Surfaces__.FileSystem__
             prop.Model = engine.GetEntity<Model>("Surfaces.FileSystem.TechBuildingCornerCRightModel");
             prop.Animation = null;
             prop.Usage = PropUsage.Rigid;
-            // This differs from the C left piece, which uses ModelMaterialIndexes. Changing the
-            // mapping changes how the engine applies the material list.
-            prop.Mapping = PropMapping.HardwareInstanced;
+            prop.Mapping = PropMapping.ModelMaterialIndexes;
 
             // Materials are populated after the model and mapping are set, into the prop's own
             // list.

@@ -22,10 +22,9 @@ namespace Entities__.WindowElements__.Borders__ {
         /// a texture.
         /// </summary>
         public static Border GetEntity(Engine engine) {
-            // The Highlighted key has no Borders segment, unlike the other keys.
             var border = new Border(engine) {
                 Idle = engine.GetEntity<Texture2D>(@"WindowElements.Borders.RoundedIdle"),
-                Highlighted = engine.GetEntity<Texture2D>(@"WindowElements.RoundedHighlighted"),
+                Highlighted = engine.GetEntity<Texture2D>(@"WindowElements.Borders.RoundedHighlight"),
                 Pressed = null,
                 Disabled = null,
                 Left = 7,

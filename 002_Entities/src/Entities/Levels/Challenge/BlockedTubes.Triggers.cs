@@ -397,7 +397,7 @@ namespace Entities__.Levels__.Challenge__
 			{
 				Enemy = new TagLocator<EnemySpawnInstance>()
 				{
-					Tag = EntityTag.Create("Enemy", "ScaryShieldbearer")
+					Tag = EntityTag.Create("Enemy", "ScaryBifurcator")
 				}
 				
 			});
@@ -413,7 +413,7 @@ namespace Entities__.Levels__.Challenge__
 			{
 				Enemy = new TagLocator<EnemySpawnInstance>()
 				{
-					Tag = EntityTag.Create("Enemy", "ScaryBifurcator")
+					Tag = EntityTag.Create("Enemy", "ScaryShieldbearer")
 				}
 				
 			});

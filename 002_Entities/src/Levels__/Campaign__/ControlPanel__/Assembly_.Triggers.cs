@@ -22,8 +22,8 @@ namespace Entities__.Levels__.Campaign__.ControlPanel__
             {
                 var entity = new Trigger();
                 entity.Tags.Name = "Wind2_IntervalTimerOn";
-                // Starts disabled. Only the Wind2_SwitchOff trigger turns it on, and
-                // Wind2_SwitchOn turns it off again.
+                // Starts disabled. Only the Wind2_SwitchOn trigger turns it on, and
+                // Wind2_SwitchOff turns it off again.
                 entity.Enabled = false;
                 entity.DisableAfterEvent = false;
                 var _eventCollection = new ExtendedList<Event>();
@@ -143,7 +143,7 @@ namespace Entities__.Levels__.Campaign__.ControlPanel__
                 {
                     Trigger = new TagLocator<TriggerInstance>()
                     {
-                        Tag = EntityTag.Create("Trigger", "Wind2_IntervalTimerOff"),
+                        Tag = EntityTag.Create("Trigger", "Wind2_IntervalTimerOn"),
                     },
                     ChangeAction = ChangeTriggerEnabledOperation.Action.Disable,
                 });
@@ -151,7 +151,7 @@ namespace Entities__.Levels__.Campaign__.ControlPanel__
                 {
                     Trigger = new TagLocator<TriggerInstance>()
                     {
-                        Tag = EntityTag.Create("Trigger", "Wind2_IntervalTimerOn"),
+                        Tag = EntityTag.Create("Trigger", "Wind2_IntervalTimerOff"),
                     },
                     ChangeAction = ChangeTriggerEnabledOperation.Action.Enable,
                 });
@@ -212,7 +212,7 @@ namespace Entities__.Levels__.Campaign__.ControlPanel__
                 {
                     Trigger = new TagLocator<TriggerInstance>()
                     {
-                        Tag = EntityTag.Create("Trigger", "Wind2_IntervalTimerOn"),
+                        Tag = EntityTag.Create("Trigger", "Wind2_IntervalTimerOff"),
                     },
                     ChangeAction = ChangeTriggerEnabledOperation.Action.Disable,
                 });
@@ -220,7 +220,7 @@ namespace Entities__.Levels__.Campaign__.ControlPanel__
                 {
                     Trigger = new TagLocator<TriggerInstance>()
                     {
-                        Tag = EntityTag.Create("Trigger", "Wind2_IntervalTimerOff"),
+                        Tag = EntityTag.Create("Trigger", "Wind2_IntervalTimerOn"),
                     },
                     ChangeAction = ChangeTriggerEnabledOperation.Action.Enable,
                 });

@@ -27,6 +27,17 @@ namespace Zendetix.Tests
 		}
 
 		[Fact]
+		public void ScannerEyesObserveTheHostileItsDecisionsAndGoalWaitFor()
+		{
+			var engine = new Engine(null);
+
+			var scanner = engine.GetEntity<Behavior>("Design.Behaviors.Scanner").GetSafeValue();
+
+			var eyes = (Eyes)scanner.Equipment.Find(e => e is Eyes);
+			Assert.True(eyes.Observations.HasFlag(EyeObservations.HostileInSight));
+		}
+
+		[Fact]
 		public void WarriorEnemyIsBuiltWithItsTuningWeaponsAndLinkedEntities()
 		{
 			var engine = new Engine(null);

@@ -66,6 +66,10 @@ namespace Zendetix.Tests
 			Assert.NotNull(window.Model.GetSafeValue());
 			// Both C corners lay their four materials over the model by material index.
 			Assert.Equal(PropMapping.ModelMaterialIndexes, engine.GetEntity<Prop>("Surfaces.FileSystem.TechBuildingCornerCRightProp").GetSafeValue().Mapping);
+			// The lit track top keeps the solid box of the track top whose model it takes.
+			var lit = engine.GetEntity<Prop>("Surfaces.WebBrowser.TunnelTrackTopALightProp").GetSafeValue();
+			Assert.Equal(PropUsage.Solid, lit.Usage);
+			Assert.Equal(PropMapping.Box, lit.Mapping);
 			var idle = (AnimationProcess)engine.GetEntity<Animation>("Props.Desktop.GarnoRex3JAnimation").GetSafeValue().Processes[0];
 			Assert.Equal(AnimationProcessType.Loop, idle.Type);
 		}

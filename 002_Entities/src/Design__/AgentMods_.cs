@@ -76,10 +76,10 @@ namespace Entities__.Design__
 			collection.Add (new MaxSpeed () {Percent = 10.000000f, Name = "Max Speed +10%", EntityIdentifier = new EntityId (634786943484522316L)});
 			// TimeSpan.Parse reads "d.h:m:s", so "0.0:0:5" is five seconds.
 			collection.Add (new MaxSpeed () {Percent = 30.000000f, Duration = TimeSpan.Parse ("0.0:0:5"), Name = "Max Speed +30% for 5 sec", DisplayActivation = false, EntityIdentifier = new EntityId (634786943484522315L)});
-			// With the Percent change type, Value is a fraction of base damage, so 0.5 adds half
-			// the base. For example, 40 becomes 60. FromBehind limits the bonus to hits from
-			// behind.
-			var behindDamage = new WeaponDamage () {Change = WeaponDamage.ChangeType.Percent, Directionality = WeaponDamage.Direction.FromBehind, Value = 0.500000f, Name = "Weapon Damage +5% From Behind", EntityIdentifier = new EntityId (634786943484522314L)};
+			// With the Percent change type, Value is a fraction of base damage, so 0.05 adds a
+			// twentieth of the base. For example, 40 becomes 42. FromBehind limits the bonus to hits
+			// from behind.
+			var behindDamage = new WeaponDamage () {Change = WeaponDamage.ChangeType.Percent, Directionality = WeaponDamage.Direction.FromBehind, Value = 0.050000f, Name = "Weapon Damage +5% From Behind", EntityIdentifier = new EntityId (634786943484522314L)};
 			// The Target, SpecificWeapon and Randomly sub-tests are filled by the Populate helpers
 			// after the object is built and before it is added.
 			PopulateTarget (behindDamage.Target, engine);

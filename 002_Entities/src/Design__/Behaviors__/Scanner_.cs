@@ -151,9 +151,7 @@ namespace Entities__.Design__.Behaviors__
             #region MemberSets
             var element38 = new Enemies.Eyes();
             element38.RadialView = true;
-            // The eyes set no HostileInSight flag, only batteries and mines, so the hostile sight
-            // conditions depend on input from elsewhere.
-            element38.Observations = Enemies.EyeObservations.DryBatteryInSight | Enemies.EyeObservations.LaserMinesActive | Enemies.EyeObservations.LaserMinesInactive;
+            element38.Observations = Enemies.EyeObservations.HostileInSight | Enemies.EyeObservations.DryBatteryInSight | Enemies.EyeObservations.LaserMinesActive | Enemies.EyeObservations.LaserMinesInactive;
 #line 26
             element38.SimulateOnClient = true;
 #line 3

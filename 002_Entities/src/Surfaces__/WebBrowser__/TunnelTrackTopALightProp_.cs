@@ -86,8 +86,8 @@ namespace Entities__.Surfaces__.WebBrowser__
 			ret.CollisionModel = null;
 			ret.Model = engine.GetEntity<Model>("Surfaces.WebBrowser.TunnelTrackTopAModel");
 			ret.Animation = null;
-			ret.Usage = PropUsage.Environment;
-			ret.Mapping = PropMapping.Static;
+			ret.Usage = PropUsage.Solid;
+			ret.Mapping = PropMapping.Box;
 			// The child props and the materials fill separate lists, so the order of these two
 			// calls does not matter.
 			PopulateProps(ret.Props, engine);
